@@ -1,0 +1,1 @@
+namespace Draberix { internal static class AssemblyMarker { } }

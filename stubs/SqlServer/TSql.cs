@@ -1,0 +1,171 @@
+// Part of the SQL Server stand-in: rewrites the T-SQL forms that the project's statements use into
+// MariaDB's dialect. Each rule comes from a statement in the code; string literals are left alone
+// except day-first dates, which become ISO dates.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace SqlServer
+{
+    public static class TSql
+    {
+        private const char Mark = '\u0001';
+        private const RegexOptions IC = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
+
+        public static string Rewrite(string sql)
+        {
+            if (string.IsNullOrEmpty(sql)) return sql;
+            var literals = new List<string>();
+            string s = Mask(sql, literals);
+
+            s = Regex.Replace(s, @"\[([^\[\]\r\n]+)\]", "`$1`");
+            s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", IC);
+            s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "NOW()", IC);
+            s = Regex.Replace(s, @"^[ \t]*DECLARE\s+(@\w+)\s+[\w]+(\s*\([\d\s,]*\))?\s*(=\s*(?<v>[^\r\n;]+))?;?", m =>
+                m.Groups["v"].Success ? "SET " + m.Groups[1].Value + " = " + m.Groups["v"].Value + ";" : "", IC | RegexOptions.Multiline);
+            s = RewriteCalls(s, "ROUND", a => a.Count == 3 && a[2].Trim() != "0" ? "TRUNCATE(" + a[0] + "," + a[1] + ")" : null);
+            s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "108" ? "DATE_FORMAT(" + a[1].Trim() + ", '%H:%i:%s')" : null);
+            s = RewriteTop(s);
+            s = RewriteUpdateFrom(s);
+            s = RewriteIf(s);
+            return Unmask(s, literals);
+        }
+
+        // String literals are taken out while the rules run, so no rule touches their text.
+        private static string Mask(string sql, List<string> literals)
+        {
+            var sb = new StringBuilder();
+            for (int i = 0; i < sql.Length; i++)
+            {
+                if (sql[i] != '\'') { sb.Append(sql[i]); continue; }
+                int j = i + 1;
+                while (j < sql.Length)
+                {
+                    if (sql[j] == '\'' && j + 1 < sql.Length && sql[j + 1] == '\'') { j += 2; continue; }
+                    if (sql[j] == '\'') break;
+                    j++;
+                }
+                literals.Add(sql.Substring(i, Math.Min(j + 1, sql.Length) - i));
+                sb.Append(Mark).Append(literals.Count - 1).Append(Mark);
+                i = j;
+            }
+            return sb.ToString();
+        }
+
+        private static string Unmask(string s, List<string> literals)
+        {
+            return Regex.Replace(s, Mark + @"(\d+)" + Mark, m => IsoDate(literals[int.Parse(m.Groups[1].Value)]));
+        }
+
+        private static readonly string[] DayFirst = { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss", "d/M/yyyy HH:mm:ss", "d/M/yyyy H:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy" };
+
+        private static string IsoDate(string literal)
+        {
+            string body = literal.Length >= 2 ? literal.Substring(1, literal.Length - 2).Trim() : literal;
+            if (!Regex.IsMatch(body, @"^\d{1,2}/\d{1,2}/\d{2,4}( \d{1,2}:\d{2}(:\d{2})?)?$")) return literal;
+            if (!DateTime.TryParseExact(body, DayFirst, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)) return literal;
+            return "'" + d.ToString(body.Contains(":") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
+        }
+
+        // Calls NAME(a, b, ...): the replacer gets the arguments split at depth 0 and returns the new
+        // text, or null to keep the call.
+        private static string RewriteCalls(string s, string name, Func<List<string>, string> replace)
+        {
+            var re = new Regex(@"\b" + name + @"\s*\(", IC);
+            int from = 0;
+            Match m;
+            while ((m = re.Match(s, from)).Success)
+            {
+                int open = m.Index + m.Length - 1;
+                int close = Close(s, open);
+                if (close < 0) break;
+                var args = Split(s.Substring(open + 1, close - open - 1));
+                string inner = replace(args);
+                if (inner == null) { from = open + 1; continue; }
+                s = s.Substring(0, m.Index) + inner + s.Substring(close + 1);
+                from = m.Index;
+            }
+            return s;
+        }
+
+        private static int Close(string s, int open)
+        {
+            int depth = 0;
+            for (int i = open; i < s.Length; i++)
+            {
+                if (s[i] == '(') depth++;
+                else if (s[i] == ')' && --depth == 0) return i;
+            }
+            return -1;
+        }
+
+        private static List<string> Split(string args)
+        {
+            var list = new List<string>();
+            int depth = 0, start = 0;
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == '(') depth++;
+                else if (args[i] == ')') depth--;
+                else if (args[i] == ',' && depth == 0) { list.Add(args.Substring(start, i - start)); start = i + 1; }
+            }
+            list.Add(args.Substring(start));
+            return list;
+        }
+
+        // SELECT [DISTINCT] TOP n ... becomes SELECT ... LIMIT n, at the end of that (sub)query.
+        private static string RewriteTop(string s)
+        {
+            var re = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*\(?\s*(\d+)\s*\)?", IC);
+            while (true)
+            {
+                var all = re.Matches(s);
+                if (all.Count == 0) return s;
+                Match m = all[all.Count - 1];
+                int end = m.Index + m.Length, depth = 0;
+                for (; end < s.Length; end++)
+                {
+                    if (s[end] == '(') depth++;
+                    else if (s[end] == ')' && --depth < 0) break;
+                    else if (s[end] == ';' && depth == 0) break;
+                }
+                string head = "SELECT" + m.Groups[1].Value + " ";
+                s = s.Substring(0, m.Index) + head + s.Substring(m.Index + m.Length, end - m.Index - m.Length).Trim()
+                    + " LIMIT " + m.Groups[2].Value + s.Substring(end);
+            }
+        }
+
+        // UPDATE T SET a = x FROM T t JOIN ... WHERE ...  becomes  UPDATE T t JOIN ... SET t.a = x WHERE ...
+        private static string RewriteUpdateFrom(string s)
+        {
+            var re = new Regex(@"\bUPDATE\s+(?<t>[\w.`]+)\s+SET\s+(?<set>.+?)\s+FROM\s+(?<from>.+?)(?<where>\s+WHERE\s+[^;]*)?(?=;|$)", IC | RegexOptions.Singleline);
+            return re.Replace(s, m =>
+            {
+                string target = m.Groups["t"].Value, from = m.Groups["from"].Value.Trim();
+                var first = Regex.Match(from, @"^(?<n>[\w.`]+)(\s+(AS\s+)?(?<a>(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|CROSS\b)\w+))?", IC);
+                string qualifier = string.Equals(first.Groups["n"].Value, target, StringComparison.OrdinalIgnoreCase) && first.Groups["a"].Success
+                    ? first.Groups["a"].Value : target;
+                var sets = new List<string>();
+                foreach (string a in Split(m.Groups["set"].Value))
+                {
+                    string t = a.Trim();
+                    sets.Add(Regex.IsMatch(t, @"^[\w`]+\s*=") ? qualifier + "." + t : t);
+                }
+                return "UPDATE " + from + " SET " + string.Join(", ", sets) + m.Groups["where"].Value;
+            });
+        }
+
+        // IF cond BEGIN ... END [ELSE BEGIN ... END] becomes a MariaDB compound statement.
+        private static string RewriteIf(string s)
+        {
+            var re = new Regex(@"^\s*IF\b(?<c>.+?)\bBEGIN\b(?<a>.+?)\bEND\b(\s*ELSE\s+BEGIN\b(?<b>.+?)\bEND\b)?\s*;?\s*$", IC | RegexOptions.Singleline);
+            var m = re.Match(s);
+            if (!m.Success) return s;
+            string body = "IF " + m.Groups["c"].Value.Trim() + " THEN " + m.Groups["a"].Value.Trim().TrimEnd(';') + ";";
+            if (m.Groups["b"].Success) body += " ELSE " + m.Groups["b"].Value.Trim().TrimEnd(';') + ";";
+            return "BEGIN NOT ATOMIC " + body + " END IF; END";
+        }
+    }
+}
