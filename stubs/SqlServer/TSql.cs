@@ -138,23 +138,51 @@ namespace SqlServer
         }
 
         // UPDATE T SET a = x FROM T t JOIN ... WHERE ...  becomes  UPDATE T t JOIN ... SET t.a = x WHERE ...
+        // (only a FROM at the statement's own level: one inside a subquery stays).
         private static string RewriteUpdateFrom(string s)
         {
-            var re = new Regex(@"\bUPDATE\s+(?<t>[\w.`]+)\s+SET\s+(?<set>.+?)\s+FROM\s+(?<from>.+?)(?<where>\s+WHERE\s+[^;]*)?(?=;|$)", IC | RegexOptions.Singleline);
-            return re.Replace(s, m =>
+            var re = new Regex(@"\bUPDATE\s+(?<t>[\w.`]+)\s+SET\s+", IC);
+            int from = 0;
+            Match m;
+            while ((m = re.Match(s, from)).Success)
             {
-                string target = m.Groups["t"].Value, from = m.Groups["from"].Value.Trim();
-                var first = Regex.Match(from, @"^(?<n>[\w.`]+)(\s+(AS\s+)?(?<a>(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|CROSS\b)\w+))?", IC);
+                from = m.Index + m.Length;
+                int fromAt = -1, whereAt = -1, end = s.Length, depth = 0;
+                for (int i = from; i < s.Length && end == s.Length; i++)
+                {
+                    if (s[i] == '(') depth++;
+                    else if (s[i] == ')') { if (--depth < 0) end = i; }
+                    else if (s[i] == ';' && depth == 0) end = i;
+                    else if (depth == 0 && (i == 0 || !char.IsLetterOrDigit(s[i - 1])))
+                    {
+                        if (fromAt < 0 && Keyword(s, i, "FROM")) fromAt = i;
+                        else if (fromAt >= 0 && whereAt < 0 && Keyword(s, i, "WHERE")) whereAt = i;
+                    }
+                }
+                if (fromAt < 0) continue;
+                string target = m.Groups["t"].Value;
+                string fromClause = s.Substring(fromAt + 4, (whereAt < 0 ? end : whereAt) - fromAt - 4).Trim();
+                string where = whereAt < 0 ? "" : " " + s.Substring(whereAt, end - whereAt).Trim();
+                var first = Regex.Match(fromClause, @"^(?<n>[\w.`]+)(\s+(AS\s+)?(?<a>(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|CROSS\b)\w+))?", IC);
                 string qualifier = string.Equals(first.Groups["n"].Value, target, StringComparison.OrdinalIgnoreCase) && first.Groups["a"].Success
                     ? first.Groups["a"].Value : target;
                 var sets = new List<string>();
-                foreach (string a in Split(m.Groups["set"].Value))
+                foreach (string a in Split(s.Substring(from, fromAt - from)))
                 {
                     string t = a.Trim();
                     sets.Add(Regex.IsMatch(t, @"^[\w`]+\s*=") ? qualifier + "." + t : t);
                 }
-                return "UPDATE " + from + " SET " + string.Join(", ", sets) + m.Groups["where"].Value;
-            });
+                string stmt = "UPDATE " + fromClause + " SET " + string.Join(", ", sets) + where;
+                s = s.Substring(0, m.Index) + stmt + s.Substring(end);
+                from = m.Index + stmt.Length;
+            }
+            return s;
+        }
+
+        private static bool Keyword(string s, int i, string word)
+        {
+            return string.Compare(s, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
+                && (i + word.Length == s.Length || !char.IsLetterOrDigit(s[i + word.Length]));
         }
 
         // IF cond BEGIN ... END [ELSE BEGIN ... END] becomes a MariaDB compound statement.
