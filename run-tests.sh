@@ -8,7 +8,7 @@ if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
   pgrep -f "Xvfb :99" >/dev/null || { Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 1; }
 fi
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=pt_BR.UTF-8
 dotnet build ELVABEX.sln -nologo -v q
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 passed=0; failed=0; status=0

@@ -3,20 +3,11 @@ namespace Reports
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win;
-    using Stimulsoft.Controls.Win.DotNetBar;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Server;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Design;
-    using Stimulsoft.Report.Gui;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     

@@ -7,13 +7,10 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.BarCodes;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Options;
 
 namespace Reports
 {

@@ -4,7 +4,6 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.ComponentModel;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Dialogs;

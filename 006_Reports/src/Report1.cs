@@ -6,13 +6,11 @@ namespace Reports
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
 
     public partial class Relatório : StiReport
     {

@@ -5,7 +5,6 @@ namespace Reports
     using System.Drawing.Drawing2D;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;

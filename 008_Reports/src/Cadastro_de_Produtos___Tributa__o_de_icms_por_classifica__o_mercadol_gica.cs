@@ -11,8 +11,6 @@ namespace Reports
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Export.Tools;
 
     public partial class Cadastro_de_Produtos___Tributação_de_icms_por_classificação_mercadológica : Stimulsoft.Report.StiReport
     {

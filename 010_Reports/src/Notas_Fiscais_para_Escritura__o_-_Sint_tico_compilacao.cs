@@ -5,7 +5,6 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using System.Drawing.Drawing2D;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;

@@ -7,7 +7,6 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Collections.Generic;
     using System.Linq;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;

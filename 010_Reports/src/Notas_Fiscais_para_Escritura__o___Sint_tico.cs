@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
 
 namespace Reports
 {

@@ -10,8 +10,6 @@ namespace Reports
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Painters;
     using Stimulsoft.Report.Print;
     
     public partial class Report : StiReport

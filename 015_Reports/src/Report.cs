@@ -15,7 +15,7 @@ namespace Reports
     /// <summary>
     /// Represents the class that contains functionality of the Report.
     /// </summary>
-    public partial class Report : Stimulsoft.Report.StiReport
+    public partial class Entrada_NF_Bonificação___Itens_por_Fornecedor : Stimulsoft.Report.StiReport
     {
 
         #region StiReport Designer generated code - do not modify

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO; //For Streaming
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;

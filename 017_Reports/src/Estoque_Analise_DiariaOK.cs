@@ -2,17 +2,11 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Base.Json;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Json;
-    using Stimulsoft.Report.Design;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
 

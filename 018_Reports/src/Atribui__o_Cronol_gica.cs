@@ -3,14 +3,12 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Chart;
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Resources;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
 namespace Reports
 {
     public partial class Estoque___Movimentação_Cronológica : global::Stimulsoft.Report.StiReport

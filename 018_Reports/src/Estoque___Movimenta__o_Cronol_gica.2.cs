@@ -2,7 +2,6 @@ namespace Reports
 {
     using System;
     using System.Drawing.Printing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
@@ -108,6 +107,17 @@ namespace Reports
         /// </summary>
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
+            // The count-driven base joins with INNER, keeping only collected items; the
+            // product-register base joins with RIGHT, keeping register items even when nothing was
+            // collected. The join is chosen before the data is connected, since the query reads it.
+            if (this.rbColeta.Checked)
+            {
+                this.Tipo_Join = "INNER";
+            }
+            else
+            {
+                this.Tipo_Join = "RIGHT";
+            }
             // Connects the data dictionary before Sort is assigned, so the chosen order applies to
             // the data that feeds DBProduto.
             Dictionary.Connect();
@@ -135,17 +145,6 @@ namespace Reports
                 // Drops the trailing ", " left by the loop; this branch only runs with at least
                 // one column, so the string always ends with that separator.
                 this.txtOrder = this.txtOrder.Substring(0, this.txtOrder.Length - 2);
-            }
-            // The count-driven base joins with INNER, keeping only collected items; the
-            // product-register base joins with RIGHT, keeping register items even when nothing was
-            // collected.
-            if (this.rbColeta.Checked)
-            {
-                this.Tipo_Join = "INNER";
-            }
-            else
-            {
-                this.Tipo_Join = "RIGHT";
             }
             Form1.DialogResult = System.Windows.Forms.DialogResult.OK;
             Form1.Close();

@@ -5,23 +5,15 @@ using System;
 using System.Drawing.Design;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Table;
-using Stimulsoft.Report.Chart;
 using Reports;
 using Stimulsoft.Report.BarCodes;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Gauge.Components;
-using Stimulsoft.Report.Indicators;
-using Stimulsoft.Report.Analytics.COne;
-using Stimulsoft.Report.Analytics.COne.Dialogs;
 
 
 namespace Reports

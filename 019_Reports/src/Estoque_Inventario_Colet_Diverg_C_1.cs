@@ -6,7 +6,6 @@ namespace Reports
 	using System.Globalization;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Base;
-	using Stimulsoft.Base.Localization;
 	using Stimulsoft.Report;
 	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;

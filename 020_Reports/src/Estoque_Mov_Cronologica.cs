@@ -1,40 +1,5 @@
 namespace Reports {
     public partial class Estoque___Movimentação_Cronológica : Stimulsoft.Report.StiReport {
-        public string txtOrder;
-        public Stimulsoft.Report.Components.StiText Text6;
-        public Stimulsoft.Report.Components.StiDataBand DBProdutos;
-        public Stimulsoft.Report.Components.StiText Text25;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text25_Sum;
-        public Stimulsoft.Report.Components.StiText Text2;
-        public Stimulsoft.Report.Dictionary.StiCountFunctionService Text2_Count;
-        public Stimulsoft.Report.Components.StiText Text11;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text11_Sum;
-        public Stimulsoft.Report.Components.StiText Text16;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text16_Sum;
-        public Stimulsoft.Report.Components.StiText Text8;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text8_Sum;
-        public Stimulsoft.Report.Components.StiText Text3;
-        public Stimulsoft.Report.Dictionary.StiCountFunctionService Text3_Count;
-        public Stimulsoft.Report.Components.StiText Text18;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text18_Sum;
-        public Stimulsoft.Report.Components.StiText Text21;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text21_Sum;
-        public Stimulsoft.Report.Components.StiText Text12;
-        public Stimulsoft.Report.Dictionary.StiCountFunctionService Text12_Count;
-        public Stimulsoft.Report.Components.StiText Text29;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text29_Sum;
-        public Stimulsoft.Report.Components.StiText Text23;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text23_Sum;
-        public Stimulsoft.Report.Components.StiText Text31;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text31_Sum;
-        public Stimulsoft.Report.Dialogs.StiListBoxControl lbSortingColumns;
-        public Stimulsoft.Report.Dialogs.StiListBoxControl lbAvailableColumns;
-        public Stimulsoft.Report.Dialogs.StiRadioButtonControl rbAscending;
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl CodOrigemAte;
-        public Stimulsoft.Report.Dialogs.StiLookUpBoxControl LkpCodOrigemAte;
-        public Stimulsoft.Report.Dialogs.StiDateTimePickerControl DataInicial;
-        public Stimulsoft.Report.Dialogs.StiDateTimePickerControl DataFinal;
-        public Estoque___Movimentação_Cronológica.ProdutosDataSource Produtos;
 
         public void ButtonControl1_Click(object sender, System.EventArgs e) {
             this.Dictionary.Connect();

@@ -4,16 +4,11 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Data;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.TableElements;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Strings;
-using Stimulsoft.Report.Dashboard;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 namespace Reports

@@ -4,7 +4,6 @@ namespace Reports
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
     using System;
     using System.Collections.Generic;

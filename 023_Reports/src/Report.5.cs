@@ -1,7 +1,6 @@
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using System;

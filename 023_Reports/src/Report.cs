@@ -6,18 +6,15 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Data;
-using Stimulsoft.Controls;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Prnx;
 
 using Stimulsoft.Report.Dictionary;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using Stimulsoft.Report.Components.Guilloche;
 
 namespace Reports
 {

@@ -4,7 +4,6 @@ namespace Reports
     using System.Drawing.Printing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.BarCodes;
     using Stimulsoft.Report.Components;

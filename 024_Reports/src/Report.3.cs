@@ -4,8 +4,6 @@ using System;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
-using Stimulsoft.Controls.Win.DotNetBar;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;

@@ -3,16 +3,12 @@ namespace Reports
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Options;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Dashboard;
     
     public partial class Report : Stimulsoft.Report.StiReport
     {
@@ -96,7 +92,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((int)(this.ChangeType(this["CODGENERO"], typeof(int), true)));
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["CODGENERO"], typeof(int), true)));
                 }
             }
                         
@@ -107,7 +103,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["GENERO"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["GENERO"], typeof(string), true)));
                 }
             }
                         
@@ -115,7 +111,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((int)(this.ChangeType(this["CODGRUPO"], typeof(int), true)));
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["CODGRUPO"], typeof(int), true)));
                 }
             }
                         
@@ -126,7 +122,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["GRUPO"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["GRUPO"], typeof(string), true)));
                 }
             }
                         
@@ -138,7 +134,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((int)(this.ChangeType(this["CODSUBGRUPO"], typeof(int), true)));
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["CODSUBGRUPO"], typeof(int), true)));
                 }
             }
                         
@@ -149,7 +145,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["SUBGRUPO"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["SUBGRUPO"], typeof(string), true)));
                 }
             }
                         
@@ -157,7 +153,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["CODBARRA"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["CODBARRA"], typeof(string), true)));
                 }
             }
                         
@@ -165,7 +161,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["DESCRICAO"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["DESCRICAO"], typeof(string), true)));
                 }
             }
                         
@@ -173,7 +169,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["UNIDADE"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["UNIDADE"], typeof(string), true)));
                 }
             }
                         
@@ -181,7 +177,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["PRECOCUSTO"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["PRECOCUSTO"], typeof(decimal), true)));
                 }
             }
                         
@@ -189,7 +185,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["PRECOVEND"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["PRECOVEND"], typeof(decimal), true)));
                 }
             }
                         
@@ -197,7 +193,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["MARGBRUT"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["MARGBRUT"], typeof(decimal), true)));
                 }
             }
                         
@@ -205,7 +201,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["ESTOATU"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ESTOATU"], typeof(decimal), true)));
                 }
             }
                         
@@ -213,7 +209,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["ESTOMIN"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ESTOMIN"], typeof(decimal), true)));
                 }
             }
                         
@@ -224,7 +220,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["TOTALCUSTO"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TOTALCUSTO"], typeof(decimal), true)));
                 }
             }
                         
@@ -236,7 +232,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((decimal)(this.ChangeType(this["TOTALVENDA"], typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TOTALVENDA"], typeof(decimal), true)));
                 }
             }
                         
@@ -247,7 +243,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["CODNCM"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["CODNCM"], typeof(string), true)));
                 }
             }
             #endregion Properties
@@ -266,7 +262,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["CODLOJA"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["CODLOJA"], typeof(string), true)));
                 }
             }
             
@@ -274,7 +270,7 @@ GROUP BY
             {
                 get
                 {
-                    return ((string)(this.ChangeType(this["FANTASIA"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["FANTASIA"], typeof(string), true)));
                 }
             }
             #endregion Properties

@@ -11,8 +11,6 @@ namespace Reports
 	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Print;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Design;
-	using Stimulsoft.Controls;
 
 	public partial class Report : Stimulsoft.Report.StiReport
 	{

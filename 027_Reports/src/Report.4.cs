@@ -5,16 +5,12 @@ namespace Reports
 	#region StiGenerator CS
 
 using System;
-using Stimulsoft.Controls;
-using Stimulsoft.Controls.Win.DotNetBar;
-using Stimulsoft.Controls.Win;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Engine;
 	
 	#endregion

@@ -5,7 +5,6 @@ namespace Reports
     using System.Globalization;
     using System.Windows.Forms;
     using System.Drawing.Printing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;

@@ -7,10 +7,10 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Export;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Dictionary;
 
 namespace Reports
 {

@@ -2,15 +2,11 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Units;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Rechart;
     
     public partial class Report : Stimulsoft.Report.StiReport
     {

@@ -2,12 +2,9 @@ using System;
 using System.Drawing.Printing;
 using System.Data;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Styles;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Units;
 
 namespace Reports
 {

@@ -390,7 +390,6 @@ namespace Reports
 
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
-            this.Dictionary.Connect();
             // Trimming lets " <= " match. Null text is treated as no operator.
             string operador = Operando.Text == null ? "" : Operando.Text.Trim();
             // Only these seven operators are accepted. Anything else, such as blank text, "==" or
@@ -407,6 +406,7 @@ namespace Reports
             {
                 this.condicao = "";
             }
+            this.Dictionary.Connect();
         }
 
         public void CBEstoque2_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -7,13 +7,10 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Units;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Design;
 
 namespace Reports
 {
@@ -1588,27 +1585,27 @@ namespace Reports
                     this.Text12_Count,
                     this.SystemText1_Sum};
             ((System.Collections.CollectionBase)(this.PageFooterBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.PageFooterBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.PageFooterBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text6,
                     this.Text7});
             ((System.Collections.CollectionBase)(this.ReportTitleBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.ReportTitleBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.ReportTitleBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text13,
                     this.Text5,
                     this.Text34,
                     this.Text27});
             ((System.Collections.CollectionBase)(this.GroupHeaderBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupHeaderBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupHeaderBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text3,
                     this.Text4,
                     this.Text9});
             ((System.Collections.CollectionBase)(this.GroupHeaderBand2.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupHeaderBand2.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupHeaderBand2.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text8,
                     this.Text14,
                     this.Text15});
             ((System.Collections.CollectionBase)(this.GroupHeaderBand3.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupHeaderBand3.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupHeaderBand3.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text23,
                     this.Text24,
                     this.Text25,
@@ -1618,34 +1615,34 @@ namespace Reports
                     this.Text10,
                     this.Text41});
             ((System.Collections.CollectionBase)(this.DataBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.DataBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.DataBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text17,
                     this.Text16,
                     this.Text18,
                     this.Text2,
                     this.Text43});
             ((System.Collections.CollectionBase)(this.GroupFooterBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupFooterBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupFooterBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text1,
                     this.Text11,
                     this.Text31});
             ((System.Collections.CollectionBase)(this.GroupFooterBand2.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupFooterBand2.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupFooterBand2.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text35,
                     this.Text37,
                     this.Text39});
             ((System.Collections.CollectionBase)(this.GroupFooterBand3.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.GroupFooterBand3.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.GroupFooterBand3.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text40,
                     this.Text42,
                     this.Text44});
             ((System.Collections.CollectionBase)(this.FooterBand1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.FooterBand1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.FooterBand1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.Text12,
                     this.SystemText1,
                     this.Text32});
             ((System.Collections.CollectionBase)(this.Page1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.Page1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.Page1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.PageFooterBand1,
                     this.ReportTitleBand1,
                     this.GroupHeaderBand1,
@@ -1657,7 +1654,7 @@ namespace Reports
                     this.GroupFooterBand3,
                     this.FooterBand1});
             ((System.Collections.CollectionBase)(this.Form1.Components)).Clear();
-            ((System.Collections.CollectionBase)(this.Form1.Components)).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            (this.Form1.Components).AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                     this.DataInicial,
                     this.DataFinal,
                     this.CodGeneroDe,
@@ -1678,7 +1675,7 @@ namespace Reports
                     this.LabelControl8,
                     this.LabelControl9});
             ((System.Collections.CollectionBase)(this.Pages)).Clear();
-            ((System.Collections.CollectionBase)(this.Pages)).AddRange(new Stimulsoft.Report.Components.StiPage[] {
+            (this.Pages).AddRange(new Stimulsoft.Report.Components.StiPage[] {
                     this.Page1,
                     this.Form1});
             // Column names and types must match the query's aliases. The typed accessors below

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Components;

@@ -7,19 +7,15 @@ namespace Reports
     using System.Drawing.Printing;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Table;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     using System.Collections.Generic;
     using System.Drawing.Design;
-    using Stimulsoft.Report.Table;
     using Stimulsoft.Report.Engine;
     using System.Windows.Forms;
 

@@ -12,7 +12,7 @@ namespace Draberix.Solus.Historico
 
             // The timestamp is taken from the local clock of the machine running this code when
             // the row is built, not from the database server.
-            sqlAssistant.AddField("DHINCLUSAO", Database.enmTypeDateField.DATETIME, System.DateTime.Now);
+            sqlAssistant.AddField("DHINCLUSAO", Database.enmTypeDateField.DateTime, System.DateTime.Now);
             sqlAssistant.AddField("CODUSUARIO", aCodUsuario);
             sqlAssistant.AddField("MODULO", aModulo);
             sqlAssistant.AddField("OBS", aTextHistorico);

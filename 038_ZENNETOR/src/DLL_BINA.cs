@@ -1,6 +1,6 @@
 using System;
 using System.IO.Ports;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 
 namespace ZENNETOR
 {

@@ -8,7 +8,7 @@ using Draberix.Solus.Param;
 
 using Draberix.Database;
 using Draberix.Framework.Handling;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using System.Diagnostics;
 
 namespace Draberix.ImpostoIBPT

@@ -52,7 +52,7 @@ namespace Draberix.ImpostoIBPT
             {
                 sincronizando = true;
                 iniciar(false);
-                RetornoAtualizaCest[] lista = new RetornoAtualizaCest[0];
+                wsIBPT.RetornoAtualizaCest[] lista = new wsIBPT.RetornoAtualizaCest[0];
                 DateTime dtAtualizacao = new DateTime();
                 // Must be set before the worker starts, because setarImagem invokes on it and both
                 // update steps receive it for their progress bars.
@@ -85,7 +85,7 @@ namespace Draberix.ImpostoIBPT
             }
         }
 
-        private bool GetCest(ref RetornoAtualizaCest[] lista)
+        private bool GetCest(ref wsIBPT.RetornoAtualizaCest[] lista)
         {
             try
             {
@@ -146,7 +146,7 @@ namespace Draberix.ImpostoIBPT
         /// Realiza o sincronismo dos cests
         /// </summary>
         /// <returns></returns>
-        private Boolean AtualizarCest(RetornoAtualizaCest[] lista, out DateTime dtAtualizacao)
+        private Boolean AtualizarCest(wsIBPT.RetornoAtualizaCest[] lista, out DateTime dtAtualizacao)
         {
             dtAtualizacao = new DateTime();
             setarImagem(picCest, enmImagem.EXECUTANDO);
@@ -168,7 +168,7 @@ namespace Draberix.ImpostoIBPT
         /// Realiza o sincronismo dos cestsNcms
         /// </summary>
         /// <returns></returns>
-        private Boolean AtualizarCestNcm(RetornoAtualizaCest[] lista, out DateTime dtAtualizacao)
+        private Boolean AtualizarCestNcm(wsIBPT.RetornoAtualizaCest[] lista, out DateTime dtAtualizacao)
         {
             dtAtualizacao = new DateTime();
             setarImagem(picCestNcm, enmImagem.EXECUTANDO);

@@ -26,7 +26,7 @@ namespace Draberix.ImpostoIBPT
                 DataBaseLog.ShowErros = true;
                 WebConfigDb cfg = new WebConfigDb();
                 string connectionString = string.Format("packet size=4096;user id={0};password={1};data source={2};persist security info=false;initial catalog={3}", cfg.UserCfg, cfg.PasswordCfg, cfg.ServerCfg, cfg.DatabaseCfg);
-                IDbConnection conn = new SqlConnection(connectionString);
+                IDbConnection conn = new SqlServer.TSqlConnection(connectionString);
                 conn.Open();
                 return new DatabaseConnection(cfg.DbTypeCfg, conn);
             }

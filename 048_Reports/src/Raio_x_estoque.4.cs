@@ -6,7 +6,6 @@ namespace Reports
     using System.Windows.Forms;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;

@@ -8,12 +8,9 @@ namespace Reports
     using System.Resources;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Report.Viewer;
     using System.Windows.Forms;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report.Dialogs;
     
     

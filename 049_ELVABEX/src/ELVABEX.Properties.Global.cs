@@ -1,5 +1,4 @@
 using Draberix.Class;
-using Draberix.Controls.Array;
 using Draberix.Dialog;
 using Draberix.Functions;
 using Draberix.Solus;
@@ -67,7 +66,7 @@ public class Global
 
     public static int Run(Draberix.Models.mdlBaseEdit E)
     {
-        return Run(0, Draberix.Models.enmStatusForm.Form_Incluir, E);
+        return Run(0, Draberix.Models.enmStatusForm.Insert, E);
     }
 
     /// <summary>
@@ -134,7 +133,7 @@ public class Global
         {
             // Code takes the id returned by the form, so it becomes 0 if the form was cancelled or
             // threw.
-            Code = Run(Code, Draberix.Models.enmStatusForm.Form_Dados, E);
+            Code = Run(Code, Draberix.Models.enmStatusForm.Update, E);
         }
         else
         {
@@ -146,7 +145,7 @@ public class Global
     {
         if (Code != 0)
         {
-            Code = Run(Code, Draberix.Models.enmStatusForm.Form_Consulta, E);
+            Code = Run(Code, Draberix.Models.enmStatusForm.sfVisualizando, E);
         }
         else
         {
@@ -158,7 +157,7 @@ public class Global
     {
         if (Code != 0)
         {
-            Code = Run(Code, Draberix.Models.enmStatusForm.Form_Dados, E);
+            Code = Run(Code, Draberix.Models.enmStatusForm.Update, E);
         }
         else
         {

@@ -70,7 +70,7 @@ public class bsRECEBMERCADORIASITEM : mdlCrud
         base.sa.AddField("VLRDESCONTO", this._Tab.VLRDESCONTO);
         // Any mode other than crudInsert is saved as an update keyed by IDRECEBITEM, which is
         // never sent as a field.
-        if (tp != enmCrud.crudInsert)
+        if (tp != enmCrud.Insert)
         {
             return base.sa.Update(" where IDRECEBITEM = " + this._Tab.IDRECEBITEM.ToString());
         }

@@ -73,8 +73,8 @@ public class bsCDALIQUOTA : mdlCrud
         sa.AddField("DESCRCAD", _Tab.DESCRCAD);
         sa.AddField("DESCRECF", _Tab.DESCRECF);
         sa.AddField("PERCENTUAL", _Tab.PERCENTUAL);
-        sa.AddField("DTALTER", enmTypeDateField.onDate, _Tab.DTALTER);
-        sa.AddField("HRALTER", enmTypeDateField.onDateTime, _Tab.HRALTER);
+        sa.AddField("DTALTER", enmTypeDateField.Date, _Tab.DTALTER);
+        sa.AddField("HRALTER", enmTypeDateField.DateTime, _Tab.HRALTER);
         sa.AddField("IDSERVER", _Tab.IDSERVER);
         sa.AddField("ENVIADO", _Tab.ENVIADO);
         sa.AddField("INATIVO", _Tab.INATIVO);

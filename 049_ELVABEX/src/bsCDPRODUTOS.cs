@@ -80,9 +80,9 @@ public class bsCDPRODUTOS : mdlCrud
         sa.AddField("PRECOCUSTO", _Tab.PRECOCUSTO);
         
         // DTALTER and DTALTERPRECO are stored as dates only; HRALTERPRECO keeps its time of day.
-        sa.AddField("DTALTER", enmTypeDateField.onDate, _Tab.DTALTER);
-        sa.AddField("DTALTERPRECO", enmTypeDateField.onDate, _Tab.DTALTERPRECO);
-        sa.AddField("HRALTERPRECO", enmTypeDateField.onDateTime, _Tab.HRALTERPRECO);
+        sa.AddField("DTALTER", enmTypeDateField.Date, _Tab.DTALTER);
+        sa.AddField("DTALTERPRECO", enmTypeDateField.Date, _Tab.DTALTERPRECO);
+        sa.AddField("HRALTERPRECO", enmTypeDateField.DateTime, _Tab.HRALTERPRECO);
         
 
         bool ret = false;

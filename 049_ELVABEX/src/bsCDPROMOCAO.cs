@@ -109,10 +109,10 @@ public class bsCDPROMOCAO : mdlCrud
     {
         sa.Clear();
         sa.Table = "CDPROMOCAO";
-        sa.AddField("DATADE", enmTypeDateField.onDate, _Tab.DATADE);
+        sa.AddField("DATADE", enmTypeDateField.Date, _Tab.DATADE);
         // With no end date, DATAATE is written as NULL instead of the in-memory date.
         if (_Tab.PROMO_SEM_VENC) sa.AddField("DATAATE", (string)null);
-        else sa.AddField("DATAATE", enmTypeDateField.onDate, _Tab.DATAATE);
+        else sa.AddField("DATAATE", enmTypeDateField.Date, _Tab.DATAATE);
         sa.AddField("OBS", _Tab.OBS);
         sa.AddField("STATUS", _Tab.STATUS);
         sa.AddField("PROMO_SEM_VENC", _Tab.PROMO_SEM_VENC);

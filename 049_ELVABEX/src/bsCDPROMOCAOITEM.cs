@@ -82,10 +82,10 @@ public class bsCDPROMOCAOITEM : mdlCrud
         sa.AddField("CODPROMO", _Tab.CODPROMO);
         sa.AddField("CODBARRA", _Tab.CODBARRA);
         sa.AddField("DESCRICAO", _Tab.DESCRICAO);
-        sa.AddField("DATADE", enmTypeDateField.onDate, _Tab.DATADE);
+        sa.AddField("DATADE", enmTypeDateField.Date, _Tab.DATADE);
         // Same rule as the header: with no end date, DATAATE is saved as NULL.
         if (_Tab.PROMO_SEM_VENC) sa.AddField("DATAATE", (string)null);
-        else sa.AddField("DATAATE", enmTypeDateField.onDate, _Tab.DATAATE);
+        else sa.AddField("DATAATE", enmTypeDateField.Date, _Tab.DATAATE);
         sa.AddField("PRECOPROMO", _Tab.PRECOPROMO);
         sa.AddField("PRECOVEND", _Tab.PRECOVEND);
         sa.AddField("PERCENTUAL", _Tab.PERCENTUAL);

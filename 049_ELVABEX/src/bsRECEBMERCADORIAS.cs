@@ -102,7 +102,7 @@ public class bsRECEBMERCADORIAS : mdlCrud
         sa.AddField("STATUS", _Tab.STATUS);
         sa.AddField("NRNF", _Tab.NRNF);
         // DTRECEB is saved with its time of day.
-        sa.AddField("DTRECEB", enmTypeDateField.onDateTime, _Tab.DTRECEB);
+        sa.AddField("DTRECEB", enmTypeDateField.DateTime, _Tab.DTRECEB);
 
         if (tp == enmCrud.Insert)
         {

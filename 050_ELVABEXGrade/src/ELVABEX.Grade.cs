@@ -133,11 +133,11 @@ namespace ELVABEX.Grade
         txtQtde.AmountOfDecimals = par.Geral.DigitsQtde;
         txtQtde.AsDecimal = 0;
       }
-      else if (aTipo == enmAutoTypeValue.String)
+      else if (aTipo == enmAutoTypeValue.NoAuto)
       {
         txtQtde.Text = "";
       }
-      else if (aTipo == enmAutoTypeValue.Int)
+      else if (aTipo == enmAutoTypeValue.Integer)
       {
         txtQtde.AsInt = 0;
       }
@@ -180,7 +180,7 @@ namespace ELVABEX.Grade
               }
               else
               {
-                AtualizaQtde(true, enmAutoTypeValue.Int);
+                AtualizaQtde(true, enmAutoTypeValue.Integer);
               }
               // The first variant is selected so a transfer can be made right away without
               // clicking the list.
@@ -356,7 +356,7 @@ namespace ELVABEX.Grade
       // Modified is reset first so the Leave lookup that follows the clear does not warn that the
       // product does not exist.
       this.txtCodBarra.Modified = false;
-      this.AtualizaQtde(false, enmAutoTypeValue.String);
+      this.AtualizaQtde(false, enmAutoTypeValue.NoAuto);
       this.lstItens.Clear();
       this.MultiEstoque.Clear();
       this.txtCodBarra.Clear();
@@ -423,7 +423,7 @@ namespace ELVABEX.Grade
     
     private void InicializarForm()
     {
-      this.AtualizaQtde(false, enmAutoTypeValue.String);
+      this.AtualizaQtde(false, enmAutoTypeValue.NoAuto);
       this.txtCodBarra.Select();
     }
     
@@ -581,7 +581,7 @@ namespace ELVABEX.Grade
                     this.Alterar_Estoque(aCodBarra, 
                                          aQtdeTransfer, 
                                          aObs, 
-                                         TipoMovimentacao.Baixa, 
+                                         TipoMovimentacao.Saida, 
                                          "MOV_ESTOQUE", 
                                          ((cls_Estoque)this.cbDe.SelectedItem).IdCdTipoEstoque);
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Draberix.Database;
 using Draberix.Controls;
 using System.Windows.Forms;
-using Draberix.Functions.Utils;
+using static Draberix.Functions.Utils;
 using Draberix.Models;
 
 namespace ELVABEX.Grade

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Draberix.Models;
 using Draberix.Database;
 using Draberix.Controls;
-using Draberix.Functions.Utils;
+using static Draberix.Functions.Utils;
 using System.Data;
 using Draberix.Dialog;
 using Draberix.Sql_Assistant;

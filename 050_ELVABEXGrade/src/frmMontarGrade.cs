@@ -281,7 +281,7 @@ namespace ELVABEX.Grade
 								// none of the three markers is left out of the insert.
 								if (strCampo.IndexOf("HR") >= 0)
 								{
-									sql.AddField(strCampo, Draberix.Database.enmTypeDateField.Hour, Draberix.Class.ConvertValue.ToDateTime(strCampo, ds));
+									sql.AddField(strCampo, Draberix.Database.enmTypeDateField.Time, Draberix.Class.ConvertValue.ToDateTime(strCampo, ds));
 								}
 								else if (strCampo.IndexOf("DT") >= 0)
 								{

@@ -5,7 +5,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Correlation;
 
 namespace Reports
 {

@@ -18,11 +18,9 @@ namespace wsImpostoIBPT
         [WebMethod]
         public bool getImpostoIBPT(ref Draberix.ImpostoIBPT.ImpostoIBPT[] impostos, DateTime dtultSync, out string msg)
         {
-            // The library takes msg by ref, and C# requires an out parameter to be assigned before
-            // it is passed by ref, so it must be set first.
             msg = null;
             DraberixImpostoIBPT draberix = new DraberixImpostoIBPT();
-            bool resultado = draberix.getImpostosIBPT(ref impostos, dtultSync, ref msg);
+            bool resultado = draberix.getImpostosIBPT(ref impostos, dtultSync, out msg);
             return resultado;
 
         }
@@ -36,7 +34,7 @@ namespace wsImpostoIBPT
         {
             msg = null;
             DraberixImpostoIBPT draberix = new DraberixImpostoIBPT();
-            bool resultado = draberix.GetCest(ref retorno, dtultSync, ref msg);
+            bool resultado = draberix.GetCest(ref retorno, dtultSync, out msg);
             return resultado;
         }
     }

@@ -23,10 +23,33 @@ namespace SqlServer
             s = Regex.Replace(s, @"\[([^\[\]\r\n]+)\]", "`$1`");
             s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", IC);
             s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "NOW()", IC);
+            // Reports 007/008: "declare @a bit, @b int, ..." (several variables, MariaDB user variables need
+            // none) is dropped; "if(cond) set @v = x else set @v = y" becomes one SET with CASE; a SET line
+            // of such a batch gets the ';' that ends it in MariaDB.
+            s = Regex.Replace(s, @"^[ \t]*DECLARE\s+@\w+\s+\w+(\s*\([\d\s,]*\))?(\s*,\s*@\w+\s+\w+(\s*\([\d\s,]*\))?)+[ \t]*;?", "", IC | RegexOptions.Multiline);
+            s = Regex.Replace(s, @"^[ \t]*IF\s*(?<c>\(.+\))\s*SET\s+(?<v>@\w+)\s*=\s*(?<x>[^\r\n;]+?)\s*;?\s*ELSE\s+SET\s+\k<v>\s*=\s*(?<y>[^\r\n;]+?)[ \t]*;?[ \t]*(?=\r?$)",
+                "SET ${v} = CASE WHEN ${c} THEN ${x} ELSE ${y} END;", IC | RegexOptions.Multiline);
+            s = Regex.Replace(s, @"^([ \t]*SET\s+@\w+\s*=\s*[^\r\n;]*[^\r\n;\s])[ \t]*(?=\r?$)", "$1;", IC | RegexOptions.Multiline);
             s = Regex.Replace(s, @"^[ \t]*DECLARE\s+(@\w+)\s+[\w]+(\s*\([\d\s,]*\))?\s*(=\s*(?<v>[^\r\n;]+))?;?", m =>
                 m.Groups["v"].Success ? "SET " + m.Groups[1].Value + " = " + m.Groups["v"].Value + ";" : "", IC | RegexOptions.Multiline);
+            // Reports 010/013: LEN(x) is CHAR_LENGTH(x); "--comment" needs a space after "--" in MariaDB.
+            s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", IC);
+            // A rule of dashes ("-----", report 018) is a comment too: the space goes after its first two.
+            s = Regex.Replace(s, @"(?<!-)--(?!\s)", "-- ");
             s = RewriteCalls(s, "ROUND", a => a.Count == 3 && a[2].Trim() != "0" ? "TRUNCATE(" + a[0] + "," + a[1] + ")" : null);
             s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "108" ? "DATE_FORMAT(" + a[1].Trim() + ", '%H:%i:%s')" : null);
+            // '%'+'text'+'%': literals joined by + (string concatenation in T-SQL) become CONCAT(...).
+            s = Regex.Replace(s, Mark + @"\d+" + Mark + @"(\s*\+\s*" + Mark + @"\d+" + Mark + ")+",
+                m => "CONCAT(" + Regex.Replace(m.Value, @"\s*\+\s*", ", ") + ")");
+            // CAST(CAST(d AS DATE) AS DATETIME) + CAST(CAST(t AS TIME) AS DATETIME): a date column and a
+            // time column joined into one date and time (DatabaseConnection.getDateTimeConcatenado).
+            s = Regex.Replace(s, @"CAST\s*\(\s*CAST\s*\(\s*(?<d>[\w.`]+)\s+AS\s+DATE\s*\)\s*AS\s+DATETIME\s*\)\s*\+\s*CAST\s*\(\s*CAST\s*\(\s*(?<t>[\w.`]+)\s+AS\s+TIME\s*\)\s*AS\s+DATETIME\s*\)",
+                "TIMESTAMP(DATE(${d}), TIME(${t}))", IC);
+            // Report 020: CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME), the same join of a
+            // date and a time column.
+            s = Regex.Replace(s, @"CAST\s*\(\s*(?<d>[\w.`]+)\s+AS\s+DATETIME\s*\)\s*\+\s*CAST\s*\(\s*(?<t>[\w.`]+)\s+AS\s+DATETIME\s*\)",
+                "TIMESTAMP(DATE(${d}), TIME(${t}))", IC);
+            s = SplitSelects(s);
             s = RewriteTop(s);
             s = RewriteUpdateFrom(s);
             s = RewriteIf(s);
@@ -113,6 +136,38 @@ namespace SqlServer
             }
             list.Add(args.Substring(start));
             return list;
+        }
+
+        // 046: two SELECTs sent as one batch with no ';' between them ("... p.CODFORN = 5 SELECT ...") get
+        // one: a SELECT at depth 0 inside a statement that began with SELECT, not after UNION [ALL].
+        private static string SplitSelects(string s)
+        {
+            var sb = new StringBuilder();
+            int depth = 0;
+            string first = null, last = null;
+            for (int i = 0; i < s.Length; i++)
+            {
+                char c = s[i];
+                if (c == '(') { depth++; last = "("; }
+                else if (c == ')') { depth--; last = ")"; }
+                else if (c == ';' && depth == 0) { first = null; last = null; }
+                else if ((char.IsLetter(c) || c == '_') && (i == 0 || !(char.IsLetterOrDigit(s[i - 1]) || s[i - 1] == '_' || s[i - 1] == '@')))
+                {
+                    int j = i;
+                    while (j < s.Length && (char.IsLetterOrDigit(s[j]) || s[j] == '_')) j++;
+                    string word = s.Substring(i, j - i).ToUpperInvariant();
+                    if (depth == 0 && first == null) first = word;
+                    else if (depth == 0 && word == "SELECT" && first == "SELECT" && last != "UNION" && last != "ALL" && last != "(")
+                        sb.Append(';');
+                    last = word;
+                    sb.Append(s, i, j - i);
+                    i = j - 1;
+                    continue;
+                }
+                else if (!char.IsWhiteSpace(c)) last = c.ToString();
+                sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         // SELECT [DISTINCT] TOP n ... becomes SELECT ... LIMIT n, at the end of that (sub)query.

@@ -45,7 +45,6 @@ namespace SqlServer
                     UserID = Get(b, "user id", "uid", "user") ?? "sa",
                     Password = Get(b, "password", "pwd") ?? "",
                     AllowUserVariables = true,
-                    AllowZeroDateTime = true,
                     ConvertZeroDateTime = true,
                     SslMode = MySqlSslMode.None,
                     CharacterSet = "utf8mb4",

@@ -83,7 +83,7 @@ namespace Draberix.Arquivos.PWS
 
             var ret = false;
 
-            if (tp == enmCrud.inserir)
+            if (tp == enmCrud.Insert)
                 ret = sa.Insert();
             else
             {

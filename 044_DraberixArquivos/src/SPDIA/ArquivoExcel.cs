@@ -225,7 +225,7 @@ namespace Draberix.Arquivos.SPDIA
             sa.Clear();
             sa.AddField("CODPROD", codprod);
             sa.AddField("DESCRICAOANT", descricaoProduto);
-            sa.AddField("DTINICIAL", enmTypeDateField.datetime, dataHoraServer);
+            sa.AddField("DTINICIAL", enmTypeDateField.DateTime, dataHoraServer);
             sa.Insert();
         }
 
@@ -270,7 +270,7 @@ namespace Draberix.Arquivos.SPDIA
                             }
 
                             // The newest row, taken by highest id, is closed at the server time.
-                            sa.AddField("DTFINAL", enmTypeDateField.datetime, dtServer);
+                            sa.AddField("DTFINAL", enmTypeDateField.DateTime, dtServer);
                             sa.Update("WHERE IDALTERPRODUTOS = " + idAlterProduto);
 
                             // The new open row starts one second after the close, so its start
@@ -1154,11 +1154,11 @@ namespace Draberix.Arquivos.SPDIA
                                                 // Date fields are written with date-only or
                                                 // time-only types from one server timestamp, so the
                                                 // date and hour columns agree.
-                                                sa.AddField("DTALTER", enmTypeDateField.date, dataHoraServer);
-                                                sa.AddField("DTALTERPRECO", enmTypeDateField.date, dataHoraServer);
-                                                sa.AddField("DTVALIDPRECO", enmTypeDateField.date, dataHoraServer);
-                                                sa.AddField("HRALTER", enmTypeDateField.time, dataHoraServer);
-                                                sa.AddField("HRALTERPRECO", enmTypeDateField.time, dataHoraServer);
+                                                sa.AddField("DTALTER", enmTypeDateField.Date, dataHoraServer);
+                                                sa.AddField("DTALTERPRECO", enmTypeDateField.Date, dataHoraServer);
+                                                sa.AddField("DTVALIDPRECO", enmTypeDateField.Date, dataHoraServer);
+                                                sa.AddField("HRALTER", enmTypeDateField.Time, dataHoraServer);
+                                                sa.AddField("HRALTERPRECO", enmTypeDateField.Time, dataHoraServer);
 
                                                 atualizado = sa.Update(" WHERE CODPROD = " + codProduto, lSqlCampos, out lErros);
                                                 if (atualizado)

@@ -152,7 +152,7 @@ namespace ELVABEX
             sa.AddField("INATIVO", Tab.INATIVO);
 
             bool retok = false;
-            if (tp == enmCrud.Inserting)
+            if (tp == enmCrud.Insert)
             {
                 int iCodigo;
                 retok = sa.Insert(out iCodigo, "CODPRODUCAO");
@@ -174,7 +174,7 @@ namespace ELVABEX
                     // Each item gets the parent id before insertion, which is what gives a new
                     // recipe's items the id just generated.
                     Itens[r].Tab.CODPRODUCAO = Tab.CODPRODUCAO;
-                    Itens[r].Save(enmCrud.Inserting);
+                    Itens[r].Save(enmCrud.Insert);
                 }
             }
 

@@ -115,7 +115,7 @@ namespace ELVABEX
 
 
             bool retok = false;
-            if (tp == enmCrud.Inserting)
+            if (tp == enmCrud.Insert)
             {
                 int iCodigo;
                 // The generated id is written back so the item can later be updated by id.

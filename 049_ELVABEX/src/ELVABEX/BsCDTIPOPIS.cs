@@ -46,7 +46,7 @@ namespace ELVABEX
             sa.AddField("INATIVO", Tab.INATIVO);
 
             bool retok = false;
-            if (tp == enmCrud.Inserting)
+            if (tp == enmCrud.Insert)
             {
                 int newId;
                 // On insert the generated IDCDTIPOPIS is written back to Tab so a later Save with

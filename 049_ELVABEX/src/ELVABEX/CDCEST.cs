@@ -112,13 +112,13 @@ namespace ELVABEX
 		    base.sa.Table="CDCEST";
 			base.sa.AddField("CODCEST", _Tab.CODCEST);
             base.sa.AddField("DESCRICAO", _Tab.DESCRICAO);
-            base.sa.AddField("DTALTER", enmTypeDateField.DATEMaskSql, _Tab.DTALTER);
+            base.sa.AddField("DTALTER", enmTypeDateField.Date, _Tab.DTALTER);
             base.sa.AddField("INATIVO", _Tab.INATIVO);
             
             bool ok = false;
 			// Insert passes the key column name rather than a value; IDCEST is not among the added
 			// fields, so any value generated for it on insert is not written here.
-			if (tp == enmCrud.Inserir)
+			if (tp == enmCrud.Insert)
 				ok = base.sa.Insert("ID_CEST");
 			else
 				ok = base.sa.Update(" where ID_CEST = " + _Tab.IDCEST.ToString());

@@ -79,7 +79,7 @@ namespace ELVABEX
             sa.AddField( "ETIQUETA",      Tab.ETIQUETA );
             // DTALTER and HRALTER are stored as separate date and time fields taken from two
             // DateTime values.
-            sa.AddField( "DTALTER",       Draberix.Database.enmTypeDateField.None, Tab.DTALTER );
+            sa.AddField( "DTALTER",       Draberix.Database.enmTypeDateField.Date, Tab.DTALTER );
             sa.AddField( "HRALTER",       Draberix.Database.enmTypeDateField.Time, Tab.HRALTER );
 
             Boolean ok = false;

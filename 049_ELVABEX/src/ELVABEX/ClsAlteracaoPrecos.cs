@@ -136,7 +136,7 @@ namespace ELVABEX
             // Date and time come from the database server, not the workstation clock, so every
             // client stamps changes consistently.
             DateTime vAgora = Global.db.DateTimeServer();
-            string vData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date_Date, vAgora));
+            string vData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, vAgora));
             string vHora = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Time, vAgora));
 
             vSql.Append("UPDATE CDPRODUTOS SET ");
@@ -202,7 +202,7 @@ namespace ELVABEX
         private static void InsertOff_Line(string aCodBarra, stcItensAlteracao aItens, string aLancTelas, int aRef)
         {
             DateTime vAgora = Global.db.DateTimeServer();
-            string vData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date_Date, vAgora));
+            string vData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, vAgora));
             string vHora = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Time, vAgora));
             // One pending row per barcode: an existing row is updated in place, otherwise a new
             // row is inserted.
@@ -232,7 +232,7 @@ namespace ELVABEX
                 // failed.
                 for (i = 1; i <= 100; i++)
                 {
-                    if (Global.db.ToModify(string.Format(vSql.ToString(), Global.dbu.GeneratorID("PRECOSOFFLINE", "ID", enmTypeGenerator.Next))))
+                    if (Global.db.ToModify(string.Format(vSql.ToString(), Global.dbu.GeneratorID("PRECOSOFFLINE", "ID", enmTypeGenerator.IdDefault))))
                     {
                         _TipoAlteracao = enmTipoAlteracao.Offline;
                         break;

@@ -132,8 +132,8 @@ namespace ELVABEX
             else if (_TipoMovimentacao == TipoMovimentacao.Atribuicao)
                 arrayObjs[0] = Global.dbu.QuotedStr("A");
             
-            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataDe));
-            arrayObjs[2] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataAte));
+            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataDe));
+            arrayObjs[2] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataAte));
             if (pesquisarPorCodBarra) 
                 arrayObjs[3] = Global.dbu.QuotedStr(aCodBarra);
             
@@ -160,8 +160,8 @@ namespace ELVABEX
             
             sqlPesq += "GROUP BY DTEMISSAO, CODBARRA ORDER BY 1, 2, 3 ";
             object[] arrayObjs = pesquisarPorCodBarra ? new object[3] : new object[2];
-            arrayObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataDe));
-            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataAte));
+            arrayObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataDe));
+            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataAte));
             if (pesquisarPorCodBarra)            
                 arrayObjs[2] = Global.dbu.QuotedStr(aCodBarra);            
 
@@ -188,8 +188,8 @@ namespace ELVABEX
             
             sqlPesq += "GROUP BY P.DTEMISSAO, PI.CODBARRA ORDER BY 1, 2, 3 ";
             object[] arrayObjs = pesquisarPorCodBarra ? new object[3] : new object[2];
-            arrayObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataDe));
-            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataAte));
+            arrayObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataDe));
+            arrayObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataAte));
             if (pesquisarPorCodBarra)            
                 arrayObjs[2] = Global.dbu.QuotedStr(aCodBarra);
             
@@ -216,8 +216,8 @@ namespace ELVABEX
 
             sqlPesq += "GROUP BY F.DTEMISSAO, FI.CODBARRA ORDER BY 1, 2, 3 ";
             object[] aObjs = pesquisarPorCodBarra ? new object[3] : new object[2];
-            aObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataDe));
-            aObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, DataAte));
+            aObjs[0] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataDe));
+            aObjs[1] = Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, DataAte));
             if (pesquisarPorCodBarra)            
                 aObjs[2] = Global.dbu.QuotedStr(aCodBarra);
             
@@ -604,7 +604,7 @@ namespace ELVABEX
                 Global.sa.Clear();
                 Global.sa.Table = "MOV_ESTOQUEDIARIO";
                 Global.sa.AddField("CODBARRA", Item.CodBarra);
-                Global.sa.AddField("DTMOVIMENTO", Draberix.Database.enmTypeDateField.enDTFT_DATE, Item.DtMovimento);
+                Global.sa.AddField("DTMOVIMENTO", Draberix.Database.enmTypeDateField.Date, Item.DtMovimento);
                 Global.sa.AddField("TIPO", Item.Tipo);
                 Global.sa.AddField("QTDE", Item.Qtde);
                 Global.sa.AddField("IDTELAS", Item.IdTelas);
@@ -636,7 +636,7 @@ namespace ELVABEX
             string sqlWhere = "SELECT IDMOV_ESTOQUEDIARIO" +
                               " FROM MOV_ESTOQUEDIARIO" +
                               " WHERE CODBARRA = " + Global.dbu.QuotedStr(Item.CodBarra) +
-                              " AND DTMOVIMENTO = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.enDTFT_DATE, Item.DtMovimento)) +
+                              " AND DTMOVIMENTO = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, Item.DtMovimento)) +
                               " AND TIPO = " + Global.dbu.QuotedStr(Item.Tipo.ToString()) +
                               " AND IDTELAS = " + Item.IdTelas.ToString();
 

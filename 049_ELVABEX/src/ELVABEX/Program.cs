@@ -51,7 +51,7 @@ namespace ELVABEX
                 // Conectar banco de dados
                 Global.ConectarDb(args);
 
-                bool connected = Global.db.Status == Draberix.Database.enmDatabaseStatus.OK;
+                bool connected = Global.db.Status == Draberix.Database.enmDatabaseStatus.Open;
                 try
                 {
                     if (connected)

@@ -162,13 +162,13 @@ namespace ELVABEX
             sa.AddField("DESCRICAO", _Tab.DESCRICAO);
             // Date and time are kept in separate columns; each gets its part from its own
             // property.
-            sa.AddField("DTALTER", enmTypeDateField.enmDate, _Tab.DTALTER);
-            sa.AddField("HALTER", enmTypeDateField.enmTimeOnly, _Tab.HALTER);
+            sa.AddField("DTALTER", enmTypeDateField.Date, _Tab.DTALTER);
+            sa.AddField("HALTER", enmTypeDateField.Time, _Tab.HALTER);
             sa.AddField("INATIVO", _Tab.INATIVO);
 
             bool b = false;
 
-            if (tp == enmCrud.cuInsert)
+            if (tp == enmCrud.Insert)
             {
                 b = sa.Insert("IDNCM");
             }

@@ -78,14 +78,14 @@ namespace ELVABEX
             // carry the same date and time.
             DateTime dt = Global.db.DateTimeServer();
 
-            if (tp == enmCrud.cuInsert)
+            if (tp == enmCrud.Insert)
             {
 
                 sa.Clear();
                 sa.Table = "HISTORICO_PRODUCAO";
                 sa.AddField("CODPRODUCAO", Tab.CODPRODUCAO);
                 sa.AddField("QTDE", Tab.QTDE);
-                sa.AddField("DHEMISSAO", enmTypeDateField.enmTime, Tab.DHEMISSAO);
+                sa.AddField("DHEMISSAO", enmTypeDateField.DateTime, Tab.DHEMISSAO);
                 sa.AddField("PRECOCUSTO", Tab.PRECOCUSTO);
                 sa.AddField("STATUS", Tab.STATUS);
                 
@@ -93,7 +93,7 @@ namespace ELVABEX
                 // real reversal time is set.
                 if (Tab.DHESTORNO != ConvertValue.ToDateTime("01/01/0001 00:00:00"))
                 {
-                    sa.AddField("DHESTORNO", enmTypeDateField.enmTime, Tab.DHESTORNO);
+                    sa.AddField("DHESTORNO", enmTypeDateField.DateTime, Tab.DHESTORNO);
                 }
 
                 int vid;
@@ -141,7 +141,7 @@ namespace ELVABEX
                     sa.AddField("IDCDTIPOESTOQUE", vIdCdTipoEstoque_CDVenda.ToString());
                     sa.AddField("CODBARRA", CodBarra.ToString());
                     sa.AddField("QTDE", ea);
-                    sa.AddField("DHALTER", enmTypeDateField.enmTime, dt);
+                    sa.AddField("DHALTER", enmTypeDateField.DateTime, dt);
                     sa.AddField("CODUSUARIO", Usr.Codigo.ToString());
                     sa.Update(" WHERE CODBARRA = " + Global.dbu.QuotedStr(CodBarra)
                             + " AND IDCDTIPOESTOQUE = " + vIdCdTipoEstoque_CDVenda.ToString());
@@ -175,8 +175,8 @@ namespace ELVABEX
                 sa.Clear();
                 sa.Table = "MOV_ESTOQUE";
 
-                sa.AddField("DTMOVIMENTO", enmTypeDateField.enmDate, dt);
-                sa.AddField("HRMOVIMENTO", enmTypeDateField.enmTimeOnly, dt);
+                sa.AddField("DTMOVIMENTO", enmTypeDateField.Date, dt);
+                sa.AddField("HRMOVIMENTO", enmTypeDateField.Time, dt);
                 sa.AddField("CODBARRA", CodBarra);
                 sa.AddField("TIPO", tipo);
                 sa.AddField("QTDE", Math.Round(qtde, Global.par.Geral.DigitsQtde));
@@ -219,7 +219,7 @@ namespace ELVABEX
                         sa.AddField("IDCDTIPOESTOQUE", vIdCdTipoEstoque_CDCompra.ToString());
                         sa.AddField("CODBARRA", Itens[x].Tab.CODBARRA.ToString());
                         sa.AddField("QTDE", ea);
-                        sa.AddField("DHALTER", enmTypeDateField.enmTime, dt);
+                        sa.AddField("DHALTER", enmTypeDateField.DateTime, dt);
                         sa.AddField("CODUSUARIO", Usr.Codigo.ToString());
                         sa.Update(" WHERE CODBARRA = " + Global.dbu.QuotedStr(Itens[x].Tab.CODBARRA) 
                                   + " AND IDCDTIPOESTOQUE = " + vIdCdTipoEstoque_CDCompra.ToString());
@@ -250,8 +250,8 @@ namespace ELVABEX
                     sa.Clear();
                     sa.Table = "MOV_ESTOQUE";
 
-                    sa.AddField("DTMOVIMENTO", enmTypeDateField.enmDate, dt);
-                    sa.AddField("HRMOVIMENTO", enmTypeDateField.enmTimeOnly, dt);
+                    sa.AddField("DTMOVIMENTO", enmTypeDateField.Date, dt);
+                    sa.AddField("HRMOVIMENTO", enmTypeDateField.Time, dt);
                     sa.AddField("CODBARRA", Itens[x].Tab.CODBARRA);
                     sa.AddField("TIPO", tipo);
                     sa.AddField("QTDE", Math.Round(qtde, Global.par.Geral.DigitsQtde));
@@ -275,7 +275,7 @@ namespace ELVABEX
                 // quantity; it does not look at the stored row before moving stock again.
                 sa.Clear();
                 sa.Table = "HISTORICO_PRODUCAO";
-                sa.AddField("DHESTORNO", enmTypeDateField.enmTime, dt);
+                sa.AddField("DHESTORNO", enmTypeDateField.DateTime, dt);
                 sa.AddField("STATUS", Tab.STATUS);
                 // vOk is overwritten by each later write, so the result reflects only the last
                 // movement insert, or the last update if there are no components.
@@ -307,7 +307,7 @@ namespace ELVABEX
                     sa.AddField("IDCDTIPOESTOQUE", vIdCdTipoEstoque_CDVenda.ToString());
                     sa.AddField("CODBARRA", CodBarra.ToString());
                     sa.AddField("QTDE", ea);
-                    sa.AddField("DHALTER", enmTypeDateField.enmTime, dt);
+                    sa.AddField("DHALTER", enmTypeDateField.DateTime, dt);
                     sa.AddField("CODUSUARIO", Usr.Codigo.ToString());
                     vOk = sa.Update(" WHERE CODBARRA = " + Global.dbu.QuotedStr(CodBarra) + " AND IDCDTIPOESTOQUE = " + vIdCdTipoEstoque_CDVenda.ToString());
 
@@ -338,8 +338,8 @@ namespace ELVABEX
                 sa.Clear();
                 sa.Table = "MOV_ESTOQUE";
 
-                sa.AddField("DTMOVIMENTO", enmTypeDateField.enmDate, dt);
-                sa.AddField("HRMOVIMENTO", enmTypeDateField.enmTimeOnly, dt);
+                sa.AddField("DTMOVIMENTO", enmTypeDateField.Date, dt);
+                sa.AddField("HRMOVIMENTO", enmTypeDateField.Time, dt);
                 sa.AddField("CODBARRA", CodBarra);
                 sa.AddField("TIPO", tipo);
                 sa.AddField("QTDE", Math.Round(qtde, Global.par.Geral.DigitsQtde));
@@ -379,7 +379,7 @@ namespace ELVABEX
                         sa.AddField("IDCDTIPOESTOQUE", vIdCdTipoEstoque_CDCompra.ToString());
                         sa.AddField("CODBARRA", Itens[x].Tab.CODBARRA.ToString());
                         sa.AddField("QTDE", ea);
-                        sa.AddField("DHALTER", enmTypeDateField.enmTime, dt);
+                        sa.AddField("DHALTER", enmTypeDateField.DateTime, dt);
                         sa.AddField("CODUSUARIO", Usr.Codigo.ToString());
                         vOk = sa.Update(" WHERE CODBARRA = " + Global.dbu.QuotedStr(Itens[x].Tab.CODBARRA) 
                                       + " AND IDCDTIPOESTOQUE = " + vIdCdTipoEstoque_CDCompra.ToString());
@@ -405,8 +405,8 @@ namespace ELVABEX
                     sa.Clear();
                     sa.Table = "MOV_ESTOQUE";
 
-                    sa.AddField("DTMOVIMENTO", enmTypeDateField.enmDate, dt);
-                    sa.AddField("HRMOVIMENTO", enmTypeDateField.enmTimeOnly, dt);
+                    sa.AddField("DTMOVIMENTO", enmTypeDateField.Date, dt);
+                    sa.AddField("HRMOVIMENTO", enmTypeDateField.Time, dt);
                     sa.AddField("CODBARRA", Itens[x].Tab.CODBARRA);
                     sa.AddField("TIPO", tipo);
                     sa.AddField("QTDE", Math.Round(qtde, Global.par.Geral.DigitsQtde));

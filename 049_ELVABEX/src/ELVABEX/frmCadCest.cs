@@ -21,7 +21,7 @@ namespace ELVABEX
         /// through to ToConfirm.
         /// </summary>
         private bsCDCEST bs = new bsCDCEST(Global.db, Global.sa);
-        private enmCrud CrudTipo = enmCrud.Inserir;
+        private enmCrud CrudTipo = enmCrud.Insert;
 
         public frmCadCest()
         {
@@ -107,16 +107,16 @@ namespace ELVABEX
 
         private void frmCadCest_Load(object sender, EventArgs e)
         {
-            if (this.StatusForm == enmStatusForm.Inserting)
+            if (this.StatusForm == enmStatusForm.Insert)
             {
                 this.Text = "Cadastro CEST";
-                this.CrudTipo = enmCrud.Inserir;
+                this.CrudTipo = enmCrud.Insert;
                 // The ID is produced when the insert form loads, before the user confirms, so
                 // cancelling leaves that number unused.
-                bs.Tab.IDCEST = Global.dbu.GeneratorID("CDCEST", "ID_CEST", Draberix.Database.enmTypeGenerator.MAX_1);
+                bs.Tab.IDCEST = Global.dbu.GeneratorID("CDCEST", "ID_CEST", Draberix.Database.enmTypeGenerator.IdDefault);
                 txtCod.Select();
             }
-            else if (this.StatusForm == enmStatusForm.Updating)
+            else if (this.StatusForm == enmStatusForm.Update)
             {
                 this.CrudTipo = enmCrud.Update;
                 this.Text = "Alteração CEST";

@@ -24,7 +24,7 @@ namespace ELVABEX
         private Draberix.Controls.kcmTextBox txtEtiqueta;
 
         bsCDSETORBALANCA bs = new bsCDSETORBALANCA(Global.db, Global.sa);
-        enmCrud CrudTipo = enmCrud.tInsert;
+        enmCrud CrudTipo = enmCrud.Insert;
         private System.ComponentModel.IContainer components = null;
 
         public frmCadSetorBalanca()
@@ -38,15 +38,15 @@ namespace ELVABEX
             {
                 case enmStatusForm.Insert:
                     Text = "Cadastro Setor de Balança";
-                    CrudTipo = enmCrud.tInsert;
+                    CrudTipo = enmCrud.Insert;
                     // On insert the code is generated here and the code box is disabled, so the
                     // user never types it.
-                    txtCodigo.AsInt = Global.dbu.GeneratorID("CDSETORBALANCA", "CODSETOR", enmTypeGenerator.tgInsert);
+                    txtCodigo.AsInt = Global.dbu.GeneratorID("CDSETORBALANCA", "CODSETOR", enmTypeGenerator.Integer);
                     txtCodigo.Select();
                     break;
 
                 case enmStatusForm.Update:
-                    CrudTipo = enmCrud.tUpdate;
+                    CrudTipo = enmCrud.Update;
                     Text = "Alteração Setor de Balança";
                     CarregaDados();
                     txtDescricao.Select();

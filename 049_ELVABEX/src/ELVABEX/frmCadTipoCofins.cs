@@ -24,7 +24,7 @@ namespace ELVABEX
         private System.Windows.Forms.CheckBox ckbInativo;
 
         bsCDTIPOCOFINS bs = new bsCDTIPOCOFINS(Global.db, Global.sa);
-        enmCrud crudTipo = enmCrud.tInsert;
+        enmCrud crudTipo = enmCrud.Insert;
         private System.ComponentModel.IContainer components = null;
 
         public frmCadTipoCofins()
@@ -124,9 +124,9 @@ namespace ELVABEX
             {
                 // On insert the generated code is only displayed here; it is not written to bs.Tab
                 // in this form.
-                int codigo = Global.dbu.GeneratorID("CDTIPOCOFINS", "IDCDTIPOCOFINS", enmTypeGenerator.tgInsert);
+                int codigo = Global.dbu.GeneratorID("CDTIPOCOFINS", "IDCDTIPOCOFINS", enmTypeGenerator.Integer);
                 lblCod.Text = Convert.ToString(codigo);
-                crudTipo = enmCrud.tInsert;
+                crudTipo = enmCrud.Insert;
             }
             else
             {
@@ -143,7 +143,7 @@ namespace ELVABEX
                 {
                     ckbInativo.CheckState = CheckState.Unchecked;
                 }
-                crudTipo = enmCrud.tUpdate;
+                crudTipo = enmCrud.Update;
             }
         }
 

@@ -145,7 +145,7 @@ namespace ELVABEX
             txtDias.AsDecimal = 0m;
             txtDias.AutoFormat = false;
             txtDias.AutoSelectNextControl = false;
-            txtDias.AutoTypeValue = enmAutoTypeValue.Inteiro;
+            txtDias.AutoTypeValue = enmAutoTypeValue.Integer;
             txtDias.DestacaValorNegativo = false;
             txtDias.Location = new Point(384, 48);
             txtDias.Name = "txtDias";
@@ -171,7 +171,7 @@ namespace ELVABEX
             txtPeriodo.AsDecimal = 0m;
             txtPeriodo.AutoFormat = false;
             txtPeriodo.AutoSelectNextControl = false;
-            txtPeriodo.AutoTypeValue = enmAutoTypeValue.Inteiro;
+            txtPeriodo.AutoTypeValue = enmAutoTypeValue.Integer;
             txtPeriodo.DestacaValorNegativo = false;
             txtPeriodo.Location = new Point(384, 24);
             txtPeriodo.Name = "txtPeriodo";
@@ -279,7 +279,7 @@ namespace ELVABEX
             txtCodGrupo.AsDecimal = 0m;
             txtCodGrupo.AutoFormat = false;
             txtCodGrupo.AutoSelectNextControl = false;
-            txtCodGrupo.AutoTypeValue = enmAutoTypeValue.Inteiro;
+            txtCodGrupo.AutoTypeValue = enmAutoTypeValue.Integer;
             txtCodGrupo.DestacaValorNegativo = false;
             txtCodGrupo.Location = new Point(16, 24);
             txtCodGrupo.Name = "txtCodGrupo";
@@ -327,7 +327,7 @@ namespace ELVABEX
             txtCodGenero.AsDecimal = 0m;
             txtCodGenero.AutoFormat = false;
             txtCodGenero.AutoSelectNextControl = false;
-            txtCodGenero.AutoTypeValue = enmAutoTypeValue.Inteiro;
+            txtCodGenero.AutoTypeValue = enmAutoTypeValue.Integer;
             txtCodGenero.DestacaValorNegativo = false;
             txtCodGenero.Location = new Point(16, 24);
             txtCodGenero.Name = "txtCodGenero";

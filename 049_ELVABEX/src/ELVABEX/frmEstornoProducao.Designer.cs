@@ -224,7 +224,7 @@ namespace ELVABEX
             0,
             131072});
             this.txtQtde.AutoFormat = false;
-            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Float;
+            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtde.DestacaValorNegativo = false;
             this.txtQtde.Enabled = false;
             this.txtQtde.Location = new System.Drawing.Point(118, 102);

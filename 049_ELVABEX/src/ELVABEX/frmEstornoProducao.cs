@@ -169,7 +169,7 @@ namespace ELVABEX
                             {
                                 // The reversal time comes from the database clock for the Brasília
                                 // time zone rather than the local machine clock.
-                                bsh.Tab.DHESTORNO = ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.horarioPadraoBrasilia, DateTime.Now));
+                                bsh.Tab.DHESTORNO = ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.DateTime, DateTime.Now));
 
                                 flag = bsh.Save(enmCrud.Update, TipoOperacaoEstoque.Estorno);
 

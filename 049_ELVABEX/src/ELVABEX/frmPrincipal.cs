@@ -1670,9 +1670,9 @@ namespace ELVABEX
                 DateTime serverDate = Global.db.DateTimeServer();
                 String strSentenca = "";
                 String serverDateBD = Global.dbu.QuotedStr(Global.db.getDbDateValue(
-                    Draberix.Database.enmTypeDateField.dtDate, serverDate));
+                    Draberix.Database.enmTypeDateField.Date, serverDate));
                 String serverTimeBD = Global.dbu.QuotedStr(Global.db.getDbDateValue(
-                    Draberix.Database.enmTypeDateField.dtTime, serverDate));
+                    Draberix.Database.enmTypeDateField.Time, serverDate));
 
                 // The first SELECT covers main barcodes and the second, through CDALTERNATIVO,
                 // covers alternative barcodes with the parent product's description and prices. A

@@ -577,7 +577,7 @@ namespace ELVABEX
             {
                 this.txtDtaCad.Text = date;
                 // The code is reserved when the form opens, before anything is saved.
-                this.txtCodigo.Text = Global.dbu.GeneratorID("CDPRODUCAO", "CODPRODUCAO", enmTypeGenerator.INC).ToString();
+                this.txtCodigo.Text = Global.dbu.GeneratorID("CDPRODUCAO", "CODPRODUCAO", enmTypeGenerator.Integer).ToString();
 
                 InicializarLista();
 
@@ -633,13 +633,13 @@ namespace ELVABEX
                     if (this.StatusForm == Draberix.Models.enmStatusForm.Insert)
                     {
                         // On insert the change time equals the creation time.
-                        this.bs.Tab.DHCADASTRO = Draberix.Class.ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.DtHr, DateTime.Now));
+                        this.bs.Tab.DHCADASTRO = Draberix.Class.ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.DateTime, DateTime.Now));
                         this.bs.Tab.DHALTER = this.bs.Tab.DHCADASTRO;
                         bs.Save(Draberix.Sql_Assistant.enmCrud.Insert);
                     }
                     else
                     {
-                        this.bs.Tab.DHALTER = Draberix.Class.ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.DtHr, DateTime.Now));
+                        this.bs.Tab.DHALTER = Draberix.Class.ConvertValue.ToDateTime(Global.db.getDbDateValue(enmTypeDateField.DateTime, DateTime.Now));
                         bs.Save(Draberix.Sql_Assistant.enmCrud.Update);
 
                     }

@@ -9,7 +9,7 @@ using Draberix.Forms;
 using Draberix.Models;
 using Draberix.Functions;
 using Draberix.Solus.Param;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
@@ -550,7 +550,7 @@ namespace ELVABEX
             0,
             0,
             131072});
-            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Quantity;
+            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtde.DestacaValorNegativo = false;
             this.txtQtde.Location = new System.Drawing.Point(68, 61);
             this.txtQtde.MaxLength = 12;

@@ -333,7 +333,7 @@ namespace RecebimentoMercadorias
 
         private void frmRecebimentoMercadorias_Load(object sender, EventArgs e)
         {
-            if (StatusForm == Draberix.Models.enmStatusForm.Read)
+            if (StatusForm == Draberix.Models.enmStatusForm.sfVisualizando)
             {
                 // An existing receipt is opened for reading and saved later as an update.
                 crudTipo = Draberix.Sql_Assistant.enmCrud.Update;

@@ -89,7 +89,7 @@ namespace ELVABEX.Cadastro
             bsAliq.Tab = new CDALIQUOTA();
             DateTime dtBanco = Global.db.DateTimeServer();
             Global.sa.Table = "CDALIQUOTA";
-            if (StatusForm == enmStatusForm.Novo)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 tipo = enmCrud.Insert;
                 // The generated code is only shown here; the code saved is whatever ends up in

@@ -9,7 +9,7 @@ using Draberix.Dialog;
 using Draberix.Forms;
 using Draberix.Models;
 using Draberix.Sql_Assistant;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using Draberix.Class;
 using ELVABEX.CRUD;
 using System.Linq;

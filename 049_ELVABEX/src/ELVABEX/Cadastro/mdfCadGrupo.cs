@@ -146,7 +146,7 @@ namespace ELVABEX.Cadastro
             0});
             this.txtCodGenero.AutoFormat = false;
             this.txtCodGenero.AutoSelectNextControl = false;
-            this.txtCodGenero.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Int;
+            this.txtCodGenero.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodGenero.DestacaValorNegativo = false;
             this.txtCodGenero.Location = new System.Drawing.Point(72, 27);
             this.txtCodGenero.MaxLength = 3;
@@ -278,7 +278,7 @@ namespace ELVABEX.Cadastro
         {
             base.Hints.SetToolTip(btnPesqGenero, "Pesquisar Gênero");
             base.Hints.SetToolTip(btnCriaGenero, "Criar Gênero");
-            if (base.StatusForm == Draberix.Models.enmStatusForm.frmInsert)
+            if (base.StatusForm == Draberix.Models.enmStatusForm.Insert)
             {
                 // In insert mode the code is pre-filled from the generator before a category is
                 // picked.
@@ -430,7 +430,7 @@ namespace ELVABEX.Cadastro
 
                 // Insert stores the new IDGRUPO in ID. Update filters by the ID loaded with the
                 // form.
-                if (base.StatusForm == Draberix.Models.enmStatusForm.frmInsert)
+                if (base.StatusForm == Draberix.Models.enmStatusForm.Insert)
                 {
                     int lNewId = 0;
                     lRes = lSql.Insert(out lNewId, "IDGRUPO");
@@ -452,7 +452,7 @@ namespace ELVABEX.Cadastro
             {
                 // The warning text depends on the mode so the user sees whether an insert or an
                 // update was refused.
-                if (base.StatusForm == Draberix.Models.enmStatusForm.frmInsert)
+                if (base.StatusForm == Draberix.Models.enmStatusForm.Insert)
                 {
                     Draberix.Dialog.Msg.Warning("Preencha todos os campos antes de tentar incluir!");
                 }

@@ -724,8 +724,8 @@ namespace ELVABEX.Cadastro
                 }
                 lSql.AddField("DESCRICAO", txtDescricao.Text);
                 lSql.AddField("INATIVO", cbInativo.Checked);
-                lSql.AddField("DTALTER", enmTypeDateField.Today, lHoje);
-                lSql.AddField("HRALTER", enmTypeDateField.Now, lHoje);
+                lSql.AddField("DTALTER", enmTypeDateField.Date, lHoje);
+                lSql.AddField("HRALTER", enmTypeDateField.Time, lHoje);
                 lSql.AddField("USA_NO_PDA", chkUsaNoPda.Checked);
 
                 if (StatusForm == enmStatusForm.Insert)

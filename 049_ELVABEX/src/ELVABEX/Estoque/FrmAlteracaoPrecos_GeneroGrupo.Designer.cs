@@ -96,7 +96,7 @@ namespace ELVABEX.Estoque
             this.txtPercAlteracao.AsDateTime = new System.DateTime(2020, 12, 23, 16, 25, 59, 729);
             this.txtPercAlteracao.AsDecimal = new decimal(new int[] { 0, 0, 0, 131072 });
             this.txtPercAlteracao.AutoSelectNextControl = false;
-            this.txtPercAlteracao.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.DECIMAL;
+            this.txtPercAlteracao.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtPercAlteracao.DestacaValorNegativo = false;
             this.txtPercAlteracao.Location = new System.Drawing.Point(9, 27);
             this.txtPercAlteracao.Name = "txtPercAlteracao";
@@ -165,7 +165,7 @@ namespace ELVABEX.Estoque
             this.txtCodGrupo.AsDecimal = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtCodGrupo.AutoFormat = false;
             this.txtCodGrupo.AutoSelectNextControl = false;
-            this.txtCodGrupo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INTEGER;
+            this.txtCodGrupo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodGrupo.DestacaValorNegativo = false;
             this.txtCodGrupo.Location = new System.Drawing.Point(70, 40);
             this.txtCodGrupo.MaxLength = 3;
@@ -186,7 +186,7 @@ namespace ELVABEX.Estoque
             this.txtCodGenero.AsDecimal = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtCodGenero.AutoFormat = false;
             this.txtCodGenero.AutoSelectNextControl = false;
-            this.txtCodGenero.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INTEGER;
+            this.txtCodGenero.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodGenero.DestacaValorNegativo = false;
             this.txtCodGenero.Location = new System.Drawing.Point(70, 17);
             this.txtCodGenero.MaxLength = 3;
@@ -278,7 +278,7 @@ namespace ELVABEX.Estoque
             this.txtCodSubGrupo.AsDecimal = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtCodSubGrupo.AutoFormat = false;
             this.txtCodSubGrupo.AutoSelectNextControl = false;
-            this.txtCodSubGrupo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INTEGER;
+            this.txtCodSubGrupo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodSubGrupo.DestacaValorNegativo = false;
             this.txtCodSubGrupo.Location = new System.Drawing.Point(70, 65);
             this.txtCodSubGrupo.MaxLength = 3;

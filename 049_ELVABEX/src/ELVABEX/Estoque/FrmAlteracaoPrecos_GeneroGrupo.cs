@@ -82,8 +82,8 @@ namespace ELVABEX.Estoque
 
             // A promotion counts as running when its end date is on or after the start of the
             // server's current day.
-            string strDtMovIni = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.INI, dtaServ));
-            string strDtMovFim = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.FIN, dtaServ));
+            string strDtMovIni = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, dtaServ));
+            string strDtMovFim = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, dtaServ));
 
             string strSql;
             strSql = "SELECT COUNT(I.CODBARRA) AS QTDE FROM CDPROMOCAOITEM I INNER JOIN CDPROMOCAO P ON (P.CODPROMO = I.CODPROMO) " +

@@ -265,8 +265,8 @@ namespace ELVABEX.Estoque
         {
             // The form opens directly in edit mode, and saves use UPDATE, so this screen only
             // changes existing products.
-            base.StatusForm = enmStatusForm.Edit;
-            this.CrudTipo = enmCrud.UPDATE;
+            base.StatusForm = enmStatusForm.Update;
+            this.CrudTipo = enmCrud.Update;
             this.CarregaItem();
         }
 

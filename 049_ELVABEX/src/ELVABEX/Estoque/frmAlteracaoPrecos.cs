@@ -383,8 +383,8 @@ namespace ELVABEX.Estoque
     private void AlteraPromocao()
     {
       var curDateTime = Global.db.DateTimeServer();
-      var dataAte = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Field, curDateTime));
-      var dataPromoSQL = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.FieldAt, curDateTime));
+      var dataAte = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, curDateTime));
+      var dataPromoSQL = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, curDateTime));
 
       var SQL = "SELECT COUNT(I.CODBARRA) AS QTDE " +
                 "FROM CDPROMOCAOITEM I " +

@@ -315,7 +315,7 @@ namespace ELVABEX.Estoque
                         SA.AddField(CI.campo.ToString(), CI.vlrAtual.ToString());
 
                     SA.AddField("CODUSER", ((CustomLogin)Global.lgAdm).CodUsuario);
-                    SA.AddField("DTALTER", enmTypeDateField.BrowserDateTime, DA);
+                    SA.AddField("DTALTER", enmTypeDateField.Date, DA);
                     if (!SA.Update("WHERE ID_INVENTARIO = " + CI.ID))
                     {
                         Msg.Information("Erro ao gravar alterações!");
@@ -342,7 +342,7 @@ namespace ELVABEX.Estoque
             corFundo = dgvInventario.Rows[0].Cells[5].Style.BackColor;
 
             // In view mode the whole grid is read-only, so no edit events fire.
-            if (this.StatusForm == enmStatusForm.Consulta)
+            if (this.StatusForm == enmStatusForm.sfVisualizando)
                 dgvInventario.ReadOnly = true;
         }
 

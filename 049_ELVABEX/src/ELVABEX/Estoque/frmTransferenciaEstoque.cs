@@ -60,7 +60,7 @@ namespace ELVABEX.Estoque
                 // than set to zero.
                 txtQtde.Text = "";
             }
-            else if (aTipo == Draberix.Controls.enmAutoTypeValue.Int)
+            else if (aTipo == Draberix.Controls.enmAutoTypeValue.Integer)
             {
                 txtQtde.AsInt = 0;
             }
@@ -133,7 +133,7 @@ namespace ELVABEX.Estoque
                     }
                     else
                     {
-                        AtualizaQtde(true, Draberix.Controls.enmAutoTypeValue.Int);
+                        AtualizaQtde(true, Draberix.Controls.enmAutoTypeValue.Integer);
                     }
 
                     if (aSelecionarProximoControle)

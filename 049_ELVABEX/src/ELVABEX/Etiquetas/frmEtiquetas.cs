@@ -358,7 +358,7 @@ namespace ELVABEX.Etiquetas
             string _pDataMaiorIgual =
                 Global.dbu.QuotedStr(
                             Global.db.getDbDateValue(
-                                Draberix.Database.enmTypeDateField.DateEnd,
+                                Draberix.Database.enmTypeDateField.Date,
                                 _DataHoraServer));
 
             string _Sql =

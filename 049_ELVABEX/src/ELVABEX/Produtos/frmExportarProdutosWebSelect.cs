@@ -19,7 +19,7 @@ namespace ELVABEX.Produtos
     /// Form that lists the rows of a query in a checkable list so the user can pick which products
     /// to export.
     /// </summary>
-    public class frmExportarProdutosWebSelect : Draberix.Models.mdlBaseEdit
+    public partial class frmExportarProdutosWebSelect : Draberix.Models.mdlBaseEdit
     {
         private Label label1;
         private ListView lstProdutos;

@@ -169,7 +169,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtTamQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtTamQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtTamQtde.DestacaValorNegativo = false;
             this.txtTamQtde.Location = new System.Drawing.Point(88, 55);
             this.txtTamQtde.Name = "txtTamQtde";
@@ -197,7 +197,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtPosQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtPosQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtPosQtde.DestacaValorNegativo = false;
             this.txtPosQtde.Location = new System.Drawing.Point(88, 22);
             this.txtPosQtde.Name = "txtPosQtde";
@@ -238,7 +238,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtTamCodBarra.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtTamCodBarra.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtTamCodBarra.DestacaValorNegativo = false;
             this.txtTamCodBarra.Location = new System.Drawing.Point(88, 55);
             this.txtTamCodBarra.Name = "txtTamCodBarra";
@@ -266,7 +266,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtPosCodBarra.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtPosCodBarra.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtPosCodBarra.DestacaValorNegativo = false;
             this.txtPosCodBarra.Location = new System.Drawing.Point(88, 22);
             this.txtPosCodBarra.Name = "txtPosCodBarra";
@@ -307,7 +307,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtTamCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtTamCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtTamCodLoja.DestacaValorNegativo = false;
             this.txtTamCodLoja.Location = new System.Drawing.Point(88, 55);
             this.txtTamCodLoja.Name = "txtTamCodLoja";
@@ -335,7 +335,7 @@ namespace ELVABEX.Cadastro.Layouts
             0,
             0,
             0});
-            this.txtPosCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvNumeric;
+            this.txtPosCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtPosCodLoja.DestacaValorNegativo = false;
             this.txtPosCodLoja.Location = new System.Drawing.Point(88, 22);
             this.txtPosCodLoja.Name = "txtPosCodLoja";

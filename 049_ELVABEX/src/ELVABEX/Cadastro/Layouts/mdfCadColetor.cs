@@ -80,7 +80,7 @@ namespace ELVABEX.Cadastro.Layouts
             // A new layout always starts from code zero; the real code is generated later in
             // PreencheSqlColetor. In alteration mode the code loaded by CarregaValoresAlteracao is
             // kept, so the UPDATE targets that row.
-            if (StatusForm == enmStatusForm.frmIncluir)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 Var.intCodigo = 0;
             }
@@ -155,14 +155,14 @@ namespace ELVABEX.Cadastro.Layouts
 
             System.Text.StringBuilder sbSql = new System.Text.StringBuilder();
 
-            if (StatusForm == enmStatusForm.frmIncluir)
+            if (StatusForm == enmStatusForm.Insert)
             {
-                // The code shown in lblCodigo on load is generated with tigNone. The code actually
+                // The code shown in lblCodigo on load is generated with Integer (read only). The code actually
                 // written is generated here, on each save attempt, so it is the one returned by
                 // Gravar.
-                Var.intCodigo = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", enmTypeGenerator.tigIdSolus);
+                Var.intCodigo = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", enmTypeGenerator.IdDefault);
             }
-            if (StatusForm == enmStatusForm.frmIncluir)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 sbSql.Append("INSERT INTO CDCOLETLAY(IDCDCOLETLAY, DESCRICAO, POS_CODLOJA, TAM_CODLOJA, POS_CODBARRA, ");
                 sbSql.Append("TAM_CODBARRA, POS_QTDE, TAM_QTDE, DELIMITA, DELIMITADOR, INATIVO) VALUES(");
@@ -375,12 +375,12 @@ namespace ELVABEX.Cadastro.Layouts
             LimpaControlesValor();
             HabilitaControles(true);
             AtualizaDelimitador();
-            if (StatusForm == enmStatusForm.frmIncluir)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 this.Text = "Incluir layout de coletor";
-                lblCodigo.Text = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", enmTypeGenerator.tigNone).ToString();
+                lblCodigo.Text = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", enmTypeGenerator.Integer).ToString();
             }
-            else if (StatusForm == enmStatusForm.frmAlterar)
+            else if (StatusForm == enmStatusForm.Update)
             {
                 this.Text = "Alterar layout de coletor";
                 // Setting cbDelimitado.Checked while loading raises CheckedChanged and so runs

@@ -47,13 +47,13 @@ namespace ELVABEX.Cadastro.ObservacaoProd
 
         private void frmCadObservacaoProdmdf_Load(object sender, EventArgs e)
         {
-            if (this.StatusForm == enmStatusForm.Novo)
+            if (this.StatusForm == enmStatusForm.Insert)
             {
                 // For a new record, the code shown comes from GeneratorID and not from the insert
                 // itself.
-                this.lblCodigo.Text = Global.dbu.GeneratorID("CDOBSERVACAOPROD", "CODOBSPROD", enmTypeGenerator.toSelect).ToString();
+                this.lblCodigo.Text = Global.dbu.GeneratorID("CDOBSERVACAOPROD", "CODOBSPROD", enmTypeGenerator.Integer).ToString();
             }
-            else if (this.StatusForm == enmStatusForm.Alterar)
+            else if (this.StatusForm == enmStatusForm.Update)
             {
                 CarregaValoresAlteracao();
             }
@@ -80,7 +80,7 @@ namespace ELVABEX.Cadastro.ObservacaoProd
                 SqlAss.AddField("DESCRICAO", this.txtDescricao.Text);
 
                 // Any status other than Novo updates the row at the current ID.
-                if (this.StatusForm == enmStatusForm.Novo)
+                if (this.StatusForm == enmStatusForm.Insert)
                 {
                     int xCod = 0;
                     Retorno = SqlAss.Insert(out xCod, "CODOBSPROD");

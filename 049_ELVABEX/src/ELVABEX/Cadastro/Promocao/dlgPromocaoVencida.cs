@@ -385,7 +385,7 @@ namespace ELVABEX.Cadastro.Promocao
             mdfCadPromocao Promocao = new mdfCadPromocao();
             try
             {
-                Promocao.StatusForm = enmStatusForm.Edit;
+                Promocao.StatusForm = enmStatusForm.Update;
                 Promocao.ID.CentralObject = Codpromo;
 
                 if (Promocao.Confirmed())

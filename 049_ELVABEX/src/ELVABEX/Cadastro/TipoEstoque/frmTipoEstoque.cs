@@ -82,7 +82,7 @@ namespace ELVABEX.Cadastro.TipoEstoque
                 // upper case. When editing, the record's own row is excluded, so saving it
                 // unchanged is not reported as a duplicate.
                 string sSQl = "SELECT DESCRICAO FROM CDTIPOESTOQUE WHERE DESCRICAO = " + Global.dbu.QuotedStr(txtDescricao.Text.Trim());
-                if (this.StatusForm == enmStatusForm.Alterar)
+                if (this.StatusForm == enmStatusForm.Update)
                 {
                     sSQl += " AND IDCDTIPOESTOQUE <> " + this.ID.ToInt().ToString();
                 }
@@ -96,7 +96,7 @@ namespace ELVABEX.Cadastro.TipoEstoque
                 else
                 {
                     //Se estiver em alteração e o usuario tentar marcar o campo inativo, verificar se esta em uso por algum estoque
-                    if (this.StatusForm == enmStatusForm.Alterar)
+                    if (this.StatusForm == enmStatusForm.Update)
                     {
                         // Checked only when inactivating during an edit. A new type cannot be
                         // referenced by stock yet, and clearing Inativo is always allowed.
@@ -112,9 +112,9 @@ namespace ELVABEX.Cadastro.TipoEstoque
                     }
 
                     // Id 0 makes Gravar insert. The current ID makes it update.
-                    if (this.StatusForm == enmStatusForm.Novo)
+                    if (this.StatusForm == enmStatusForm.Insert)
                         te.IdCdTipoEstoque = 0;
-                    else if (this.StatusForm == enmStatusForm.Alterar)
+                    else if (this.StatusForm == enmStatusForm.Update)
                         te.IdCdTipoEstoque = this.ID.ToInt();
 
                     te.Descricao = txtDescricao.Text;
@@ -141,9 +141,9 @@ namespace ELVABEX.Cadastro.TipoEstoque
         {
             // For a new record, the code shown comes from GeneratorID and not from the insert
             // itself.
-            if (this.StatusForm == enmStatusForm.Novo)
-                this.lblCodigo.Text = Global.dbu.GeneratorID("CDTIPOESTOQUE", "IDCDTIPOESTOQUE", enmTypeGenerator.toSelect).ToString();
-            else if (this.StatusForm == enmStatusForm.Alterar)
+            if (this.StatusForm == enmStatusForm.Insert)
+                this.lblCodigo.Text = Global.dbu.GeneratorID("CDTIPOESTOQUE", "IDCDTIPOESTOQUE", enmTypeGenerator.Integer).ToString();
+            else if (this.StatusForm == enmStatusForm.Update)
                 CarregarValores();
 
             this.txtDescricao.Select();

@@ -150,7 +150,7 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
             0,
             131072});
             this.txtQtdeProduto.AutoSelectNextControl = false;
-            this.txtQtdeProduto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atDecimal;
+            this.txtQtdeProduto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtdeProduto.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtQtdeProduto.DestacaValorNegativo = false;
             this.txtQtdeProduto.Location = new System.Drawing.Point(39, 400);
@@ -225,7 +225,7 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
             0});
             this.txtFornecedor.AutoFormat = false;
             this.txtFornecedor.AutoSelectNextControl = false;
-            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atInteger;
+            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtFornecedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFornecedor.DestacaValorNegativo = false;
             this.txtFornecedor.Location = new System.Drawing.Point(12, 26);

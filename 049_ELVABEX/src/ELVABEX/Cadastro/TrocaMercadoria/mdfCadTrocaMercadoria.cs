@@ -110,11 +110,11 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
             int codTroca = 0;
             DateTime dtServer = Global.db.DateTimeServer();
             
-            if (StatusForm == enmStatusForm.sfInserting)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 SqlAssistant tbCdTroca = new SqlAssistant(Global.db, "CDTROCA");
                 tbCdTroca.AddField("CODFORN", txtFornecedor.AsInt);
-                tbCdTroca.AddField("DTCADAST", enmTypeDateField.dfDate, dtServer);
+                tbCdTroca.AddField("DTCADAST", enmTypeDateField.Date, dtServer);
                 tbCdTroca.AddField("STATUS", "AB");
                 tbCdTroca.AddField("OBS", txtObs.Text);
 
@@ -161,13 +161,13 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
                 }
 
             }
-            else if (StatusForm == enmStatusForm.sfEditing)
+            else if (StatusForm == enmStatusForm.Update)
             {
                 codTroca = ID.ToInt();
 
                 SqlAssistant tbCdTroca = new SqlAssistant(Global.db, "CDTROCA");
                 tbCdTroca.AddField("CODFORN", txtFornecedor.AsInt);
-                tbCdTroca.AddField("DTALTERACAO", enmTypeDateField.dfDate, dtServer);
+                tbCdTroca.AddField("DTALTERACAO", enmTypeDateField.Date, dtServer);
                 tbCdTroca.AddField("OBS", txtObs.Text);
 
                 // Only these header fields change on edit, and STATUS and DTCADAST keep their
@@ -499,11 +499,11 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
             txtObs.Clear();
             const string TEXTO_FORM = "Produtos de Fornecedor para Troca [ {0} ]";
 
-            if (StatusForm == enmStatusForm.sfInserting)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 Text = string.Format(TEXTO_FORM, "Inclusão");
             }
-            else if (StatusForm == enmStatusForm.sfEditing)
+            else if (StatusForm == enmStatusForm.Update)
             {
                 Text = string.Format(TEXTO_FORM, "Alteração");
                 // Existing data is loaded after the title is set, and PesquisaFornecedor is called

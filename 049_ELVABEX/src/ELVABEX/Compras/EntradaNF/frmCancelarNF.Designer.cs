@@ -93,7 +93,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtCodNota.AsDecimal = 0m;
             this.txtCodNota.AutoFormat = false;
             this.txtCodNota.AutoSelectNextControl = false;
-            this.txtCodNota.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Int;
+            this.txtCodNota.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodNota.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCodNota.DestacaValorNegativo = false;
             this.txtCodNota.Location = new System.Drawing.Point(9, 68);
@@ -152,7 +152,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtFornecedor.AsDecimal = 0m;
             this.txtFornecedor.AutoFormat = false;
             this.txtFornecedor.AutoSelectNextControl = false;
-            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Int;
+            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtFornecedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFornecedor.DestacaValorNegativo = false;
             this.txtFornecedor.Location = new System.Drawing.Point(9, 23);

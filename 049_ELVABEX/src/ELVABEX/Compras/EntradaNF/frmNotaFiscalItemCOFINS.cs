@@ -309,7 +309,7 @@ namespace ELVABEX.Compras.EntradaNF
         private void CalcularCampos()
         {
             // se a alteração foi em uma nota de entrada JÁ GERADA, assume o valor base informado
-            if(StatusForm == enmStatusForm.Alter)
+            if(StatusForm == enmStatusForm.Update)
                 InfoCOFINS.VlrBaseCredCOFINS = this.txtValorBaseTotal.AsDecimal;
             else
                 // assume o valor base informado somente se a empresa apura crédito
@@ -344,7 +344,7 @@ namespace ELVABEX.Compras.EntradaNF
             // calculates credits. In Read mode the tabs and the confirm button are disabled.
             this.txtIdBaseCalcCredCOFINS.Enabled = this.lblCodBaseCalcCredCOFINS.Enabled = this.lblDescBaseCalcCredCOFINS.Enabled = this.btnPesquisaBaseCalcCOFINS.Enabled = apuraCredDebEmpresa;
             this.txtIdTipoCredApurCOFINS.Enabled = this.lblCodTipoCredApurCOFINS.Enabled = this.lblDescTipoCredApurCOFINS.Enabled = this.btnPesquisaCredPeriodo.Enabled = apuraCredDebEmpresa;
-            this.btnConfirmar.Enabled  = this.tcEdit.Enabled = (StatusForm != enmStatusForm.Read);
+            this.btnConfirmar.Enabled  = this.tcEdit.Enabled = (StatusForm != enmStatusForm.sfVisualizando);
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.HabilitarControles(); // exibe e esconde componentes de acordo com o status da empresa.
 
             // testa se a alteração é sobre uma NF de entrada já gerada (não se recalcula o crédito de uma nota)
-            if ( StatusForm == enmStatusForm.Alter)
+            if ( StatusForm == enmStatusForm.Update)
                 this.txtValorBaseTotal.AsDecimal = valorBase;
             else
                // testa se a empresa apura crédito. 

@@ -245,7 +245,7 @@ namespace ELVABEX.Compras.EntradaNF
         {
             // In view mode the stored base is shown unchanged. When editing, the base is forced to
             // 0 unless the company calculates PIS/COFINS credit.
-            if (StatusForm == enmStatusForm.Visualization)
+            if (StatusForm == enmStatusForm.sfVisualizando)
             {
                 InfoPis.VlrBaseCredPIS = txtValorBaseTotal.AsDecimal;
             }
@@ -277,7 +277,7 @@ namespace ELVABEX.Compras.EntradaNF
             txtIdTipoCredApurPis.Enabled = lblCodTipoCredApurPis.Enabled = lblDescTipoCredApurPis.Enabled
                 = btnPesquisaCredPeriodo.Enabled = apuraCredDebEmpresa;
             // View mode locks the whole tab and the confirm button, leaving only cancel.
-            tcEdit.Enabled = btnConfirmar.Enabled = !(StatusForm == enmStatusForm.Visualization);
+            tcEdit.Enabled = btnConfirmar.Enabled = !(StatusForm == enmStatusForm.sfVisualizando);
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace ELVABEX.Compras.EntradaNF
             // load order below.
             HabilitarControles();
 
-            if (StatusForm == enmStatusForm.Visualization)
+            if (StatusForm == enmStatusForm.sfVisualizando)
             {
                 txtValorBaseTotal.AsDecimal = vlrBasePIS;
             }

@@ -289,7 +289,7 @@ namespace ELVABEX.Compras.EntradaNF
             0});
             this.txtFornecedor.AutoFormat = false;
             this.txtFornecedor.AutoSelectNextControl = false;
-            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvNumber;
+            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtFornecedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFornecedor.DestacaValorNegativo = false;
             this.txtFornecedor.Location = new System.Drawing.Point(8, 66);
@@ -336,7 +336,7 @@ namespace ELVABEX.Compras.EntradaNF
             0});
             this.txtCodLoja.AutoFormat = false;
             this.txtCodLoja.AutoSelectNextControl = false;
-            this.txtCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvNumber;
+            this.txtCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodLoja.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCodLoja.DestacaValorNegativo = false;
             this.txtCodLoja.Location = new System.Drawing.Point(8, 24);
@@ -518,7 +518,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtISS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtISS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtISS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtISS.DestacaValorNegativo = false;
             this.txtISS.Location = new System.Drawing.Point(156, 27);
@@ -540,7 +540,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalNota.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalNota.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalNota.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalNota.DestacaValorNegativo = false;
             this.txtTotalNota.Location = new System.Drawing.Point(156, 67);
@@ -572,7 +572,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalValorICMS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalValorICMS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalValorICMS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalValorICMS.DestacaValorNegativo = false;
             this.txtTotalValorICMS.Location = new System.Drawing.Point(81, 105);
@@ -604,7 +604,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalBaseICMS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalBaseICMS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalBaseICMS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalBaseICMS.DestacaValorNegativo = false;
             this.txtTotalBaseICMS.Location = new System.Drawing.Point(81, 67);
@@ -636,7 +636,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalMercadoria.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalMercadoria.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalMercadoria.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalMercadoria.DestacaValorNegativo = false;
             this.txtTotalMercadoria.Location = new System.Drawing.Point(81, 27);
@@ -670,7 +670,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalBrutoMercadoria.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalBrutoMercadoria.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalBrutoMercadoria.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalBrutoMercadoria.DestacaValorNegativo = false;
             this.txtTotalBrutoMercadoria.Location = new System.Drawing.Point(6, 105);
@@ -704,7 +704,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalSubstituicao.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalSubstituicao.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalSubstituicao.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalSubstituicao.DestacaValorNegativo = false;
             this.txtTotalSubstituicao.Location = new System.Drawing.Point(6, 67);
@@ -738,7 +738,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtTotalIPI.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtTotalIPI.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtTotalIPI.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotalIPI.DestacaValorNegativo = false;
             this.txtTotalIPI.Location = new System.Drawing.Point(6, 27);
@@ -958,7 +958,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtDesconto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtDesconto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtDesconto.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtDesconto.DestacaValorNegativo = false;
             this.txtDesconto.Location = new System.Drawing.Point(83, 65);
@@ -992,7 +992,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtDespFinanceiro.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtDespFinanceiro.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtDespFinanceiro.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtDespFinanceiro.DestacaValorNegativo = false;
             this.txtDespFinanceiro.Location = new System.Drawing.Point(83, 29);
@@ -1026,7 +1026,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtDespAcessorias.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtDespAcessorias.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtDespAcessorias.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtDespAcessorias.DestacaValorNegativo = false;
             this.txtDespAcessorias.Location = new System.Drawing.Point(9, 102);
@@ -1060,7 +1060,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtSeguro.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtSeguro.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtSeguro.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtSeguro.DestacaValorNegativo = false;
             this.txtSeguro.Location = new System.Drawing.Point(9, 65);
@@ -1094,7 +1094,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0,
             131072});
-            this.txtFrete.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvCurrency;
+            this.txtFrete.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Currency;
             this.txtFrete.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFrete.DestacaValorNegativo = false;
             this.txtFrete.Location = new System.Drawing.Point(9, 29);
@@ -1190,7 +1190,7 @@ namespace ELVABEX.Compras.EntradaNF
             0});
             this.txtCodCFOP.AutoFormat = false;
             this.txtCodCFOP.AutoSelectNextControl = false;
-            this.txtCodCFOP.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvNumber;
+            this.txtCodCFOP.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodCFOP.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCodCFOP.DestacaValorNegativo = false;
             this.txtCodCFOP.Location = new System.Drawing.Point(371, 66);
@@ -1284,7 +1284,7 @@ namespace ELVABEX.Compras.EntradaNF
             0,
             0});
             this.txtNotaFiscal.AutoFormat = false;
-            this.txtNotaFiscal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.tvNumber;
+            this.txtNotaFiscal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtNotaFiscal.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNotaFiscal.DestacaValorNegativo = false;
             this.txtNotaFiscal.Location = new System.Drawing.Point(8, 107);
@@ -1948,14 +1948,14 @@ namespace ELVABEX.Compras.EntradaNF
 				txtCodLoja.Select();
 			}
 
-			if (base.StatusForm == Draberix.Models.enmStatusForm.sfIncluindo)
+			if (base.StatusForm == Draberix.Models.enmStatusForm.Insert)
 			{
 				getCfop(1910);
 			}
 
 			//Alterar: Mostram os dados e mantém a tela normal para que o usuário possa
 			//Confirmar ou Cancelar a alteração
-			if (base.StatusForm == Draberix.Models.enmStatusForm.sfAlterando || base.StatusForm == Draberix.Models.enmStatusForm.sfVisualizando)
+			if (base.StatusForm == Draberix.Models.enmStatusForm.Update || base.StatusForm == Draberix.Models.enmStatusForm.sfVisualizando)
 				Alterar_Produto(base.ID.ToInt());
 
 			//Visualizar: Mostram os dados e deixam somente Consulta Itens e Confirmar
@@ -2018,7 +2018,7 @@ namespace ELVABEX.Compras.EntradaNF
 		private void Gravar()
 		{
 			bool gravou = false;
-			bool incluindo = base.StatusForm == Draberix.Models.enmStatusForm.sfIncluindo;
+			bool incluindo = base.StatusForm == Draberix.Models.enmStatusForm.Insert;
 			int indexs = 0;
 			int NumNota = 0;
 
@@ -2033,7 +2033,7 @@ namespace ELVABEX.Compras.EntradaNF
 
 				if (incluindo)
 				{
-					NumNota = Global.dbu.GeneratorID("BONIFICACOES", "IDBONIFICACOES", Draberix.Database.enmTypeGenerator.tgBDE);
+					NumNota = Global.dbu.GeneratorID("BONIFICACOES", "IDBONIFICACOES", Draberix.Database.enmTypeGenerator.IdDefault);
 				}
 				else
 				{
@@ -2069,7 +2069,7 @@ namespace ELVABEX.Compras.EntradaNF
 
 						if (Item.Status == cls_ClassesAuxiliares.StatusRegistro.srNovo)
 						{
-							NumID = Global.dbu.GeneratorID("BONIFICACOES_ITENS", "IDBONIFICACOES_ITENS", Draberix.Database.enmTypeGenerator.tgBDE);
+							NumID = Global.dbu.GeneratorID("BONIFICACOES_ITENS", "IDBONIFICACOES_ITENS", Draberix.Database.enmTypeGenerator.IdDefault);
 						}
 						else
 						{
@@ -2113,17 +2113,17 @@ namespace ELVABEX.Compras.EntradaNF
                 string notef = "Cadastro de Bonificação - ID: " + txtNotaFiscal.Text + " - CodBarra: " + aItem.CodBarra + " - Data: " + DateTime.Now.ToString("dd/MM/yyyy");
                 if (aItem.Status == cls_ClassesAuxiliares.StatusRegistro.srNovo)
                 {
-                    Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.tmEntrada, "BONIFICACOES_ITENS", 0);
+                    Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.Entrada, "BONIFICACOES_ITENS", 0);
                 }
                 else if (aItem.Status == cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
                 {
                     if (aItem.Alterado)
                     {
-                        Global.Alterar_Estoque(aItem.CodBarra, QtdeAnt, notef, TipoMovimentacao.tmSaida, "BONIFICACOES_ITENS", 0);
+                        Global.Alterar_Estoque(aItem.CodBarra, QtdeAnt, notef, TipoMovimentacao.Saida, "BONIFICACOES_ITENS", 0);
                     }
                     else
                     {
-                        Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.tmSaida, "BONIFICACOES_ITENS", 0);
+                        Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.Saida, "BONIFICACOES_ITENS", 0);
                     }
                 }
                 else
@@ -2136,10 +2136,10 @@ namespace ELVABEX.Compras.EntradaNF
                     {
                         //Estorna do estoque a quantidade anterior
                         if (QtdeAnt != 0)
-                            Global.Alterar_Estoque(aItem.CodBarra, QtdeAnt, notef, TipoMovimentacao.tmSaida, "BONIFICACOES_ITENS", 0);
+                            Global.Alterar_Estoque(aItem.CodBarra, QtdeAnt, notef, TipoMovimentacao.Saida, "BONIFICACOES_ITENS", 0);
                         //Caso a quantidade seja diferente de zero, atualiza no estoque
                         if (QtdeMov != 0)
-                            Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.tmEntrada, "BONIFICACOES_ITENS", 0);
+                            Global.Alterar_Estoque(aItem.CodBarra, QtdeMov, notef, TipoMovimentacao.Entrada, "BONIFICACOES_ITENS", 0);
                     }
                 }
             }
@@ -2228,8 +2228,8 @@ namespace ELVABEX.Compras.EntradaNF
 				sb.Append(Global.dbu.QuotedStr(Serie) + ", ");
 				sb.Append(Global.dbu.QuotedStr(SubSerie) + ", ");
 				sb.Append(Global.dbu.QuotedStr(Modelo) + ", ");
-				sb.Append(Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.tdNormal, DtEmissao)) + ", ");
-				sb.Append(Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.tdNormal, DtEntrada)) + ", ");
+				sb.Append(Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, DtEmissao)) + ", ");
+				sb.Append(Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, DtEntrada)) + ", ");
 				sb.Append(Global.dbu.QuotedStr(DestFrete) + ", ");
 				sb.Append(Global.dbu.QuotedStr(DestSeg) + ", ");
 				sb.Append(Global.dbu.QuotedStr(DestAces) + ", ");
@@ -2267,8 +2267,8 @@ namespace ELVABEX.Compras.EntradaNF
 				sb.Append("SERIE = " + Global.dbu.QuotedStr(Serie) + ", ");
 				sb.Append("SUBSERIE = " + Global.dbu.QuotedStr(SubSerie) + ", ");
 				sb.Append("MODELO = " + Global.dbu.QuotedStr(Modelo) + ", ");
-				sb.Append("DTEMISSAO = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.tdNormal, DtEmissao)) + ", ");
-				sb.Append("DTENTRADA = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.tdNormal, DtEntrada)) + ", ");
+				sb.Append("DTEMISSAO = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, DtEmissao)) + ", ");
+				sb.Append("DTENTRADA = " + Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, DtEntrada)) + ", ");
 				sb.Append("DESTFRETE = " + Global.dbu.QuotedStr(DestFrete) + ", ");
 				sb.Append("DESTSEGUR = " + Global.dbu.QuotedStr(DestSeg) + ", ");
 				sb.Append("DESTACES = " + Global.dbu.QuotedStr(DestAces) + ", ");

@@ -470,7 +470,7 @@ namespace ELVABEX.Compras.EntradaNF
 
             carregaccmbCodClasseConsumo();
 
-            if (StatusForm == enmStatusForm.Novo)
+            if (StatusForm == enmStatusForm.Insert)
             {
                 if (cmbCodClasseConsumo.Items.Count > 0)
                 {
@@ -517,7 +517,7 @@ namespace ELVABEX.Compras.EntradaNF
                 this.cmbAgrupamentoCapa.ValueMember = "id_nf_agrupamento";
                 this.cmbAgrupamentoCapa.DataSource = ItensAgrupamento;
 
-                if(StatusForm == enmStatusForm.Novo)
+                if(StatusForm == enmStatusForm.Insert)
                     if (this.cmbAgrupamentoCapa.Items.Count > 0)
                         this.cmbAgrupamentoCapa.SelectedIndex = 0;                            
             }  
@@ -546,7 +546,7 @@ namespace ELVABEX.Compras.EntradaNF
             }
             // Editing and viewing both lock the order and the fiscal document model. The transport
             // documents stay editable only when editing.
-            if (StatusForm == enmStatusForm.Alterar || StatusForm == enmStatusForm.Consultar)
+            if (StatusForm == enmStatusForm.Update || StatusForm == enmStatusForm.sfVisualizando)
             {
                 //impedir que altere o pedido e fornecedor através de alteração ou cópia
                 this.txtNrPedido.Enabled = false;
@@ -555,9 +555,9 @@ namespace ELVABEX.Compras.EntradaNF
                 this.txtid_fis_doc_icms.Enabled = false;
                 Alterar_Produto(this.ID.ToInt());
                 this.dft.carregaListView(StatusForm, this.ID.ToInt());
-                this.dft.Enabled = StatusForm != enmStatusForm.Consultar;
+                this.dft.Enabled = StatusForm != enmStatusForm.sfVisualizando;
             }
-            if (StatusForm == enmStatusForm.Consultar)
+            if (StatusForm == enmStatusForm.sfVisualizando)
             {
                 this.btnCancelar.Visible = false;
                 // The Confirm button takes Cancel's place, because Cancel is hidden in view mode.
@@ -608,7 +608,7 @@ namespace ELVABEX.Compras.EntradaNF
                 // to finance.
                 btnConsultarFinanceiro.Visible = Global.par.Compras.NotaFiscalLancaFinanceiro;
             }
-            if (StatusForm == enmStatusForm.Novo && this.txtCFOPCapa.Text.Equals(""))
+            if (StatusForm == enmStatusForm.Insert && this.txtCFOPCapa.Text.Equals(""))
             {
                 // A blank parameter, or "@", leaves the capa CFOP empty. Any other value is
                 // applied and looked up only on a new note whose CFOP is still empty.

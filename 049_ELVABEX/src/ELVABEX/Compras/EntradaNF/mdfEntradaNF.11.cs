@@ -11,7 +11,7 @@ using Draberix.Arquivos;
 using Draberix.ImpostoIBPT;
 using Draberix.Database;
 using Draberix.Sql_Assistant;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using Draberix.Solus.Param;
 using Draberix.Solus.MovEstoque;
 using Draberix.Params;
@@ -46,7 +46,7 @@ namespace ELVABEX.Compras.EntradaNF
             // nothing.
             if (btnConfirmar.Enabled) 
             {
-                if (StatusForm != enmStatusForm.Information)
+                if (StatusForm != enmStatusForm.sfVisualizando)
                 {
                     if (FaltaPreencher())
                     {
@@ -105,7 +105,7 @@ namespace ELVABEX.Compras.EntradaNF
                             bool gravou;
                             // In alteration the header is not written here. The branches below
                             // write it together with the items and stock.
-                            if (StatusForm == enmStatusForm.Alteration) gravou = true;
+                            if (StatusForm == enmStatusForm.Update) gravou = true;
                             else gravou = GravarCapa();
 
                             if (gravou)
@@ -162,7 +162,7 @@ namespace ELVABEX.Compras.EntradaNF
                                                 // payables are posted. In alteration the header,
                                                 // items and stock are written only after posting
                                                 // succeeds.
-                                                if (StatusForm != enmStatusForm.Alteration) GravarItens(ID.ToInt());
+                                                if (StatusForm != enmStatusForm.Update) GravarItens(ID.ToInt());
                                                 // A failed post deletes the header and items and
                                                 // returns without base.ToConfirm, so the form stays
                                                 // open.
@@ -171,7 +171,7 @@ namespace ELVABEX.Compras.EntradaNF
                                                     DeletarCapaItem(ID.ToInt());
                                                     return;
                                                 }
-                                                if (StatusForm == enmStatusForm.Alteration)
+                                                if (StatusForm == enmStatusForm.Update)
                                                 {
                                                     GravarCapa();
                                                     GravarItens(ID.ToInt());
@@ -223,7 +223,7 @@ namespace ELVABEX.Compras.EntradaNF
         /// </summary>
         private void ValidacaoAtualizacao()
         {
-            if (StatusForm == enmStatusForm.Alteration)
+            if (StatusForm == enmStatusForm.Update)
             {
                 GravarCapa();
                 GravarItens(ID.ToInt());
@@ -252,7 +252,7 @@ namespace ELVABEX.Compras.EntradaNF
         /// </summary>
         public override void ToCancel()
         {
-            if (StatusForm != enmStatusForm.Information)
+            if (StatusForm != enmStatusForm.sfVisualizando)
             {
                 base.ToCancel();
             }
@@ -374,7 +374,7 @@ namespace ELVABEX.Compras.EntradaNF
         /// </summary>
         private void btnConsultarFinanceiro_Click(object sender, EventArgs e)
         {
-            if (StatusForm == enmStatusForm.Information && Global.par.Compras.NotaFiscalLancaFinanceiro)
+            if (StatusForm == enmStatusForm.sfVisualizando && Global.par.Compras.NotaFiscalLancaFinanceiro)
             {
                 using (frmConsultaFinanceiro frm = new frmConsultaFinanceiro())
                 {

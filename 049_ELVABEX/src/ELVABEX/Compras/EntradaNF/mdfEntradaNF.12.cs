@@ -773,7 +773,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtNrPedido.AsDecimal = ((decimal)(resources.GetObject("txtNrPedido.AsDecimal")));
             this.txtNrPedido.AutoFormat = false;
             this.txtNrPedido.AutoSelectNextControl = false;
-            this.txtNrPedido.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.StringDefault;
+            this.txtNrPedido.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.NoAuto;
             this.txtNrPedido.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNrPedido.DestacaValorNegativo = false;
             this.txtNrPedido.Location = new System.Drawing.Point(74, 15);
@@ -829,7 +829,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtCodLoja.AsDecimal = ((decimal)(resources.GetObject("txtCodLoja.AsDecimal")));
             this.txtCodLoja.AutoFormat = false;
             this.txtCodLoja.AutoSelectNextControl = false;
-            this.txtCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.StringDefault;
+            this.txtCodLoja.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.NoAuto;
             this.txtCodLoja.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCodLoja.DestacaValorNegativo = false;
             this.txtCodLoja.Location = new System.Drawing.Point(8, 26);
@@ -1496,7 +1496,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtNotaFiscal.AsDateTime = new System.DateTime(2018, 8, 7, 14, 41, 4, 0);
             this.txtNotaFiscal.AsDecimal = ((decimal)(resources.GetObject("txtNotaFiscal.AsDecimal")));
             this.txtNotaFiscal.AutoFormat = false;
-            this.txtNotaFiscal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.StringDefault;
+            this.txtNotaFiscal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.NoAuto;
             this.txtNotaFiscal.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNotaFiscal.DestacaValorNegativo = false;
             this.txtNotaFiscal.Location = new System.Drawing.Point(8, 110);
@@ -1528,7 +1528,7 @@ namespace ELVABEX.Compras.EntradaNF
             this.txtFornecedor.AsDecimal = ((decimal)(resources.GetObject("txtFornecedor.AsDecimal")));
             this.txtFornecedor.AutoFormat = false;
             this.txtFornecedor.AutoSelectNextControl = false;
-            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.StringDefault;
+            this.txtFornecedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.NoAuto;
             this.txtFornecedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFornecedor.DestacaValorNegativo = false;
             this.txtFornecedor.Location = new System.Drawing.Point(8, 69);

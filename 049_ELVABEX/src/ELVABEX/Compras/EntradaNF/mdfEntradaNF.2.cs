@@ -77,7 +77,7 @@ namespace ELVABEX.Compras.EntradaNF
 
                 // Rows are removed only while the invoice is being included; in any other status,
                 // only the notice closes.
-                if (StatusForm == enmStatusForm.Incluindo)
+                if (StatusForm == enmStatusForm.Insert)
                 {
                     // Items go before the header, so no item row is left referring to a removed
                     // header.

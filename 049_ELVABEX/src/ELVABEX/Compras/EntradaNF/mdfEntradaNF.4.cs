@@ -362,7 +362,7 @@ namespace ELVABEX.Compras.EntradaNF
                     }
                     // The supplier's default ICMS document is loaded only in insert mode when none
                     // is filled.
-                    if (string.IsNullOrEmpty(this.txtid_fis_doc_icms.Text) && (base.StatusForm == enmStatusForm.Incluir))
+                    if (string.IsNullOrEmpty(this.txtid_fis_doc_icms.Text) && (base.StatusForm == enmStatusForm.Insert))
                     {
                         var idDocIcms = ConvertValue.ToInt("ID_FIS_DOC_ICMS", data);
                         if (idDocIcms > 0)
@@ -374,7 +374,7 @@ namespace ELVABEX.Compras.EntradaNF
                     // The supplier's default grouping is applied only in insert mode and only
                     // while the combo is still at 0, so a choice the user made is kept.
                     // SelectedValue is cast to int, so it must hold an int.
-                    if ((this.cmbAgrupamentoCapa.SelectedValue != null) && ((((int)this.cmbAgrupamentoCapa.SelectedValue).Equals(0) && (base.StatusForm == enmStatusForm.Incluir)) ? (ConvertValue.ToInt("id_nf_agrupamento", data) > 0) : false))
+                    if ((this.cmbAgrupamentoCapa.SelectedValue != null) && ((((int)this.cmbAgrupamentoCapa.SelectedValue).Equals(0) && (base.StatusForm == enmStatusForm.Insert)) ? (ConvertValue.ToInt("id_nf_agrupamento", data) > 0) : false))
                     {
                         var idAgrupamento = ConvertValue.ToInt("id_nf_agrupamento", data);
                         if (idAgrupamento > 0)

@@ -117,7 +117,7 @@ namespace ELVABEX.Compras.EntradaNF
                         #region Valida data de emissão
                         // The issue date is checked when editing an existing note or when the date
                         // field is editable.
-                        if (((StatusForm == Draberix.Models.enmStatusForm.Alterando) || dtEmissao.Enabled))
+                        if (((StatusForm == Draberix.Models.enmStatusForm.Update) || dtEmissao.Enabled))
                         {
                             string aaMM = txtChaveAcessoNFe.Text.Substring(2, 4);
                             // The key holds only a two-digit year and month, so the year is taken

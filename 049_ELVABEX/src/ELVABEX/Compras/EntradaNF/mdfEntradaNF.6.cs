@@ -11,7 +11,7 @@ using Draberix.Functions;
 using Draberix.Class;
 using Draberix.Sql_Assistant;
 
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using Draberix.Sql_Assistant.Func;
 using Draberix.Dialog;
 using Draberix.Params;
@@ -380,7 +380,7 @@ namespace ELVABEX.Compras.EntradaNF
                             // Bonus quantity and bonus total are copied back only when the form is
                             // in edit status. In any other status the stored bonus values stay as
                             // they were.
-                            if (this.StatusForm == enmStatusForm.sfEdit)
+                            if (this.StatusForm == enmStatusForm.Update)
                             {
                                 _Item.ItemNF.QtdeBonif = _item.QtdeBonificada;
                                 _Item.ItemNF.VlrTotBonif = _item.VlrTotalBonificacao;
@@ -434,7 +434,7 @@ namespace ELVABEX.Compras.EntradaNF
             {
                 // No line can be added while the form is in revision status, or while required
                 // header fields are still empty.
-                if ((StatusForm != Draberix.Models.enmStatusForm.sfRevision) && !FaltaPreencher())
+                if ((StatusForm != Draberix.Models.enmStatusForm.sfVisualizando) && !FaltaPreencher())
                 {
                     // Busca os produtos já adicionados na lista
                     List<string> BarrasIncluidas = new List<string>();
@@ -531,7 +531,7 @@ namespace ELVABEX.Compras.EntradaNF
             // selected it fails and the message below is shown.
             if (lstItens.SelectedItems.Count != 0 && lstItens.Items.Count > 1 || lstItens.Items.Count == 1)
             {
-                if (this.StatusForm != enmStatusForm.sfRevision)
+                if (this.StatusForm != enmStatusForm.sfVisualizando)
                 {
                     string msg = "Confirma excluir o item?";
                     string codigoBarrasRemover = "";

@@ -326,14 +326,14 @@ namespace ELVABEX.Compras.EntradaNF
                     if (itemEntrada.Status == cls_ClassesAuxiliares.StatusRegistro.srNovo
                         || itemEntrada.Status == cls_ClassesAuxiliares.StatusRegistro.srImportado_Pedido_Compra)
                     {
-                        Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.E, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
+                        Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
                     }
                     else if (itemEntrada.Status == cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
                     {
                         // A removed item takes back what it had put in. If it was edited, that is
                         // the previous quantity, otherwise the current one. Its movement history
                         // for this item is then deleted.
-                        Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, itemEntrada.Alterado ? QtdeAnterior : Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.S, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
+                        Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, itemEntrada.Alterado ? QtdeAnterior : Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.Saida, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
                         LimparHistoricoMovimentacaoEstoque(itemEntrada.ItemNF.IDENF, itemEntrada.ItemNF.CodBarra);
                     }
                     else
@@ -347,7 +347,7 @@ namespace ELVABEX.Compras.EntradaNF
                             // posts no entry. The history is cleared in both cases.
                             if (QtdeAnterior != 0)
                             {
-                                Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, QtdeAnterior, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.S, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
+                                Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, QtdeAnterior, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.Saida, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
                                 itemEntrada.Alterado = false;
                             }
 
@@ -355,7 +355,7 @@ namespace ELVABEX.Compras.EntradaNF
 
                             if (Qtde != 0)
                             {
-                                Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.E, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
+                                Global.Alterar_Estoque(itemEntrada.ItemNF.CodBarra, Qtde, Origem, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, "NFENTRADAITEM", itemEntrada.ItemNF.IDENF);
                                 itemEntrada.Alterado = false;
                             }
                         }

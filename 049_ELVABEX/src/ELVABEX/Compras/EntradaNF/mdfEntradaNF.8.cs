@@ -201,8 +201,8 @@ namespace ELVABEX.Compras.EntradaNF
                     vSql.AddField("CODCFOP", CFOPDestinoCapa);
 
                 }
-                vSql.AddField("DTEMISSAO", enmTypeDateField.tdfDateOnly, vDTEMISSAO);
-                vSql.AddField("DTENTRADA", enmTypeDateField.tdfDateOnly, vDTENTRADA);
+                vSql.AddField("DTEMISSAO", enmTypeDateField.Date, vDTEMISSAO);
+                vSql.AddField("DTENTRADA", enmTypeDateField.Date, vDTENTRADA);
                 vSql.AddField("DESTACES", vDESTACES);
                 vSql.AddField("DESTFIN", vDESTFIN);
                 vSql.AddField("DESTFRETE", vDESTFRETE);
@@ -233,14 +233,14 @@ namespace ELVABEX.Compras.EntradaNF
                 {
                     // Inclusion date and time are written only on insert, so edits keep the
                     // original ones.
-                    vSql.AddField("DTINCLUSAO", enmTypeDateField.tdfDateOnly, dtServidor);
-                    vSql.AddField("HRINCLUSAO", enmTypeDateField.tdfTimeOnly, dtServidor);
+                    vSql.AddField("DTINCLUSAO", enmTypeDateField.Date, dtServidor);
+                    vSql.AddField("HRINCLUSAO", enmTypeDateField.Time, dtServidor);
                 }
 
                 // All date and time stamps come from the server clock read into dtServidor, not
                 // the local machine clock.
-                vSql.AddField("DTALTERACAO", enmTypeDateField.tdfDateOnly, dtServidor);
-                vSql.AddField("HRALTERACAO", enmTypeDateField.tdfTimeOnly, dtServidor);
+                vSql.AddField("DTALTERACAO", enmTypeDateField.Date, dtServidor);
+                vSql.AddField("HRALTERACAO", enmTypeDateField.Time, dtServidor);
                 // Every save resets STATUS_NF to "AB".
                 vSql.AddField("STATUS_NF", "AB");
                 // OBS holds the same trimmed, cut text, even when the note is also linked through
@@ -287,7 +287,7 @@ namespace ELVABEX.Compras.EntradaNF
                     vSucess = vSql.Insert(out vNotaFiscal, "IDENF");
                     ID.CentralObject = vNotaFiscal;
                 }
-                else if (StatusForm == enmStatusForm.Edit)
+                else if (StatusForm == enmStatusForm.Update)
                 {
                     vSucess = vSql.Update("WHERE IDENF = " + ID.ToInt().ToString());
                 }
@@ -405,7 +405,7 @@ namespace ELVABEX.Compras.EntradaNF
                             itemGravado = gravarItem(out idItem, Item, 'I');
                             Item.ItemNF.IDENFITENS = idItem;
                         }
-                        else if (StatusForm == enmStatusForm.Edit)
+                        else if (StatusForm == enmStatusForm.Update)
                         {
                             if (Item.Status == cls_ClassesAuxiliares.StatusRegistro.srNovo)
                             {
@@ -471,7 +471,7 @@ namespace ELVABEX.Compras.EntradaNF
                             {
                                 msg = String.Format(msg, "incluir");
                             }
-                            else if (StatusForm == enmStatusForm.Edit)
+                            else if (StatusForm == enmStatusForm.Update)
                             {
                                 msg = String.Format(msg, "alterar");
                             }

@@ -9,7 +9,7 @@ using Draberix.Security;
 using System.Data.OleDb;
 using Draberix.Report;
 using Draberix.Functions;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using System.Collections.Generic;
 using System.Threading;
 using Draberix.Help;
@@ -292,7 +292,7 @@ namespace ELVABEX.Compras.EntradaNF
         private int VerificaNfEntrada(string aCodNota, string codForn, int id_Mod_fis, out string notasDuplicacaoPermitida, string serie)
         {
             string NotaFiscal = null;
-            if (this.StatusForm == Draberix.Models.enmStatusForm.Alterando)
+            if (this.StatusForm == Draberix.Models.enmStatusForm.Update)
                 NotaFiscal = " AND N.IDENF <> " + this.ID.CentralObject;
             /*Valida a série da nota a ser importada*/
             var _serie = serie.Trim() == "" ? " SERIE = '' " : "(SERIE = '" + Convert.ToInt16(serie) + "' OR SERIE = " + Global.dbu.QuotedStr(serie.PadLeft(3, '0')) + ")";

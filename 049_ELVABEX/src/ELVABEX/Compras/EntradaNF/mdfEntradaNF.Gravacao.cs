@@ -354,8 +354,8 @@ namespace ELVABEX.Compras.EntradaNF
                             objSql.AddField("SERIE", docFTrans.serie == "" ? null : docFTrans.serie);
                             objSql.AddField("SUBSERIE", docFTrans.subSerie == "" ? null : docFTrans.subSerie);
                             objSql.AddField("STATUS", docFTrans.statusCD);
-                            objSql.AddField("DTEMISSAO", enmTypeDateField.fdDateTime, docFTrans.dtEmissao);
-                            objSql.AddField("DTPRESTSERVICO", enmTypeDateField.fdDateTime, docFTrans.dtPrestServc);
+                            objSql.AddField("DTEMISSAO", enmTypeDateField.DateTime, docFTrans.dtEmissao);
+                            objSql.AddField("DTPRESTSERVICO", enmTypeDateField.DateTime, docFTrans.dtPrestServc);
                             objSql.AddField("VLRTOTAL", docFTrans.vlrTotal);
                             objSql.AddField("VLRDESC", docFTrans.vlrDesc);
                             objSql.AddField("VLRPRESTSERVICO", docFTrans.vlrPrestServc);
@@ -401,16 +401,16 @@ namespace ELVABEX.Compras.EntradaNF
                             objSql.AddField("CFOP_DESTINO", docFTrans.CFOP_DESTINO);
                             objSql.AddField("ALIQICMS", docFTrans.aliqICMS);
 
-                            objSql.AddField("DTALTER", enmTypeDateField.fdTimeStamp, dtServidor);
+                            objSql.AddField("DTALTER", enmTypeDateField.DateTime, dtServidor);
                             objSql.AddField("CODUSER", ((CustomLogin)Global.lgAdm).CodUsuario);
 
                             // A status other than include or alter leaves gravar false, so the
                             // error message below is shown although nothing was written.
-                            if (docFTrans.statusParaGravar == enmStatusForm.fsIncluir)
+                            if (docFTrans.statusParaGravar == enmStatusForm.Insert)
                             {
                                 gravar = objSql.Insert();
                             }
-                            else if (docFTrans.statusParaGravar == enmStatusForm.fsAlterar)
+                            else if (docFTrans.statusParaGravar == enmStatusForm.Update)
                             {
                                 gravar = objSql.Update("WHERE ID_CDDOCFISCALTRANSPORTE = " + docFTrans.idDocFiscTrans.ToString());
                             }
@@ -467,7 +467,7 @@ namespace ELVABEX.Compras.EntradaNF
                                 objSql.AddField("TIPODOCREF", docRef.TIPODOCREF);
                                 objSql.AddField("IDDOCREF", docRef.IDDOCREF);
 
-                                objSql.AddField("DTALTER", enmTypeDateField.fdTimeStamp, dtServidor);
+                                objSql.AddField("DTALTER", enmTypeDateField.DateTime, dtServidor);
                                 // CODUSER comes from the entry itself, not from the current login
                                 // as in gravaDocTransp.
                                 objSql.AddField("CODUSER", docRef.CODUSER);
@@ -547,7 +547,7 @@ namespace ELVABEX.Compras.EntradaNF
                 // este código conclui que a entrada de nota fiscal de compras foi conluídaa
                 // o método AtualizaEstoque atualiza o estoque com o valor das nota fiscais.
 
-                if (base.StatusForm == enmStatusForm.fsIncluir)
+                if (base.StatusForm == enmStatusForm.Insert)
                 {
                     foreach (cls_ItensEntrada item in Itens)
                     {
@@ -626,7 +626,7 @@ namespace ELVABEX.Compras.EntradaNF
             // the installment is not stored.
             while (i++ < 100)
             {
-                nPK = Global.dbu.GeneratorID("NFFORMAPGTO", "IDNFFORMAPGTO", enmTypeGenerator.Sum1);
+                nPK = Global.dbu.GeneratorID("NFFORMAPGTO", "IDNFFORMAPGTO", enmTypeGenerator.IdDefault);
 
                 // The value is rounded to DigitsPrecoVenda and its comma replaced by a dot, so a
                 // comma-decimal locale still yields a valid SQL literal. For example, 1234,5
@@ -727,8 +727,8 @@ namespace ELVABEX.Compras.EntradaNF
         void AlteraPromocao(string CodigoDeBarras, decimal PrecoVenda)
         {
             DateTime dtAtual = Global.db.DateTimeServer();
-            string sData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.fdDateTime, dtAtual));
-            string sData1 = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.dtOnlyDate, dtAtual));
+            string sData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.DateTime, dtAtual));
+            string sData1 = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.Date, dtAtual));
             string sSql = "SELECT COUNT(I.CODBARRA) AS QTDE FROM CDPROMOCAOITEM I INNER JOIN CDPROMOCAO P ON (P.CODPROMO = I.CODPROMO) " +
                    "WHERE P.DATAATE >= " + sData + " AND CODBARRA = " + Global.dbu.QuotedStr(CodigoDeBarras);
 
@@ -767,7 +767,7 @@ namespace ELVABEX.Compras.EntradaNF
             aID = 0;
 
             DateTime dtAtual = Global.db.DateTimeServer();
-            string sData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.fdDateTime, dtAtual));
+            string sData = Global.dbu.QuotedStr(Global.db.getDbDateValue(enmTypeDateField.DateTime, dtAtual));
             // Only promotion items whose DATAATE is not before the current server time are
             // considered.
             string sSql = "SELECT ID, PRECOPROMO FROM CDPROMOCAOITEM WHERE DATAATE >= " + sData + " AND CODBARRA = " + Global.dbu.QuotedStr(CodBarra);

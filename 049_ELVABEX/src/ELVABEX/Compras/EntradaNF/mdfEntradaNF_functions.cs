@@ -252,7 +252,7 @@ namespace ELVABEX.Compras.EntradaNF
 
             // Bonus quantity and value are carried over only while a new invoice is being
             // included. When editing, VlrTotBonif keeps the 0 set above.
-            if (this.StatusForm == Draberix.Models.enmStatusForm.Incluindo)
+            if (this.StatusForm == Draberix.Models.enmStatusForm.Insert)
             {
                 itemNF.ItemNF.QtdeBonif = aItem.QtdeBonificada;
                 itemNF.ItemNF.VlrTotBonif = aItem.VlrTotalBonificacao;
@@ -497,7 +497,7 @@ namespace ELVABEX.Compras.EntradaNF
                     // The dialog's bonus allocations replace the form's list only while including.
                     // Each allocation then has its quantity and value recomputed, so the totals
                     // reflect the item just confirmed.
-                    if (this.StatusForm == Draberix.Models.enmStatusForm.Incluindo)
+                    if (this.StatusForm == Draberix.Models.enmStatusForm.Insert)
                     {
                         Bonificacoes_Itens = dlgItens.ItensBonificacao;
                         foreach (cls_Bonificacoes_Itens bonificacao in Bonificacoes_Itens)
@@ -548,7 +548,7 @@ namespace ELVABEX.Compras.EntradaNF
                 dlgItens._CodigosProdutosFornecedores = aItemNF.sCodigosProdutosFornecedor;
                 dlgItens.Text = "Adicionar Item";
                 dlgItens.blnFormacaoPrecoVenda = aItemNF.FormaPreco;
-                dlgItens.StatusForm = enmStatusForm.Incluindo;
+                dlgItens.StatusForm = enmStatusForm.Insert;
                 dlgItens.aCodForn = aItemNF.CodForn;
                 dlgItens.blnUsaBonificacao = aItemNF.blnUsaBonificacao;
 
@@ -589,7 +589,7 @@ namespace ELVABEX.Compras.EntradaNF
                 {
                     // Same rule as in ModificarItemCompleto: the dialog's allocation list is
                     // adopted and recomputed only in inclusion mode.
-                    if (this.StatusForm == Draberix.Models.enmStatusForm.Incluindo)
+                    if (this.StatusForm == Draberix.Models.enmStatusForm.Insert)
                     {
                         Bonificacoes_Itens = dlgItens.ItensBonificacao;
                         foreach (cls_Bonificacoes_Itens bonificacao in Bonificacoes_Itens)

@@ -64,7 +64,7 @@ namespace ELVABEX.Compras.EntradaNF
         public decimal PercICMSCred = 0;
         public decimal VlrISS = 0;
 
-        public enmStatusForm _Status = enmStatusForm.Normal;
+        public enmStatusForm _Status = enmStatusForm.Insert;
 
         public List<String> ItensIncluidos = new List<string>();
 
@@ -175,7 +175,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtQtdeTotal.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 46, 953);
             this.txtQtdeTotal.AsDecimal = ((decimal)(resources.GetObject("txtQtdeTotal.AsDecimal")));
-            this.txtQtdeTotal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtQtdeTotal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtdeTotal.Location = new System.Drawing.Point(190, 97);
             this.txtQtdeTotal.Name = "txtQtdeTotal";
             this.txtQtdeTotal.SelectedColor = System.Drawing.SystemColors.Info;
@@ -208,7 +208,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtQtdeEmbalagem.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 46, 968);
             this.txtQtdeEmbalagem.AsDecimal = ((decimal)(resources.GetObject("txtQtdeEmbalagem.AsDecimal")));
-            this.txtQtdeEmbalagem.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtQtdeEmbalagem.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtdeEmbalagem.Location = new System.Drawing.Point(96, 97);
             this.txtQtdeEmbalagem.Name = "txtQtdeEmbalagem";
             this.txtQtdeEmbalagem.SelectedColor = System.Drawing.SystemColors.Info;
@@ -235,7 +235,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtQtde.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 46, 984);
             this.txtQtde.AsDecimal = ((decimal)(resources.GetObject("txtQtde.AsDecimal")));
-            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtQtde.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtQtde.Location = new System.Drawing.Point(2, 97);
             this.txtQtde.Name = "txtQtde";
             this.txtQtde.SelectedColor = System.Drawing.SystemColors.Info;
@@ -253,7 +253,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtCustoUnitario.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 46, 984);
             this.txtCustoUnitario.AsDecimal = ((decimal)(resources.GetObject("txtCustoUnitario.AsDecimal")));
-            this.txtCustoUnitario.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtCustoUnitario.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtCustoUnitario.Location = new System.Drawing.Point(2, 138);
             this.txtCustoUnitario.Name = "txtCustoUnitario";
             this.txtCustoUnitario.SelectedColor = System.Drawing.SystemColors.Info;
@@ -280,7 +280,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtPercICMSDebito.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 47, 0);
             this.txtPercICMSDebito.AsDecimal = ((decimal)(resources.GetObject("txtPercICMSDebito.AsDecimal")));
-            this.txtPercICMSDebito.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtPercICMSDebito.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtPercICMSDebito.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPercICMSDebito.Location = new System.Drawing.Point(96, 138);
             this.txtPercICMSDebito.Name = "txtPercICMSDebito";
@@ -317,7 +317,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtPercICMSCred.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 47, 31);
             this.txtPercICMSCred.AsDecimal = ((decimal)(resources.GetObject("txtPercICMSCred.AsDecimal")));
-            this.txtPercICMSCred.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtPercICMSCred.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtPercICMSCred.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPercICMSCred.Location = new System.Drawing.Point(190, 138);
             this.txtPercICMSCred.Name = "txtPercICMSCred";
@@ -345,7 +345,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtISS.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 47, 31);
             this.txtISS.AsDecimal = ((decimal)(resources.GetObject("txtISS.AsDecimal")));
-            this.txtISS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtISS.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtISS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtISS.Location = new System.Drawing.Point(284, 138);
             this.txtISS.Name = "txtISS";
@@ -373,7 +373,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtValorUnEmbalagem.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 47, 46);
             this.txtValorUnEmbalagem.AsDecimal = ((decimal)(resources.GetObject("txtValorUnEmbalagem.AsDecimal")));
-            this.txtValorUnEmbalagem.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtValorUnEmbalagem.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtValorUnEmbalagem.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtValorUnEmbalagem.Location = new System.Drawing.Point(284, 97);
             this.txtValorUnEmbalagem.Name = "txtValorUnEmbalagem";
@@ -392,7 +392,7 @@ namespace ELVABEX.Compras.EntradaNF
             // 
             this.txtCustoTotal.AsDateTime = new System.DateTime(2008, 6, 14, 8, 40, 47, 62);
             this.txtCustoTotal.AsDecimal = ((decimal)(resources.GetObject("txtCustoTotal.AsDecimal")));
-            this.txtCustoTotal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.TypeDecimal;
+            this.txtCustoTotal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtCustoTotal.Location = new System.Drawing.Point(2, 177);
             this.txtCustoTotal.Name = "txtCustoTotal";
             this.txtCustoTotal.SelectedColor = System.Drawing.SystemColors.Info;
@@ -571,7 +571,7 @@ namespace ELVABEX.Compras.EntradaNF
         {
             // In inspection mode the text is left unselected, because the boxes are read-only
             // there.
-            if (_Status != enmStatusForm.Inspection)
+            if (_Status != enmStatusForm.sfVisualizando)
             {
                 ((kcmTextBox)sender).SelectAll();
             }
@@ -734,7 +734,7 @@ namespace ELVABEX.Compras.EntradaNF
             }
             // In inspection mode every input is locked and Cancel is disabled. Confirm takes
             // Cancel's position so the single usable button sits where Cancel was.
-            if (_Status == enmStatusForm.Inspection)
+            if (_Status == enmStatusForm.sfVisualizando)
             {
                 btnConfirmar.Select();
                 btnPesqProduto.Enabled = false;
@@ -822,7 +822,7 @@ namespace ELVABEX.Compras.EntradaNF
         public override void ToConfirm()
         {
             // Inspection only views an existing item, so it confirms without validation.
-            if (_Status != enmStatusForm.Inspection)
+            if (_Status != enmStatusForm.sfVisualizando)
             {
                 if (PodeConfirmar())
                 {

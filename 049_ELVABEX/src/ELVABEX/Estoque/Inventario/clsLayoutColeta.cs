@@ -65,7 +65,7 @@ namespace ELVABEX.Estoque.Inventario
             this.sa.AddField("VIRGULA", Tab.VIRGULA);
 
             bool result = false;
-            if (tp == Draberix.Sql_Assistant.enmCrud.New)
+            if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
             {                
                 int new_id;
                 result = this.sa.Insert(out new_id, "IDCDCOLETLAY");

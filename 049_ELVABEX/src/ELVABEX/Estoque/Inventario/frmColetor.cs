@@ -77,7 +77,7 @@ namespace ELVABEX.Estoque.Inventario
             {
                 // The key is drawn from the generator before insert and only shown in the label.
                 // The record gets its value from bs when saved.
-                lblCodigo.Text = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", Draberix.Database.enmTypeGenerator.BeforeInsert).ToString();
+                lblCodigo.Text = Global.dbu.GeneratorID("CDCOLETLAY", "IDCDCOLETLAY", Draberix.Database.enmTypeGenerator.Integer).ToString();
                 crudTipo = enmCrud.Insert;
             }
             else if (StatusForm == enmStatusForm.Update)

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Draberix.Functions;
-using Draberix.LogEvents;
+using Draberix.Log_Events;
 using Draberix.Models;
 
 namespace ELVABEX.Estoque.Inventario

@@ -1,0 +1,505 @@
+namespace Reports
+{
+    public partial class Report : Stimulsoft.Report.StiReport
+    {
+        #region StiReport Designer generated code - do not modify
+        private void InitializeComponent()
+        {
+            this.NeedsCompiling = false;
+            this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV1;
+            this.ReportAlias = "Estoque - Produtos com estoque maior que zero";
+            this.ReportName = "Estoque - Produtos com estoque maior que zero";
+            this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Centimeters;
+            this.ScriptLanguage = Stimulsoft.Report.StiReportLanguageType.CS;
+            this.Text39_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+            this.Text41_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text46_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text2_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text2_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text2_Sum3 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text43_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+            this.Text10_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text10_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text10_Sum3 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text44_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text45_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text19_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+            this.Text22_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text22_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text22_Sum3 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text23_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text24_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text12_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+            this.Text25_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text25_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text25_Sum3 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text26_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text27_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Produtos = new ProdutosDataSource();
+            this.Empresa = new EmpresaDataSource();
+            // 
+            // Page1
+            // 
+            this.Page1 = new Stimulsoft.Report.Components.StiPage();
+            this.Page1.Name = "Page1";
+            this.Page1.PageHeight = 21D;
+            this.Page1.PageWidth = 29.7D;
+            this.Page1.Margins = new Stimulsoft.Report.Components.StiMargins(1, 1, 1, 1);
+            // 
+            // PageFooterBand1
+            // 
+            this.PageFooterBand1 = new Stimulsoft.Report.Components.StiPageFooterBand();
+            this.PageFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0.8D, 27.7D, 0.6D);
+            this.PageFooterBand1.Name = "PageFooterBand1";
+            // 
+            // Text6
+            // 
+            this.Text6 = new Stimulsoft.Report.Components.StiText();
+            this.Text6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text6.Name = "Text6";
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+            this.Text6.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text7
+            // 
+            this.Text7 = new Stimulsoft.Report.Components.StiText();
+            this.Text7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text7.Name = "Text7";
+            this.Text7.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text7__GetHyperlink);
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+            this.Text7.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text35
+            // 
+            this.Text35 = new Stimulsoft.Report.Components.StiText();
+            this.Text35.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text35.Name = "Text35";
+            this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+            this.Text35.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text35__GetHyperlink);
+            this.Text35.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text1
+            // 
+            this.Text1 = new Stimulsoft.Report.Components.StiText();
+            this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text1.Name = "Text1";
+            this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+            this.Text1.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // HeaderBand1
+            // 
+            this.HeaderBand1 = new Stimulsoft.Report.Components.StiHeaderBand();
+            this.HeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 1.6D, 27.7D, 0.6D);
+            this.HeaderBand1.Name = "HeaderBand1";
+            // 
+            // Text13
+            // 
+            this.Text13 = new Stimulsoft.Report.Components.StiText();
+            this.Text13.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text13.Name = "Text13";
+            this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+            this.Text13.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text5
+            // 
+            this.Text5 = new Stimulsoft.Report.Components.StiText();
+            this.Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text5.Name = "Text5";
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+            this.Text5.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text34
+            // 
+            this.Text34 = new Stimulsoft.Report.Components.StiText();
+            this.Text34.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text34.Name = "Text34";
+            this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+            this.Text34.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // GroupHeaderBand4
+            // 
+            this.GroupHeaderBand4 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2.4D, 27.7D, 0.6D);
+            this.GroupHeaderBand4.Name = "GroupHeaderBand4";
+            this.GroupHeaderBand4.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand4__GetValue);
+            // 
+            // Text361
+            // 
+            this.Text361 = new Stimulsoft.Report.Components.StiText();
+            this.Text361.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text361.Name = "Text361";
+            this.Text361.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text361__GetValue);
+            this.Text361.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text37
+            // 
+            this.Text37 = new Stimulsoft.Report.Components.StiText();
+            this.Text37.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text37.Name = "Text37";
+            this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+            this.Text37.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text56
+            // 
+            this.Text56 = new Stimulsoft.Report.Components.StiText();
+            this.Text56.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text56.Name = "Text56";
+            this.Text56.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text56__GetValue);
+            this.Text56.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // GroupHeaderBand5
+            // 
+            this.GroupHeaderBand5 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 3.2D, 27.7D, 0.6D);
+            this.GroupHeaderBand5.Name = "GroupHeaderBand5";
+            this.GroupHeaderBand5.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand5__GetValue);
+            // 
+            // Text57
+            // 
+            this.Text57 = new Stimulsoft.Report.Components.StiText();
+            this.Text57.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text57.Name = "Text57";
+            this.Text57.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text57__GetValue);
+            this.Text57.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text58
+            // 
+            this.Text58 = new Stimulsoft.Report.Components.StiText();
+            this.Text58.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text58.Name = "Text58";
+            this.Text58.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
+            this.Text58.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text59
+            // 
+            this.Text59 = new Stimulsoft.Report.Components.StiText();
+            this.Text59.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text59.Name = "Text59";
+            this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
+            this.Text59.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // GroupHeaderBand6
+            // 
+            this.GroupHeaderBand6 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 4.0D, 27.7D, 0.6D);
+            this.GroupHeaderBand6.Name = "GroupHeaderBand6";
+            this.GroupHeaderBand6.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand6__GetValue);
+            // 
+            // Text60
+            // 
+            this.Text60 = new Stimulsoft.Report.Components.StiText();
+            this.Text60.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text60.Name = "Text60";
+            this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
+            this.Text60.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text61
+            // 
+            this.Text61 = new Stimulsoft.Report.Components.StiText();
+            this.Text61.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text61.Name = "Text61";
+            this.Text61.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text61__GetValue);
+            this.Text61.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text62
+            // 
+            this.Text62 = new Stimulsoft.Report.Components.StiText();
+            this.Text62.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text62.Name = "Text62";
+            this.Text62.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text62__GetValue);
+            this.Text62.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text63
+            // 
+            this.Text63 = new Stimulsoft.Report.Components.StiText();
+            this.Text63.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
+            this.Text63.Name = "Text63";
+            this.Text63.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text63__GetValue);
+            this.Text63.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text64
+            // 
+            this.Text64 = new Stimulsoft.Report.Components.StiText();
+            this.Text64.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
+            this.Text64.Name = "Text64";
+            this.Text64.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text64__GetValue);
+            this.Text64.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text65
+            // 
+            this.Text65 = new Stimulsoft.Report.Components.StiText();
+            this.Text65.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
+            this.Text65.Name = "Text65";
+            this.Text65.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text65__GetValue);
+            this.Text65.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text66
+            // 
+            this.Text66 = new Stimulsoft.Report.Components.StiText();
+            this.Text66.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
+            this.Text66.Name = "Text66";
+            this.Text66.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text66__GetValue);
+            this.Text66.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text67
+            // 
+            this.Text67 = new Stimulsoft.Report.Components.StiText();
+            this.Text67.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0D, 0D, 2.0D, 0.4D);
+            this.Text67.Name = "Text67";
+            this.Text67.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text67__GetValue);
+            this.Text67.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text68
+            // 
+            this.Text68 = new Stimulsoft.Report.Components.StiText();
+            this.Text68.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16.0D, 0D, 2.0D, 0.4D);
+            this.Text68.Name = "Text68";
+            this.Text68.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text68__GetValue);
+            this.Text68.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text69
+            // 
+            this.Text69 = new Stimulsoft.Report.Components.StiText();
+            this.Text69.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(18.0D, 0D, 2.0D, 0.4D);
+            this.Text69.Name = "Text69";
+            this.Text69.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text69__GetValue);
+            this.Text69.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text70
+            // 
+            this.Text70 = new Stimulsoft.Report.Components.StiText();
+            this.Text70.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(20.0D, 0D, 2.0D, 0.4D);
+            this.Text70.Name = "Text70";
+            this.Text70.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text70__GetValue);
+            this.Text70.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text71
+            // 
+            this.Text71 = new Stimulsoft.Report.Components.StiText();
+            this.Text71.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(22.0D, 0D, 2.0D, 0.4D);
+            this.Text71.Name = "Text71";
+            this.Text71.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text71__GetValue);
+            this.Text71.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text36
+            // 
+            this.Text36 = new Stimulsoft.Report.Components.StiText();
+            this.Text36.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(24.0D, 0D, 2.0D, 0.4D);
+            this.Text36.Name = "Text36";
+            this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+            this.Text36.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // DataBand2
+            // 
+            this.DataBand2 = new Stimulsoft.Report.Components.StiDataBand();
+            this.DataBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 4.8D, 27.7D, 0.4D);
+            this.DataBand2.DataSourceName = "Produtos";
+            this.DataBand2.Name = "DataBand2";
+            // 
+            // Text3
+            // 
+            this.Text3 = new Stimulsoft.Report.Components.StiText();
+            this.Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text3.Name = "Text3";
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+            this.Text3.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text4
+            // 
+            this.Text4 = new Stimulsoft.Report.Components.StiText();
+            this.Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text4.Name = "Text4";
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+            this.Text4.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text8
+            // 
+            this.Text8 = new Stimulsoft.Report.Components.StiText();
+            this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text8.Name = "Text8";
+            this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+            this.Text8.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text9
+            // 
+            this.Text9 = new Stimulsoft.Report.Components.StiText();
+            this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
+            this.Text9.Name = "Text9";
+            this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+            this.Text9.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text14
+            // 
+            this.Text14 = new Stimulsoft.Report.Components.StiText();
+            this.Text14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
+            this.Text14.Name = "Text14";
+            this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+            this.Text14.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text15
+            // 
+            this.Text15 = new Stimulsoft.Report.Components.StiText();
+            this.Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
+            this.Text15.Name = "Text15";
+            this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+            this.Text15.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text16
+            // 
+            this.Text16 = new Stimulsoft.Report.Components.StiText();
+            this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
+            this.Text16.Name = "Text16";
+            this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+            this.Text16.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text18
+            // 
+            this.Text18 = new Stimulsoft.Report.Components.StiText();
+            this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0D, 0D, 2.0D, 0.4D);
+            this.Text18.Name = "Text18";
+            this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+            this.Text18.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text20
+            // 
+            this.Text20 = new Stimulsoft.Report.Components.StiText();
+            this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16.0D, 0D, 2.0D, 0.4D);
+            this.Text20.Name = "Text20";
+            this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+            this.Text20.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text21
+            // 
+            this.Text21 = new Stimulsoft.Report.Components.StiText();
+            this.Text21.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(18.0D, 0D, 2.0D, 0.4D);
+            this.Text21.Name = "Text21";
+            this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+            this.Text21.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // GroupFooterBand2
+            // 
+            this.GroupFooterBand2 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+            this.GroupFooterBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 5.6D, 27.7D, 0.6D);
+            this.GroupFooterBand2.Name = "GroupFooterBand2";
+            // 
+            // Text39
+            // 
+            this.Text39 = new Stimulsoft.Report.Components.StiText();
+            this.Text39.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text39.Name = "Text39";
+            this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+            this.Text39.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text40
+            // 
+            this.Text40 = new Stimulsoft.Report.Components.StiText();
+            this.Text40.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text40.Name = "Text40";
+            this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+            this.Text40.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text41
+            // 
+            this.Text41 = new Stimulsoft.Report.Components.StiText();
+            this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text41.Name = "Text41";
+            this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+            this.Text41.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text42
+            // 
+            this.Text42 = new Stimulsoft.Report.Components.StiText();
+            this.Text42.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
+            this.Text42.Name = "Text42";
+            this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+            this.Text42.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text46
+            // 
+            this.Text46 = new Stimulsoft.Report.Components.StiText();
+            this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
+            this.Text46.Name = "Text46";
+            this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
+            this.Text46.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text47
+            // 
+            this.Text47 = new Stimulsoft.Report.Components.StiText();
+            this.Text47.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
+            this.Text47.Name = "Text47";
+            this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+            this.Text47.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text2
+            // 
+            this.Text2 = new Stimulsoft.Report.Components.StiText();
+            this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
+            this.Text2.Name = "Text2";
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+            this.Text2.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // GroupFooterBand3
+            // 
+            this.GroupFooterBand3 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+            this.GroupFooterBand3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 6.4D, 27.7D, 0.6D);
+            this.GroupFooterBand3.Name = "GroupFooterBand3";
+            // 
+            // Text43
+            // 
+            this.Text43 = new Stimulsoft.Report.Components.StiText();
+            this.Text43.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
+            this.Text43.Name = "Text43";
+            this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+            this.Text43.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text48
+            // 
+            this.Text48 = new Stimulsoft.Report.Components.StiText();
+            this.Text48.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
+            this.Text48.Name = "Text48";
+            this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+            this.Text48.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text49
+            // 
+            this.Text49 = new Stimulsoft.Report.Components.StiText();
+            this.Text49.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
+            this.Text49.Name = "Text49";
+            this.Text49.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+            this.Text49.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text50
+            // 
+            this.Text50 = new Stimulsoft.Report.Components.StiText();
+            this.Text50.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
+            this.Text50.Name = "Text50";
+            this.Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
+            this.Text50.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text10
+            // 
+            this.Text10 = new Stimulsoft.Report.Components.StiText();
+            this.Text10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
+            this.Text10.Name = "Text10";
+            this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+            this.Text10.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text44
+            // 
+            this.Text44 = new Stimulsoft.Report.Components.StiText();
+            this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
+            this.Text44.Name = "Text44";
+            this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+            this.Text44.Font = new System.Drawing.Font("Arial", 8F);
+            // 
+            // Text45
+            // 
+            this.Text45 = new Stimulsoft.Report.Components.StiText();
+            this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
+            this.Text45.Name = "Text45";
+            this.Text45.Font = new System.Drawing.Font("Arial", 8F);
+            this.InitializeComponent2();
+        }
+        #endregion StiReport Designer generated code - do not modify
+    }
+}

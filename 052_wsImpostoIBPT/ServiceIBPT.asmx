@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="src/ServiceIBPT.asmx.cs" Class="wsImpostoIBPT.ServiceIBPT" %>

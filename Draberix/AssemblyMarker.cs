@@ -1,1 +1,0 @@
-namespace Draberix { internal static class AssemblyMarker { } }

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Draberix.Controls
+{
+    public delegate void AddItemEventHandler(ref ListViewItem newItem);
+
+    /// <summary>
+    /// Details list view: columns through AddColumn (optionally with a field name or a number
+    /// mask), rows through AddItems in alternating colours; OnBeforeAddItem sees each new row.
+    /// </summary>
+    public class kcmListview : ListView
+    {
+        private readonly List<string> _Masks = new List<string>();
+
+        public event AddItemEventHandler OnBeforeAddItem;
+
+        public kcmListview()
+        {
+            View = View.Details;
+            FullRowSelect = true;
+            ItemBackColor = Color.FromArgb(190, 205, 213);
+            ItemAlternateBackColor = Color.FromArgb(232, 232, 232);
+        }
+
+        public Color ItemBackColor { get; set; }
+        public Color ItemAlternateBackColor { get; set; }
+
+        public ColumnHeader AddColumn(string aText)
+        {
+            return AddColumn(aText, 100);
+        }
+
+        public ColumnHeader AddColumn(string aText, int aWidth)
+        {
+            return AddColumn(aText, aWidth, string.Empty, HorizontalAlignment.Left);
+        }
+
+        public ColumnHeader AddColumn(string aText, int aWidth, HorizontalAlignment aAlign)
+        {
+            return AddColumn(aText, aWidth, string.Empty, aAlign);
+        }
+
+        public ColumnHeader AddColumn(string aText, string aName, int aWidth)
+        {
+            ColumnHeader col = AddColumn(aText, aWidth);
+            col.Name = aName;
+            return col;
+        }
+
+        /// <summary>aMask, when set, formats numeric cell values of this column (e.g. "#,##0.00").</summary>
+        public ColumnHeader AddColumn(string aText, int aWidth, string aMask, HorizontalAlignment aAlign)
+        {
+            ColumnHeader col = new ColumnHeader();
+            col.Text = aText;
+            col.Name = aText;
+            col.Width = aWidth;
+            col.TextAlign = Columns.Count == 0 ? HorizontalAlignment.Left : aAlign;
+            Columns.Add(col);
+            _Masks.Add(aMask ?? string.Empty);
+            return col;
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            _Masks.Clear();
+        }
+
+        public ListViewItem AddItems(string[] aValues)
+        {
+            ListViewItem item = new ListViewItem(Format(0, aValues.Length > 0 ? aValues[0] : string.Empty));
+            for (int i = 1; i < aValues.Length; i++)
+                item.SubItems.Add(Format(i, aValues[i]));
+            item.BackColor = Items.Count % 2 == 0 ? ItemBackColor : ItemAlternateBackColor;
+            if (OnBeforeAddItem != null)
+                OnBeforeAddItem(ref item);
+            Items.Add(item);
+            return item;
+        }
+
+        private string Format(int aColumn, string aValue)
+        {
+            if (aValue == null) return string.Empty;
+            if (aColumn < _Masks.Count && _Masks[aColumn] != string.Empty)
+            {
+                decimal d;
+                if (kcmTextBox.TryParseDecimal(aValue, out d))
+                    return d.ToString(_Masks[aColumn], kcmTextBox.ptBR);
+            }
+            return aValue;
+        }
+    }
+}
