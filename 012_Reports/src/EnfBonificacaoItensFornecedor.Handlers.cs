@@ -162,7 +162,7 @@ namespace Reports
 
         public void Text5__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = "Entrada NF - Itens por Fornecedor";
+            e.Value = "Entrada NF Bonificação - Itens por Fornecedor";
         }
 
         public void Text34__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -5,19 +5,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Security.Cryptography.X509Certificates;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Dialogs;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Units;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Elements;
-using Stimulsoft.Report.Controls;
-using Stimulsoft.Report.Component;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Parameters;
-using Stimulsoft.Report.Exports;
-using Stimulsoft.Report.Static;
 #endregion
 
 namespace Reports

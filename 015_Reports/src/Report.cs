@@ -6,7 +6,6 @@ namespace Reports
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;

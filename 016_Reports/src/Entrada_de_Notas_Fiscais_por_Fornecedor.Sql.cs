@@ -2,14 +2,10 @@ namespace Reports
 {
     using System;
     using Stimulsoft.Report;
+    using Stimulsoft.Report.Dictionary;
 
     public partial class Entrada_de_Notas_Fiscais_por_Fornecedor : Stimulsoft.Report.StiReport
     {
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         /// <summary>
         /// One row per invoice and CFOP/rate: the supplier, code and CFOP ranges are inclusive, the
         /// date range applies to the date column chosen in CBdata (one of its fixed items), and
@@ -21,11 +17,17 @@ namespace Reports
             this.Notas.SqlCommand = "SELECT\r\n\tC.IDENF,\r\n\tC.CODFORN,\r\n\tC.CODNOTA,\r\n\tC.SERIE,\r\n\tC.SUBSERIE,\r\n\tC.DTEMISSAO,\r\n\tC.DTENTRADA,\r\n\tF.RAZAOSOCIAL,\r\n\tF.CNPJ AS DOCUMENTO,\r\n" +
                 "\tI.ALIQICMS,\r\n\tSUM(I.VLRICMS) AS VLRICMS,\r\n\tI.CFOP_ENTRADA AS CFOP,\r\n\tSUM(I.VLRTOTAL) AS VLRTOTAL,\r\n\tI.PERCICMSCR,\r\n\tSUM(I.VLRICMSCR) AS VLRICMSCR\r\n" +
                 "FROM\r\n\tNFENTRADA C\r\n\tINNER JOIN NFENTRADAITEM I ON (I.IDENF = C.IDENF)\r\n\tINNER JOIN CDFORNECEDOR F ON C.CODFORN = F.CODFORN\r\nWHERE\r\n" +
-                "\tC." + dateColumn + " BETWEEN '" + this.DataEmissaoDe.Value.ToString("dd/MM/yyyy") + "' AND '" + this.DataEmissaoAte.Value.ToString("dd/MM/yyyy") + "' AND\r\n" +
-                "\tC.STATUS_NF != 'CA' AND\r\n\tC.CODFORN >= '" + EscapeSql(this.CodFornDe.Text) + "' AND\r\n\tC.CODFORN <= '" + EscapeSql(this.CodFornAte.Text) + "' AND\r\n" +
-                "\tI.CFOP_ENTRADA >= '" + EscapeSql(this.txtCfopDe.Text) + "' AND\r\n\tI.CFOP_ENTRADA <= '" + EscapeSql(this.txtCfopAte.Text) + "'\r\n" +
+                "\tC." + dateColumn + " BETWEEN @DataDe AND @DataAte AND\r\n\tC.STATUS_NF != 'CA' AND\r\n\tC.CODFORN >= @CodFornDe AND\r\n\tC.CODFORN <= @CodFornAte AND\r\n" +
+                "\tI.CFOP_ENTRADA >= @CfopDe AND\r\n\tI.CFOP_ENTRADA <= @CfopAte\r\n" +
                 "GROUP BY\r\n\tC.IDENF, C.CODFORN, C.CODNOTA, C.SERIE, C.SUBSERIE, C.DTEMISSAO, C.DTENTRADA, F.RAZAOSOCIAL, F.CNPJ, I.ALIQICMS, I.CFOP_ENTRADA, I.PERCICMSCR\r\n" +
                 "ORDER BY\r\n\tC.CODFORN, C.CODNOTA, I.CFOP_ENTRADA";
+            this.Notas.Parameters.Clear();
+            this.Notas.Parameters.Add(new StiDataParameter("@DataDe", this.DataEmissaoDe.Value.Date));
+            this.Notas.Parameters.Add(new StiDataParameter("@DataAte", this.DataEmissaoAte.Value.Date));
+            this.Notas.Parameters.Add(new StiDataParameter("@CodFornDe", this.CodFornDe.Text));
+            this.Notas.Parameters.Add(new StiDataParameter("@CodFornAte", this.CodFornAte.Text));
+            this.Notas.Parameters.Add(new StiDataParameter("@CfopDe", this.txtCfopDe.Text));
+            this.Notas.Parameters.Add(new StiDataParameter("@CfopAte", this.txtCfopAte.Text));
         }
 
         public void GetListFornecedores_SqlCommand(object sender, System.EventArgs e)

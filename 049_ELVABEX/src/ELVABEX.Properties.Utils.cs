@@ -1,6 +1,4 @@
-using Draberix.Controls.Array;
 using Draberix.Database;
-using Draberix.Database.Structs;
 using Draberix.Sql_Assistant;
 using System;
 using System.Data;

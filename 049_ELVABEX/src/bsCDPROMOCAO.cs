@@ -1,4 +1,3 @@
-using Draberix.Assistant;
 using Draberix.Params;
 using Draberix.Sql_Assistant;
 using System.Collections.Generic;
@@ -13,7 +12,6 @@ using Draberix.Database;
 using Draberix.Class;
 
 
-using Draberix.Solus.Data;
 
 
 

@@ -1,4 +1,3 @@
-using Draberix.Assistant;
 
 
 

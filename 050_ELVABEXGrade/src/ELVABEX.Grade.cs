@@ -490,7 +490,7 @@ namespace ELVABEX.Grade
                                                   0,
                                                   false,
                                                   true,
-                                                  new Structs.stcTabPreco(),
+                                                  new Draberix.Solus.Structs.stcTabPreco(),
                                                   par.Compras.IdCdTipoEstoque,
                                                   "GRADE = 'S' ");
 

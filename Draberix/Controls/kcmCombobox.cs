@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Draberix.Controls
 {
     /// <summary>Combo box that takes SelectedColor while focused and UnSelectedColor otherwise.</summary>
-    public class kcmCombobox : ComboBox
+    public partial class kcmCombobox : ComboBox
     {
         public kcmCombobox()
         {

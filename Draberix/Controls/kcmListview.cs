@@ -81,6 +81,35 @@ namespace Draberix.Controls
             return item;
         }
 
+        /// <summary>
+        /// Adds the rows of the first table: each list column takes the table column of its name
+        /// (the field given to AddColumn), otherwise the one in the same position.
+        /// </summary>
+        public void AddItems(System.Data.DataSet aDataSet)
+        {
+            if (aDataSet == null || aDataSet.Tables.Count == 0) return;
+            System.Data.DataTable t = aDataSet.Tables[0];
+            BeginUpdate();
+            try
+            {
+                foreach (System.Data.DataRow row in t.Rows)
+                {
+                    string[] values = new string[Columns.Count];
+                    for (int i = 0; i < Columns.Count; i++)
+                    {
+                        string name = Columns[i].Name;
+                        object v = !string.IsNullOrEmpty(name) && t.Columns.Contains(name) ? row[name] : (i < t.Columns.Count ? row[i] : null);
+                        values[i] = v == null || v == DBNull.Value ? string.Empty : Convert.ToString(v, kcmTextBox.ptBR);
+                    }
+                    AddItems(values);
+                }
+            }
+            finally
+            {
+                EndUpdate();
+            }
+        }
+
         private string Format(int aColumn, string aValue)
         {
             if (aValue == null) return string.Empty;

@@ -13,6 +13,11 @@ namespace Draberix.Controls
             UnSelectedColor = SystemColors.Window;
         }
 
+        public kcmMaskedTextBox(System.ComponentModel.IContainer container) : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
         public Color SelectedColor { get; set; }
         public Color UnSelectedColor { get; set; }
 

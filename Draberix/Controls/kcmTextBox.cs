@@ -11,7 +11,7 @@ namespace Draberix.Controls
     /// AutoTypeValue / AmountOfDecimals, colours while focused, red negatives and Enter to the next
     /// control.
     /// </summary>
-    public class kcmTextBox : TextBox
+    public partial class kcmTextBox : TextBox
     {
         internal static readonly CultureInfo ptBR = new CultureInfo("pt-BR");
 

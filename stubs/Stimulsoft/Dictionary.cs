@@ -206,6 +206,13 @@ namespace Stimulsoft.Report.Dictionary
             {
                 conn.Open();
                 var cmd = new SqlServer.TSqlCommand(SqlCommand, conn) { CommandTimeout = CommandTimeout };
+                foreach (StiDataParameter p in Parameters)
+                {
+                    var dp = cmd.CreateParameter();
+                    dp.ParameterName = p.Name;
+                    dp.Value = p.ParameterValue ?? System.DBNull.Value;
+                    cmd.Parameters.Add(dp);
+                }
                 new SqlServer.TSqlDataAdapter(cmd).Fill(table);
             }
             DataTable = table;

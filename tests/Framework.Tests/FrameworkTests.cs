@@ -35,7 +35,7 @@ public class FrameworkTests
         {
             rg.AddColumn("Código", "IDCDTIPOESTOQUE", 60);
             rg.AddColumn("Descrição", "DESCRICAO", 200);
-            rg.SQL = "SELECT IDCDTIPOESTOQUE, DESCRICAO FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE > 900";
+            rg.SQL = "SELECT IDCDTIPOESTOQUE, DESCRICAO FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (901, 902)";
             rg.PrimaryKey = "IDCDTIPOESTOQUE";
             rg.OnInsert += (out int code) => { TestDb.Exec("INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (902, 'DEPOSITO', 'N')"); code = 902; };
             rg.OnUpdate += (ref int code) => { recebido = code; TestDb.Exec("UPDATE CDTIPOESTOQUE SET DESCRICAO = 'DEPOSITO 2' WHERE IDCDTIPOESTOQUE = " + code); };
@@ -65,11 +65,12 @@ public class FrameworkTests
     public void Alterar_Estoque_moves_stock_in_and_out_and_records_it()
     {
         Produto("T9001", 10);
-        Assert.True(Global.Alterar_Estoque("T9001", 5, "entrada teste", TipoMovimentacao.Entrada, "MOV_ESTOQUE", 0));
-        Assert.True(Global.Alterar_Estoque("T9001", 3, "saida teste", TipoMovimentacao.Saida, "MOV_ESTOQUE", 0));
+        TestDb.Exec("DELETE FROM CDTELAS WHERE IDTELAS = 9601; INSERT INTO CDTELAS (IDTELAS, DESCRICAO, NOME_TABELA) VALUES (9601, 'TESTE', 'TESTE_MOV')");
+        Assert.True(Global.Alterar_Estoque("T9001", 5, "entrada teste", TipoMovimentacao.Entrada, "TESTE_MOV", 0));
+        Assert.True(Global.Alterar_Estoque("T9001", 3, "saida teste", TipoMovimentacao.Saida, "TESTE_MOV", 0));
         Assert.Equal(12m, Estoque("T9001"));
         Assert.Equal("E10.00015.000 S15.00012.000",
-            Convert.ToString(TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(TIPO, ESTOATU, ESTOQUE_APOS_MOVIMENTO) ORDER BY CODMOV_ESTOQUE SEPARATOR ' ') FROM MOV_ESTOQUE WHERE CODBARRA = 'T9001' AND IDTELAS = 5")));
+            Convert.ToString(TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(TIPO, ESTOATU, ESTOQUE_APOS_MOVIMENTO) ORDER BY CODMOV_ESTOQUE SEPARATOR ' ') FROM MOV_ESTOQUE WHERE CODBARRA = 'T9001' AND IDTELAS = 9601")));
     }
 
     [Fact]

@@ -13,17 +13,21 @@ public sealed class Ui : IDisposable
 
     public Ui(Func<Form, bool> step)
     {
-        var done = new HashSet<Form>();
+        bool busy = false;
         timer.Tick += (s, e) =>
         {
             var forms = new List<Form>();
-            foreach (Form f in Application.OpenForms) forms.Add(f);
+            foreach (Form f in Application.OpenForms) if (f.Visible) forms.Add(f);
             foreach (Form f in forms)
-            {
-                if (!f.Visible) continue;
                 if (f.GetType().Name.Contains("MessageBox")) { MessageBoxes++; f.Close(); return; }
-                if (step(f)) return;
-            }
+            if (busy) return;
+            busy = true;
+            // Run the step after the tick returns, so a message box it opens can still be closed.
+            System.Threading.SynchronizationContext.Current.Post(_ =>
+            {
+                try { foreach (Form f in forms) if (!f.IsDisposed && step(f)) break; }
+                finally { busy = false; }
+            }, null);
         };
         timer.Start();
     }

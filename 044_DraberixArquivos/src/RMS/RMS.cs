@@ -281,7 +281,7 @@ namespace Draberix.Arquivos.RMS
             try
             {
                 TextLayout.Template templateArquivo = new TextLayout.Template();
-                templateArquivo.NomeArquivo = localPathBIN + "\\AG1PDVPDV.bin";
+                templateArquivo.NomeArquivo = localPathBIN + "\\AG1PDVPD.bin";
 
                 if (tipoTabela is enmTipoDadosRMS)
                 {
@@ -760,13 +760,11 @@ namespace Draberix.Arquivos.RMS
                 switch (tabela)
                 {
                     case enmTabelasRMS.AG1PDVPD:
-                        // Static public fields are read for AG1PDVPD and AG1PDVRE, but all public
-                        // fields for AG1PDVOC. The fields found here become the selected SQL
-                        // columns.
-                        return typeof(AG1PDVPD).GetFields(BindingFlags.Static | BindingFlags.Public);
+                        // The public fields of the record layout become the selected SQL columns.
+                        return typeof(AG1PDVPD).GetFields(BindingFlags.Instance | BindingFlags.Public);
                         
                     case enmTabelasRMS.AG1PDVRE:
-                        return typeof(AG1PDVRE).GetFields(BindingFlags.Static | BindingFlags.Public);
+                        return typeof(AG1PDVRE).GetFields(BindingFlags.Instance | BindingFlags.Public);
 
                     case enmTabelasRMS.AG1PDVOC:
                         return typeof(AG1PDVOC).GetFields();
@@ -1098,7 +1096,7 @@ namespace Draberix.Arquivos.RMS
                                 // One supplier per code. The first row with a non-empty name wins,
                                 // and later rows with the same code never change the name. A code
                                 // seen only with an empty name is retried on later rows.
-                                if (lstFornecedores.Count(p => p.codforn == codFornecedor) == 0) //01 verifica se o fornecedor já foi adicionado
+                                if (lstFornecedores.Count(p => p.CODFORN == codFornecedor) == 0) //01 verifica se o fornecedor já foi adicionado
                                 {
                                     string nomeFornecedor = (dstGeneric.Tables[0].Columns.Contains("PDV_NOME_FOR") ? dstGeneric.Tables[0].Rows[k]["PDV_NOME_FOR"] : "").ToString();
                                     if (!string.IsNullOrEmpty(nomeFornecedor))

@@ -5,6 +5,7 @@ using Draberix.Database;
 using Draberix.Framework.Core;
 using Draberix.Sql_Assistant;
 using Draberix.Solus.Param;
+using ELVABEX;
 using System;
 using System.Collections.Generic;
 using System.Data;

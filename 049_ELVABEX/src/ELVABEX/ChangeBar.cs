@@ -9,7 +9,7 @@ using Draberix.Sql_Assistant;
 
 namespace ELVABEX
 {
-    public class ChangeBar
+    public partial class ChangeBar
     {
         enum enmTables
         {

@@ -1,4 +1,3 @@
-using Global = ELVABEX.Global;
 using System;
 using System.Drawing;
 using System.ComponentModel;

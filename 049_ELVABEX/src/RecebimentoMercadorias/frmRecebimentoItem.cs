@@ -8,7 +8,6 @@ using Draberix.Class;
 using Draberix.Controls;
 using Draberix.Dialog;
 using Draberix.Database;
-using Draberix.Database.Modelo;
 using Draberix.Framework.Data;
 using Draberix.Forms;
 using Draberix.Models;

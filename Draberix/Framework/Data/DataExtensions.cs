@@ -1,29 +1,13 @@
 using System;
 using System.Data;
 using System.Globalization;
+using Draberix.Framework.Core;
 
 namespace Draberix.Framework.Data
 {
-    /// <summary>Conversions of database and XML values: DBNull and null give the type's empty value.</summary>
+    /// <summary>Cells and conversions of database and XML values (AsString and ConvertTo are in Draberix.Framework.Core).</summary>
     public static class DataExtensions
     {
-        /// <summary>The value as text; null or DBNull give "".</summary>
-        public static string AsString(this object value)
-        {
-            return value == null || value == DBNull.Value ? "" : value.ToString();
-        }
-
-        /// <summary>The value converted to T; null, DBNull or empty text give default(T).</summary>
-        public static T ConvertTo<T>(this object value)
-        {
-            if (value == null || value == DBNull.Value || (value is string s && s.Trim() == ""))
-                return default(T);
-            if (value is T t)
-                return t;
-            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            return (T)Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
-        }
-
         /// <summary>The cell at the column index.</summary>
         public static object GetCell(this DataRow row, int column)
         {

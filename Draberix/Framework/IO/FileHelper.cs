@@ -20,7 +20,9 @@ namespace Draberix.Framework.IO
         {
             try
             {
-                string folder = Path.GetDirectoryName(destination);
+                // The folder ends at the last '\\' or '/' (the code writes Windows paths).
+                int cut = destination.LastIndexOfAny(new[] { '\\', '/' });
+                string folder = cut > 0 ? destination.Substring(0, cut) : null;
                 if (createDirectory && !string.IsNullOrEmpty(folder))
                     Directory.CreateDirectory(folder);
                 File.Copy(source, destination, overwrite);

@@ -12,7 +12,7 @@ namespace Draberix.Solus.Param
     }
 
     /// <summary>One group of parameters: the single row of its table, read by Open.</summary>
-    public abstract class ParamGroup
+    public abstract partial class ParamGroup
     {
         protected readonly DatabaseConnection db;
         private readonly string table;
@@ -41,7 +41,7 @@ namespace Draberix.Solus.Param
         protected DateTime Date(string column) { return ConvertValue.ToDateTime(Cell(column)); }
     }
 
-    public class ParamGeral : ParamGroup
+    public partial class ParamGeral : ParamGroup
     {
         public ParamGeral(DatabaseConnection adb) : base(adb, "PARAM_GERAL") { }
 
@@ -61,7 +61,7 @@ namespace Draberix.Solus.Param
         public DateTime DtUltSyncCest { get { return Date("DTULTSYNCCEST"); } }
     }
 
-    public class ParamCompras : ParamGroup
+    public partial class ParamCompras : ParamGroup
     {
         public ParamCompras(DatabaseConnection adb) : base(adb, "PARAM_COMPRAS") { }
 
@@ -77,7 +77,7 @@ namespace Draberix.Solus.Param
         public string PlanoContasImportacao { get { return Str("PLANO_CONTAS_IMPORTACAO"); } }
     }
 
-    public class ParamVendas : ParamGroup
+    public partial class ParamVendas : ParamGroup
     {
         public ParamVendas(DatabaseConnection adb) : base(adb, "PARAM_VENDAS") { }
 
@@ -85,13 +85,13 @@ namespace Draberix.Solus.Param
         public bool Mostra_Custo { get { return Bool("MOSTRA_CUSTO"); } }
     }
 
-    public class ParamFinanceiro : ParamGroup
+    public partial class ParamFinanceiro : ParamGroup
     {
         public ParamFinanceiro(DatabaseConnection adb) : base(adb, "PARAM_FINANCEIRO") { }
     }
 
     /// <summary>The program's parameters, one group per parameter table.</summary>
-    public class Parametros
+    public partial class Parametros
     {
         public Parametros(DatabaseConnection adb)
         {

@@ -14,6 +14,14 @@ namespace Draberix.Solus.dbControls
         public string Descricao = string.Empty;
         public decimal Qtde;
 
+        public cls_Estoque() { }
+
+        public cls_Estoque(int aIdCdTipoEstoque, string aDescricao)
+        {
+            IdCdTipoEstoque = aIdCdTipoEstoque;
+            Descricao = aDescricao;
+        }
+
         public override string ToString()
         {
             return Descricao;
@@ -72,12 +80,8 @@ namespace Draberix.Solus.dbControls
             {
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    cls_Estoque e = new cls_Estoque
-                    {
-                        IdCdTipoEstoque = ConvertValue.ToInt("IDCDTIPOESTOQUE", i, ds),
-                        Descricao = ConvertValue.ToString("DESCRICAO", i, ds),
-                        Qtde = ConvertValue.ToDecimal("QTDE", i, ds)
-                    };
+                    cls_Estoque e = new cls_Estoque(ConvertValue.ToInt("IDCDTIPOESTOQUE", i, ds), ConvertValue.ToString("DESCRICAO", i, ds));
+                    e.Qtde = ConvertValue.ToDecimal("QTDE", i, ds);
                     tipos.Add(e);
                     ListViewItem item = new ListViewItem(e.Descricao);
                     item.SubItems.Add(e.Qtde.ToString("N3"));

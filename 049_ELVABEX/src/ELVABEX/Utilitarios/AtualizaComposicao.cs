@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Draberix.Models;
 using Draberix.Class;
 using Draberix.Dialog;
-using Draberix.SqlAssistant;
 using Draberix.Database;
 
 namespace ELVABEX.Utilitarios

@@ -2,7 +2,6 @@ using Draberix.Forms;
 using Draberix.Models;
 using System.Windows.Forms;
 using Draberix.Functions;
-using Draberix.Data;
 
 namespace ELVABEX.Cadastro.ObservacaoProd
 {

@@ -1,7 +1,6 @@
 using Draberix.Forms;
 using Draberix.Models;
 using Draberix.Functions;
-using Draberix.Data;
 using System.Windows.Forms;
 
 namespace ELVABEX.Cadastro.TipoEstoque

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using Draberix.Framework.Core;
 using Draberix.Framework.Data;
 using Draberix.Framework.IO;
 using Draberix.Framework.Log;
