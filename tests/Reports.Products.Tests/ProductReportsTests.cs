@@ -63,8 +63,11 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
         Action<StiReport> previewing = r => shownReport = r;
         StiForm.Shown += shown;
         StiReport.Previewing += previewing;
+        // The reports run on the shops' pt-BR machines, so they render pt-BR numbers.
+        var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
         try { Draberix.Report.Reports.Exibir(dll); }
-        finally { StiForm.Shown -= shown; StiReport.Previewing -= previewing; }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; StiForm.Shown -= shown; StiReport.Previewing -= previewing; }
         return shownReport.RenderedText;
     }
 
@@ -91,7 +94,7 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Produtos_Geral_por_Estoque.dll", With("CodTipoEstDe", "701", "CodTipoEstAte", "701", "Operador", ">", "Condicao", "0", "ButtonControl1", "click", "btOk", "click"));
         Assert.Contains("LOJA TESTE", text);
-        Assert.Contains("7002 | PRODUTO POSITIVO | 8.000", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 8,000", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
     }
 
@@ -108,8 +111,8 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void ProdutosEmNegativoTotalsTheNegativeStock()
     {
         string text = Exibir("Estoque_Produtos_em_Negativo.dll", With("ButtonControl1", "click"));
-        Assert.Contains("7001 | PRODUTO NEGATIVO | UN | -3.000 | -30.00 | -45.00", text);
-        Assert.Contains("Nr. de Registros: 1 | -30.00 | -45.00", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | UN | -3,000 | -30,00 | -45,00", text);
+        Assert.Contains("Nr. de Registros: 1 | -30,00 | -45,00", text);
         Assert.DoesNotContain("PRODUTO POSITIVO", text);
     }
 
@@ -125,7 +128,7 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void ProdutosPorDataEClasseFiltersByPriceChangeDate()
     {
         string text = Exibir("Produtos_por_Data_e_Classe.dll", With("DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "ButtonControl1", "click"));
-        Assert.Contains("7001 | PRODUTO NEGATIVO | UN | 10.00 | 15.00 | 50.00 | 18.00 | 000", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | UN | 10,00 | 15,00 | 50,00 | 18,00 | 000", text);
         Assert.Contains("Nr. de Registros: 2", text);
         Assert.DoesNotContain("PRODUTO FORA", text);
     }
@@ -143,7 +146,7 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void RaioXEstoqueReadsOpeningAndClosingStockOfThePeriod()
     {
         string text = Exibir("Estoque_Raio_X_Estoque.dll", With("DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "btLeftAll", "click", "ButtonControl1", "click"));
-        Assert.Contains("7001 | PRODUTO NEGATIVO | 5.000 | 10.000 | 4.000 | 11.000 | 11.000", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | 5,000 | 10,000 | 4,000 | 11,000 | 11,000", text);
     }
 
     [Fact]
@@ -151,6 +154,6 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Vendas_PDV_Itens_Sintetico.dll", "DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "CodGeneroDe", "701", "CodGeneroAte", "701", "ButtonControl1", "click");
         Assert.Contains("7001 | PRODUTO NEGATIVO", text);
-        Assert.Contains("Registros: 2 | 6.000 | 44.0000000", text);
+        Assert.Contains("Registros: 2 | 6,000 | 44,0000000", text);
     }
 }

@@ -22,7 +22,7 @@ public class ReportsTests
         Rpt.Produtos(903, "'903001','CAFE 903','UN',2,3,10,'N';'903002','ACUCAR 903','KG',1,2,5,'N'");
         TestDb.Exec("DELETE FROM PRODFORN WHERE CODFORN = 903; DELETE FROM CDFORNECEDOR WHERE CODFORN = 903;" +
             "INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, FANTASIA) VALUES (903, 'FORN 903 LTDA', 'FORN 903');" +
-            "INSERT INTO PRODFORN VALUES ('903001', 903, 'A1'), ('903002', 903, 'A2')");
+            "INSERT INTO PRODFORN (CODBARRA, CODFORN, CODPRODFORN) VALUES ('903001', 903, 'A1'), ('903002', 903, 'A2')");
         string text = Rpt.Run("Cadastro_Produtos_por_Fornecedor.dll", 903, f =>
         {
             if (f.Name != "Form1") return;
@@ -39,7 +39,7 @@ public class ReportsTests
     {
         Rpt.Produtos(904, "'904001','LEITE 904','UN',1,2,1,'N',9041", ", CODPROD");
         TestDb.Exec("DELETE FROM CDPRODUTOSVALIDADE WHERE CODPROD = 9041;" +
-            "INSERT INTO CDPRODUTOSVALIDADE VALUES (9041, 'L904A', '2026-01-01', '2026-03-01'), (9041, 'L904B', '2026-01-01', '2031-03-01')");
+            "INSERT INTO CDPRODUTOSVALIDADE (CODPROD, LOTE, DTENTRADA, DTVALIDADE) VALUES (9041, 'L904A', '2026-01-01', '2026-03-01'), (9041, 'L904B', '2026-01-01', '2031-03-01')");
         string text = Rpt.Run("Lote_e_Validade_dos_Produtos.dll", 904);
         Assert.Contains("L904A", text);
         Assert.DoesNotContain("L904B", text);
@@ -64,8 +64,8 @@ public class ReportsTests
             ", CODCSTPIS, CODCSTCOFINS, CODCSTPIS_ENTRADA, CODCSTCOFINS_ENTRADA, NAT_RECEITA_PIS, NAT_RECEITA_COFINS, PERCPIS, PERCCOFINS, PERCPIS_ENTRADA, PERCCOFINS_ENTRADA");
         TestDb.Exec("DELETE FROM FIS_CST_PIS WHERE ID_FIS_CST_PIS = 906; DELETE FROM FIS_CST_COFINS WHERE ID_FIS_CST_COFINS = 906;" +
             "DELETE FROM FIS_NATUREZA_RECEITA_PIS_COFINS WHERE ID_FIS_NATUREZA_RECEITA_PIS_COFINS = 906;" +
-            "INSERT INTO FIS_CST_PIS VALUES (906, '01', 'PIS TRIBUTAVEL 906', 'S'); INSERT INTO FIS_CST_COFINS VALUES (906, '01', 'COFINS TRIBUTAVEL 906', 'S');" +
-            "INSERT INTO FIS_NATUREZA_RECEITA_PIS_COFINS VALUES (906, 'NATUREZA 906')");
+            "INSERT INTO FIS_CST_PIS (ID_FIS_CST_PIS, COD_CST_PIS, DESCRICAO, TIPOES) VALUES (906, '01', 'PIS TRIBUTAVEL 906', 'S'); INSERT INTO FIS_CST_COFINS (ID_FIS_CST_COFINS, COD_CST_COFINS, DESCRICAO, TIPOES) VALUES (906, '01', 'COFINS TRIBUTAVEL 906', 'S');" +
+            "INSERT INTO FIS_NATUREZA_RECEITA_PIS_COFINS (ID_FIS_NATUREZA_RECEITA_PIS_COFINS, DESCRICAO) VALUES (906, 'NATUREZA 906')");
         string text = Rpt.Run("Produtos_Pis_Cofins.dll", 906);
         Assert.Contains("ARROZ 906", text);
         Assert.Contains("PIS TRIBUTAVEL 906", text);
@@ -106,7 +106,7 @@ public class ReportsTests
     {
         Rpt.Produtos(937, "'937001','SUCO 937','UN',1,5,1,'N'");
         TestDb.Exec("DELETE FROM CDALTERNATIVO WHERE CODBARRA = '937001';" +
-            "INSERT INTO CDALTERNATIVO VALUES ('937001', '7937001', '2026-01-10', '10:00:00'), ('937001', '7937002', '2026-01-10', '10:00:00')");
+            "INSERT INTO CDALTERNATIVO (CODBARRA, BARRA, DTALTER, HRALTER) VALUES ('937001', '7937001', '2026-01-10', '10:00:00'), ('937001', '7937002', '2026-01-10', '10:00:00')");
         string text = Rpt.Run("Codigos_Alternativos.dll", 937);
         Assert.Contains("7937002 | 937001 | SUCO 937", text);
         Assert.Contains("Códigos alternativos selecionados : 2 | Códigos de barra selecionados : 1", text);
