@@ -182,25 +182,27 @@ namespace Reports
      CDPRODUTOS PROD
 WHERE
    PROD.ESTOATU < 0 AND
-   prod.codgenero>='" + EscapeSqlLiteral(GeneroDe.Text) + @"' and
-   prod.codgenero<='" + EscapeSqlLiteral(GeneroAte.Text) + @"' and
-   prod.codgrupo>='" + EscapeSqlLiteral(GrupoDe.Text) + @"' and
-   prod.codgrupo<='" + EscapeSqlLiteral(GrupoAte.Text) + @"' and
-   prod.codsubgrupo>='" + EscapeSqlLiteral(SubgrupoDe.Text) + @"' and
-   prod.codsubgrupo<='" + EscapeSqlLiteral(SubgrupoAte.Text) + @"' and
+   prod.codgenero>=@GeneroDe and
+   prod.codgenero<=@GeneroAte and
+   prod.codgrupo>=@GrupoDe and
+   prod.codgrupo<=@GrupoAte and
+   prod.codsubgrupo>=@SubgrupoDe and
+   prod.codsubgrupo<=@SubgrupoAte and
    prod.inativo = 'N'
 ORDER BY
    PROD.DESCRICAO";
+            this.Produtos.Parameters.Clear();
+            this.Produtos.Parameters.Add(new StiDataParameter("@GeneroDe", GeneroDe.Text));
+            this.Produtos.Parameters.Add(new StiDataParameter("@GeneroAte", GeneroAte.Text));
+            this.Produtos.Parameters.Add(new StiDataParameter("@GrupoDe", GrupoDe.Text));
+            this.Produtos.Parameters.Add(new StiDataParameter("@GrupoAte", GrupoAte.Text));
+            this.Produtos.Parameters.Add(new StiDataParameter("@SubgrupoDe", SubgrupoDe.Text));
+            this.Produtos.Parameters.Add(new StiDataParameter("@SubgrupoAte", SubgrupoAte.Text));
         }
 
         public void GetEmpresa_SqlCommand(object sender, System.EventArgs e)
         {
             this.Empresa.SqlCommand = "SELECT CODLOJA, FANTASIA FROM EMPRESA";
-        }
-
-        private static string EscapeSqlLiteral(string value)
-        {
-            return (value ?? "").Replace("'", "''");
         }
 
         public class ProdutosDataSource : Stimulsoft.Report.Dictionary.StiSqlSource

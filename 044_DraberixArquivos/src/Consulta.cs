@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Draberix.Database;
 
 namespace Draberix.Arquivos
@@ -51,6 +52,13 @@ namespace Draberix.Arquivos
                 Global.log.Save("Erro no comando: " + sql, e);
                 return false;
             }
+        }
+
+        /// <summary>A list written "(1,2,3)" as the parameters "(@p0, @p1, @p2)"; its items go into valores.</summary>
+        public static string Lista(string lista, out object[] valores)
+        {
+            valores = (lista ?? "").Trim().TrimStart('(').TrimEnd(')').Split(',').Select(v => v.Trim().Trim('\'')).Where(v => v != "").ToArray<object>();
+            return "(" + string.Join(", ", valores.Select((v, i) => "@p" + i)) + ")";
         }
 
         public static bool Existe(DatabaseConnection db, string sql, params object[] valores)

@@ -1,5 +1,4 @@
 using Draberix.Controls;
-using Draberix.Controls.Array;
 using System;
 using System.Reflection;
 

@@ -93,7 +93,8 @@ namespace Draberix.Database
             }
         }
 
-        private IDbCommand Command(string sql)
+        /// <summary>A command over the open connection; values, when given, are its parameters @p0, @p1, ...</summary>
+        private IDbCommand Command(string sql, params object[] values)
         {
             LastSql = sql;
             if (Conn.State != ConnectionState.Open)
@@ -103,6 +104,13 @@ namespace Draberix.Database
             }
             IDbCommand cmd = Conn.CreateCommand();
             cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+            {
+                IDbDataParameter p = cmd.CreateParameter();
+                p.ParameterName = "@p" + i;
+                p.Value = values[i] ?? DBNull.Value;
+                cmd.Parameters.Add(p);
+            }
             return cmd;
         }
 
@@ -116,11 +124,11 @@ namespace Draberix.Database
         }
 
         /// <summary>The first column of the first row; an empty value when there is no row or the query fails.</summary>
-        public ConvertValue SQL(string sql)
+        public ConvertValue SQL(string sql, params object[] values)
         {
             try
             {
-                object v = Command(sql).ExecuteScalar();
+                object v = Command(sql, values).ExecuteScalar();
                 return new ConvertValue(v == DBNull.Value ? null : v);
             }
             catch (Exception e)
@@ -131,12 +139,12 @@ namespace Draberix.Database
         }
 
         /// <summary>All result sets of the query, one table each; a DataSet without tables when it fails.</summary>
-        public DataSet AsDataset(string sql)
+        public DataSet AsDataset(string sql, params object[] values)
         {
             var ds = new DataSet();
             try
             {
-                using (IDataReader r = Command(sql).ExecuteReader())
+                using (IDataReader r = Command(sql, values).ExecuteReader())
                 {
                     do
                     {
@@ -147,11 +155,11 @@ namespace Draberix.Database
                             while (t.Columns.Contains(name)) name += "1";
                             t.Columns.Add(name, r.GetFieldType(i));
                         }
-                        var values = new object[r.FieldCount];
+                        var row = new object[r.FieldCount];
                         while (r.Read())
                         {
-                            r.GetValues(values);
-                            t.Rows.Add(values);
+                            r.GetValues(row);
+                            t.Rows.Add(row);
                         }
                         t.AcceptChanges();
                         ds.Tables.Add(t);
@@ -167,12 +175,12 @@ namespace Draberix.Database
         }
 
         /// <summary>Runs an INSERT/UPDATE/DELETE (or any statement); false when it fails.</summary>
-        public bool ToModify(string sql)
+        public bool ToModify(string sql, params object[] values)
         {
             if (string.IsNullOrWhiteSpace(sql)) return false;
             try
             {
-                Command(sql).ExecuteNonQuery();
+                Command(sql, values).ExecuteNonQuery();
                 return true;
             }
             catch (Exception e)

@@ -13,7 +13,7 @@ namespace Draberix.Forms
     /// the search box, matched against the chosen column) in the columns given by AddColumn.
     /// Confirmed() shows it; ID holds the first column of the chosen row.
     /// </summary>
-    public class AdvancedQuery : Form
+    public partial class AdvancedQuery : Form
     {
         private class QueryColumn
         {
@@ -73,6 +73,9 @@ namespace Draberix.Forms
         public string Table { get; set; }
         public string AditionalFilter { get; set; }
 
+        /// <summary>Values of the parameters written in Sql or AditionalFilter, by name (e.g. "@codforn").</summary>
+        public Dictionary<string, object> Parameters { get; } = new Dictionary<string, object>();
+
         public ConvertValue ID
         {
             get { return _ID; }
@@ -128,6 +131,7 @@ namespace Draberix.Forms
             try
             {
                 IDbCommand cmd = db.CreateCommand(sql);
+                foreach (var p in Parameters) dbUtils.AddParam(cmd, p.Key, p.Value);
                 if (col >= 0 && text != string.Empty)
                     dbUtils.AddParam(cmd, "@pesquisa", "%" + text + "%");
                 using (IDataReader r = cmd.ExecuteReader())

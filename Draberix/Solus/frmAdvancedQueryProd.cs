@@ -35,15 +35,17 @@ namespace Draberix.Solus
             using (AdvancedQuery q = new AdvancedQuery(adb, aMenu, "PesquisaProduto"))
             {
                 string estoque = aIdCdTipoEstoque > 0
-                    ? "(SELECT E.QTDE FROM CDESTOQUE E WHERE E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = " + aIdCdTipoEstoque.ToString() + ")"
+                    ? "(SELECT E.QTDE FROM CDESTOQUE E WHERE E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = @tipoestoque)"
                     : "P.ESTOATU";
+                q.Parameters["@tipoestoque"] = aIdCdTipoEstoque;
+                q.Parameters["@codforn"] = aCodFornecedor;
                 q.Table = "CDPRODUTOS";
                 q.Sql = "SELECT P.CODBARRA, P.DESCRICAO, P.UNIDADE, P.PRECOVEND, " + estoque + " AS ESTOQUE" +
                         (aMostraCusto ? ", P.PRECOCUSTO" : string.Empty) + " FROM CDPRODUTOS P";
                 List<string> filtros = new List<string>();
                 if (!aTrazerTudo) filtros.Add("P.INATIVO = 'N'");
                 if (aSomenteFornecedor && aCodFornecedor > 0)
-                    filtros.Add("P.CODBARRA IN (SELECT F.CODBARRA FROM PRODFORN F WHERE F.CODFORN = " + aCodFornecedor.ToString() + ")");
+                    filtros.Add("P.CODBARRA IN (SELECT F.CODBARRA FROM PRODFORN F WHERE F.CODFORN = @codforn)");
                 if (!string.IsNullOrEmpty(aFiltro) && aFiltro.Trim() != string.Empty) filtros.Add(aFiltro);
                 q.AditionalFilter = string.Join(" AND ", filtros.ToArray());
                 q.AddColumn("Código", "P.CODBARRA", 110);

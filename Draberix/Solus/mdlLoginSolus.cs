@@ -47,6 +47,8 @@ namespace Draberix.Solus
             CancelButton = btnCancelar;
             btnEntrar.Click += (s, e) => DialogResult = DialogResult.OK;
             btnCancelar.Click += (s, e) => DialogResult = DialogResult.Cancel;
+            // Mono leaves a form disabled when it is shown modally after being shown as the splash.
+            VisibleChanged += (s, e) => { if (Visible) Enabled = true; };
         }
 
         /// <summary>Shows the splash: number of start steps, title, version, product and image.</summary>

@@ -93,9 +93,10 @@ namespace Draberix.Sql_Assistant
             return Insert();
         }
 
-        public bool Update(string aWhere)
+        /// <summary>Update; values, when given, are the where's parameters @w0, @w1, ...</summary>
+        public bool Update(string aWhere, params object[] values)
         {
-            return Run("UPDATE " + Table + " SET " + string.Join(", ", fields.Select((f, i) => f.Key + " = @p" + i)) + " " + aWhere, null);
+            return Run("UPDATE " + Table + " SET " + string.Join(", ", fields.Select((f, i) => f.Key + " = @p" + i)) + " " + aWhere, null, values);
         }
 
         /// <summary>Update that also hands back the field names sent and the errors met.</summary>
@@ -106,18 +107,20 @@ namespace Draberix.Sql_Assistant
             return Run("UPDATE " + Table + " SET " + string.Join(", ", fields.Select((f, i) => f.Key + " = @p" + i)) + " " + aWhere, aErrors);
         }
 
-        public bool Delete(string aWhere)
+        public bool Delete(string aWhere, params object[] values)
         {
-            return Run("DELETE FROM " + Table + " " + aWhere, null);
+            return Run("DELETE FROM " + Table + " " + aWhere, null, values);
         }
 
-        private bool Run(string sql, List<string> errors)
+        private bool Run(string sql, List<string> errors, params object[] where)
         {
             try
             {
                 IDbCommand cmd = db.CreateCommand(sql);
                 for (int i = 0; i < fields.Count; i++)
                     dbUtils.AddParam(cmd, "@p" + i, fields[i].Value);
+                for (int i = 0; i < where.Length; i++)
+                    dbUtils.AddParam(cmd, "@w" + i, where[i]);
                 cmd.ExecuteNonQuery();
                 return true;
             }

@@ -23,6 +23,20 @@ namespace SqlServer
             s = Regex.Replace(s, @"\[([^\[\]\r\n]+)\]", "`$1`");
             s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", IC);
             s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "NOW()", IC);
+            // 049 inventory: "EXEC EFD_SP_GRAVA_INVENTARIO '...'" runs a procedure: CALL name(args).
+            s = Regex.Replace(s, @"^\s*EXEC\s+(\w+)\s*(.*?)\s*;?\s*$", "CALL $1($2)", IC | RegexOptions.Singleline);
+            // 049 inventory: "Declare @temp table (ID int identity(1,1), DATA datetime) insert into @temp SELECT ...
+            // SELECT ... FROM @temp": the table variable is a temporary table, the identity column numbers the
+            // rows inserted (the INSERT names the other columns) and the last SELECT is its own statement.
+            s = Regex.Replace(s, @"DECLARE\s+@(?<t>\w+)\s+TABLE\s*\((?<c>.*?)\)\s*INSERT\s+INTO\s+@\k<t>\s+(?<i>SELECT\b.*?)\s+(?<s>SELECT\b.*)$", m =>
+            {
+                string t = "tv_" + m.Groups["t"].Value;
+                var cols = new List<string>();
+                foreach (string c in Regex.Split(Regex.Replace(m.Groups["c"].Value, @"identity\s*\(\s*1\s*,\s*1\s*\)", "AUTO_INCREMENT PRIMARY KEY", IC), @",(?![^(]*\))"))
+                    if (c.IndexOf("AUTO_INCREMENT", StringComparison.OrdinalIgnoreCase) < 0) cols.Add(c.Trim().Split(' ')[0]);
+                return "DROP TEMPORARY TABLE IF EXISTS " + t + "; CREATE TEMPORARY TABLE " + t + " (" + Regex.Replace(m.Groups["c"].Value, @"identity\s*\(\s*1\s*,\s*1\s*\)", "AUTO_INCREMENT PRIMARY KEY", IC).Trim()
+                    + "); INSERT INTO " + t + " (" + string.Join(", ", cols) + ") " + m.Groups["i"].Value + "; " + Regex.Replace(m.Groups["s"].Value, "@" + m.Groups["t"].Value + @"\b", t);
+            }, IC | RegexOptions.Singleline);
             // Reports 007/008: "declare @a bit, @b int, ..." (several variables, MariaDB user variables need
             // none) is dropped; "if(cond) set @v = x else set @v = y" becomes one SET with CASE; a SET line
             // of such a batch gets the ';' that ends it in MariaDB.
@@ -49,6 +63,9 @@ namespace SqlServer
             // date and a time column.
             s = Regex.Replace(s, @"CAST\s*\(\s*(?<d>[\w.`]+)\s+AS\s+DATETIME\s*\)\s*\+\s*CAST\s*\(\s*(?<t>[\w.`]+)\s+AS\s+DATETIME\s*\)",
                 "TIMESTAMP(DATE(${d}), TIME(${t}))", IC);
+            // 049 clsAlteracaoPrecos: "MARGPARAM = 0WHERE CODBARRA = ..."; SQL Server ends a number at the
+            // keyword that follows it, MariaDB reads "0WHERE" as one name: a space goes between them.
+            s = Regex.Replace(s, @"(?<![\w.])(\d+(?:\.\d+)?)(WHERE)\b", "$1 $2", IC);
             s = SplitSelects(s);
             s = RewriteTop(s);
             s = RewriteUpdateFrom(s);

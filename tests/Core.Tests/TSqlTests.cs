@@ -28,4 +28,10 @@ public class TSqlTests
         Assert.Equal("WHERE (TIMESTAMP(DATE(DTMOVIMENTO), TIME(HRMOVIMENTO))) >= '2026-03-01 00:00:00'",
             TSql.Rewrite("WHERE (CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME)) >= '01/03/2026 00:00:00'"));
     }
+
+    [Fact]
+    public void NumberRunIntoWhereGetsASpace()
+    {
+        Assert.Equal("UPDATE T SET M = 0 WHERE C = '10WHERE'", TSql.Rewrite("UPDATE T SET M = 0WHERE C = '10WHERE'"));
+    }
 }

@@ -619,7 +619,7 @@ namespace ELVABEX
 
             // The received quantity goes back out as an exit movement, with a note that records
             // the invoice number, supplier and server date.
-            ELVABEX.Global.Alterar_Estoque(aItem.strCodBarra, aItem.decQtdeTotal, observacao, TipoMovimentacao.Saida, "NFENTRADAITEM_CANCELAMENTO", 0);
+            Global.Alterar_Estoque(aItem.strCodBarra, aItem.decQtdeTotal, observacao, TipoMovimentacao.Saida, "NFENTRADAITEM_CANCELAMENTO", 0);
         }
 
         private void GerarReajuste(cls_ItensNota aItem)

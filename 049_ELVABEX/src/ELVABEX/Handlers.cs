@@ -1,9 +1,5 @@
 namespace ELVABEX
 {
-    public delegate void ChangeBarActionEventHandler();
-    /// <summary>
-    /// Subscribers receive the ChangeBar instance that raised the change.
-    /// </summary>
-    public delegate void ChangeBarEventHandler(ChangeBar changebar);
+    // ChangeBarActionEventHandler and ChangeBarEventHandler are declared with ChangeBar (ChangeBar.cs).
     public delegate void FillEventHandler(string status);
 }

@@ -31,7 +31,7 @@ namespace ELVABEX
 
             if (mostra)
             {
-                using (VariacaoBonif rV = new VariacaoBonif())
+                using (Variacoes rV = new Variacoes())
                 {
                     rV.vlrFornecidoMercadoria = vlrFornecidoMercadoria;
                     rV.vlrCalculadoMercadoria = vlrCalculadoMercadoria;
@@ -113,7 +113,7 @@ namespace ELVABEX
 
             if (mostra)
             {
-                using (VariacoesNF rV = new VariacoesNF())
+                using (Variacoes rV = new Variacoes())
                 {
                     rV.vlrFornecidoMercadoria = vlrFornecidoMercadoria;
                     rV.vlrFornecidoBaseICMS = vlrFornecidoBaseICMS;

@@ -1,10 +1,8 @@
 using System; 
 using System.Data; 
 using System.Windows.Forms; 
-using Draberix.Data; 
 using Draberix.Solus; 
 using Draberix.Solus.MovEstoque; 
-using ELVABEX.Mensagem; 
 
 namespace ELVABEX
 {
@@ -496,7 +494,7 @@ namespace ELVABEX
                     item.Qtde = Draberix.Class.ConvertValue.ToDecimal("QTDE", es, _dsPesqPedido);                    
                     // IDTELAS is looked up from the source table name. Every row of this source
                     // therefore shares one IDTELAS value.
-                    item.IdTelas = ELVABEX.Global.RetornaIdTelas("PEDIDOITEM");
+                    item.IdTelas = Global.RetornaIdTelas("PEDIDOITEM");
                     
                     arrItems.Add(item);
                 }
@@ -535,7 +533,7 @@ namespace ELVABEX
                     item.DtMovimento = Draberix.Class.ConvertValue.ToDateTime("DTEMISSAO", fb, _dsPesqPDV);
                     item.Tipo = 'S';
                     item.Qtde = Draberix.Class.ConvertValue.ToDecimal("QTDE", fb, _dsPesqPDV);
-                    item.IdTelas = ELVABEX.Global.RetornaIdTelas("VDAPDVITEM");
+                    item.IdTelas = Global.RetornaIdTelas("VDAPDVITEM");
 
                     arrItems.Add(item);
                 }
@@ -573,7 +571,7 @@ namespace ELVABEX
                         DtMovimento = Draberix.Class.ConvertValue.ToDateTime("DTEMISSAO", fk, _dsPesqFaturamento),
                         Tipo = 'S',
                         Qtde = Draberix.Class.ConvertValue.ToDecimal("QTDE", fk, _dsPesqFaturamento),
-                        IdTelas = ELVABEX.Global.RetornaIdTelas("NFFATITEM")
+                        IdTelas = Global.RetornaIdTelas("NFFATITEM")
                     };
                     arrItems.Add(item);
                 }

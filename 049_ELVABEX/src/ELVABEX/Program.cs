@@ -69,7 +69,7 @@ namespace ELVABEX
                         string razaoSocial = Convert.ToString(Global.db.SQL("SELECT RAZAOSOCIAL FROM EMPRESA WHERE CODLOJA = 1"));
                         mdlLogin.Empresa(razaoSocial);
 
-                        bsLoginSolus.Login Login = new bsLoginSolus.Login(Global.db, Global.dbu);
+                        Draberix.Solus.bsLoginSolus.Login Login = new Draberix.Solus.bsLoginSolus.Login(Global.db, Global.dbu);
                         if (Login.Logar(mdlLogin))
                         {
                             // The logged-in store code is copied into both globals, so later code

@@ -10,7 +10,6 @@ using Draberix.Models;
 using Draberix.Database;
 using Draberix.Dialog;
 using Draberix.Framework.Data;
-using Draberix.Solus.Data;
 using Draberix.Solus.EnviaProdPDV;
 using Draberix.Solus.Param;
 using Draberix.Solus.MovEstoque;

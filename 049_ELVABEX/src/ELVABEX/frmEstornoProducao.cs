@@ -10,7 +10,6 @@ using Draberix.Solus;
 using Draberix.Functions;
 using Draberix.Security;
 using ELVABEX;
-using Draberix.dbControls;
 using Balancas;
 
 namespace ELVABEX

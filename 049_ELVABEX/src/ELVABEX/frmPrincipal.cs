@@ -15,11 +15,9 @@ using ELVABEX.Cadastro;
 using ELVABEX.Utilitarios;
 using ELVABEX.Cadastro.ObservacaoProd;
 using Draberix.Dialog;
-using Draberix.Solus.dbControls.Location;
 using Draberix.Class;
 using Draberix.Log_Events;
 using Draberix.Report;
-using Draberix.Solus.dbControls.Clientes;
 
 namespace ELVABEX
 {
@@ -1648,7 +1646,7 @@ namespace ELVABEX
         /// </summary>
         private void VerificaPromocoesVencidas()
         {
-            frmPromoVencidas frmPromoVencidas = new frmPromoVencidas();
+            Cadastro.Promocao.dlgPromocaoVencida frmPromoVencidas = new Cadastro.Promocao.dlgPromocaoVencida();
             if (frmPromoVencidas.PromocoesVencidas())
             {
                 frmPromoVencidas.ShowDialog();
@@ -2079,7 +2077,7 @@ namespace ELVABEX
         /// </summary>
         private void mnPropmocoesVencidas_Click(object sender, EventArgs e)
         {
-            frmPromoVencidas frmPromoVencidas = new frmPromoVencidas();
+            Cadastro.Promocao.dlgPromocaoVencida frmPromoVencidas = new Cadastro.Promocao.dlgPromocaoVencida();
             if (frmPromoVencidas.PromocoesVencidas())
             {
                 frmPromoVencidas.ShowDialog();

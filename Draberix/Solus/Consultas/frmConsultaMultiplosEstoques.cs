@@ -24,7 +24,7 @@ namespace Draberix.Solus.Consultas
         {
             using (frmConsultaMultiplosEstoques f = new frmConsultaMultiplosEstoques())
             {
-                f.Text = "Estoques: " + aCodBarra + " - " + adb.SQL("SELECT DESCRICAO FROM CDPRODUTOS WHERE CODBARRA = " + adbu.QuotedStr(aCodBarra)).ToString();
+                f.Text = "Estoques: " + aCodBarra + " - " + adb.SQL("SELECT DESCRICAO FROM CDPRODUTOS WHERE CODBARRA = @p0", aCodBarra).ToString();
                 f.MultiEstoque.PesquisaMultiplosEstoques(aCodBarra, adb, adbu);
                 f.ShowDialog();
             }

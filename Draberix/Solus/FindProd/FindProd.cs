@@ -38,14 +38,14 @@ namespace Draberix.Solus.FindProd
         public bool BuscaProduto(ref Prod aProd, string aCodigo)
         {
             if (string.IsNullOrEmpty(aCodigo) || aCodigo.Trim() == string.Empty) return false;
-            string cod = dbu.QuotedStr(aCodigo.Trim());
+            string cod = aCodigo.Trim();
             string filtro = somenteAtivos ? " AND P.INATIVO = 'N'" : string.Empty;
             string sel = "SELECT P.CODBARRA, P.DESCRICAO, P.DESCRPDV FROM CDPRODUTOS P ";
-            DataSet ds = db.AsDataset(sel + "WHERE P.CODBARRA = " + cod + filtro);
+            DataSet ds = db.AsDataset(sel + "WHERE P.CODBARRA = @p0" + filtro, cod);
             if (!Achou(ds))
-                ds = db.AsDataset(sel + "INNER JOIN CDALTERNATIVO A ON A.CODBARRA = P.CODBARRA WHERE A.BARRA = " + cod + filtro);
+                ds = db.AsDataset(sel + "INNER JOIN CDALTERNATIVO A ON A.CODBARRA = P.CODBARRA WHERE A.BARRA = @p0" + filtro, cod);
             if (!Achou(ds) && long.TryParse(aCodigo.Trim(), out long n))
-                ds = db.AsDataset(sel + "WHERE P.CODPROD = " + cod + filtro);
+                ds = db.AsDataset(sel + "WHERE P.CODPROD = @p0" + filtro, cod);
             if (!Achou(ds)) return false;
 
             aProd = new Prod();

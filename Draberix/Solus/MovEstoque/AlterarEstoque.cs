@@ -48,7 +48,7 @@ namespace Draberix.Solus.MovEstoque
         {
             try
             {
-                if (db.SQL("SELECT COUNT(*) FROM CDPRODUTOS WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra)).ToInt() == 0)
+                if (db.SQL("SELECT COUNT(*) FROM CDPRODUTOS WHERE CODBARRA = @p0", aCodBarra).ToInt() == 0)
                 {
                     le.Save("Movimentação de estoque: produto " + aCodBarra + " não cadastrado");
                     return false;
@@ -101,8 +101,8 @@ namespace Draberix.Solus.MovEstoque
         private decimal Saldo(string aCodBarra)
         {
             if (TipoEstoque > 0)
-                return db.SQL("SELECT QTDE FROM CDESTOQUE WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra) + " AND IDCDTIPOESTOQUE = " + TipoEstoque.ToString()).ToDecimal();
-            return db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra)).ToDecimal();
+                return db.SQL("SELECT QTDE FROM CDESTOQUE WHERE CODBARRA = @p0 AND IDCDTIPOESTOQUE = @p1", aCodBarra, TipoEstoque).ToDecimal();
+            return db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = @p0", aCodBarra).ToDecimal();
         }
 
         private bool GravaSaldo(string aCodBarra, decimal aAnterior, decimal aPosterior)
@@ -112,10 +112,9 @@ namespace Draberix.Solus.MovEstoque
             {
                 sa.Table = "CDESTOQUE";
                 sa.AddField("QTDE", aPosterior);
-                string where = "WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra) + " AND IDCDTIPOESTOQUE = " + TipoEstoque.ToString();
                 bool ok;
-                if (db.SQL("SELECT COUNT(*) FROM CDESTOQUE " + where).ToInt() > 0)
-                    ok = sa.Update(where);
+                if (db.SQL("SELECT COUNT(*) FROM CDESTOQUE WHERE CODBARRA = @p0 AND IDCDTIPOESTOQUE = @p1", aCodBarra, TipoEstoque).ToInt() > 0)
+                    ok = sa.Update("WHERE CODBARRA = @w0 AND IDCDTIPOESTOQUE = @w1", aCodBarra, TipoEstoque);
                 else
                 {
                     sa.AddField("CODBARRA", aCodBarra);
@@ -125,12 +124,12 @@ namespace Draberix.Solus.MovEstoque
                 if (!ok || !atualizaEstoqueProduto) return ok;
                 // The product's balance follows the change of the stock type's balance.
                 sa = new SqlAssistant(db, "CDPRODUTOS");
-                sa.AddField("ESTOATU", db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra)).ToDecimal() + (aPosterior - aAnterior));
-                return sa.Update("WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra));
+                sa.AddField("ESTOATU", db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = @p0", aCodBarra).ToDecimal() + (aPosterior - aAnterior));
+                return sa.Update("WHERE CODBARRA = @w0", aCodBarra);
             }
             sa.Table = "CDPRODUTOS";
             sa.AddField("ESTOATU", aPosterior);
-            return sa.Update("WHERE CODBARRA = " + dbu.QuotedStr(aCodBarra));
+            return sa.Update("WHERE CODBARRA = @w0", aCodBarra);
         }
     }
 }

@@ -74,8 +74,8 @@ namespace Draberix.Solus.dbControls
         {
             Clear();
             DataSet ds = adb.AsDataset("SELECT T.IDCDTIPOESTOQUE, T.DESCRICAO, E.QTDE FROM CDTIPOESTOQUE T " +
-                                       "LEFT JOIN CDESTOQUE E ON E.IDCDTIPOESTOQUE = T.IDCDTIPOESTOQUE AND E.CODBARRA = " + adbu.QuotedStr(aCodBarra) +
-                                       " WHERE T.INATIVO <> 'S' ORDER BY T.IDCDTIPOESTOQUE");
+                                       "LEFT JOIN CDESTOQUE E ON E.IDCDTIPOESTOQUE = T.IDCDTIPOESTOQUE AND E.CODBARRA = @p0" +
+                                       " WHERE T.INATIVO <> 'S' ORDER BY T.IDCDTIPOESTOQUE", aCodBarra);
             if (ds.Tables.Count > 0)
             {
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)

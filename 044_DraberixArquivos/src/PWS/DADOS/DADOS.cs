@@ -55,7 +55,7 @@ namespace Draberix.Arquivos.PWS.DADOS
 
         protected bool Apagar(string tabela, string campo, string lista)
         {
-            return db.ToModify("DELETE FROM " + Tabela(tabela) + " WHERE `" + campo + "` IN " + lista);
+            return db.ToModify("DELETE FROM " + Tabela(tabela) + " WHERE `" + campo + "` IN " + Consulta.Lista(lista, out object[] ids), ids);
         }
     }
 
@@ -89,7 +89,7 @@ namespace Draberix.Arquivos.PWS.DADOS
                 sa.AddField("nome_fantasia", bsPWS.setTamanho(ConvertValue.ToString("FANTASIA", r), 100));
                 if (emp.id != -1)
                 {
-                    if (!sa.Update("WHERE `id` = " + emp.id)) emp.id = -1;
+                    if (!sa.Update("WHERE `id` = @w0", emp.id)) emp.id = -1;
                 }
                 else
                     emp.id = Inserir(sa);

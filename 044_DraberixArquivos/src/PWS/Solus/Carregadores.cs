@@ -13,11 +13,11 @@ namespace Draberix.Arquivos.PWS.Solus
     {
         protected bsCarregadorPWS(DatabaseConnection adb, SqlAssistant asa) : base(adb, asa) { }
 
-        protected DataSet Carregar(string sql, string msgErro)
+        protected DataSet Carregar(string sql, string msgErro, params object[] valores)
         {
             try
             {
-                return Global.db.AsDataset(sql);
+                return Global.db.AsDataset(sql, valores);
             }
             catch (Exception e)
             {
@@ -46,7 +46,7 @@ namespace Draberix.Arquivos.PWS.Solus
         public DataSet carregarClientesUtilizados(string LstIdVdaPdv)
         {
             return Carregar("SELECT DISTINCT C.CODCLIENTE, C.NOME, C.CPFCNPJ FROM CDCLIENTES C INNER JOIN VDAPDV V ON V.CODCLIENTE = C.CODCLIENTE " +
-                            " WHERE V.IDVDAPDV IN " + LstIdVdaPdv, "Erro ao carregar o dataset de clientes!");
+                            " WHERE V.IDVDAPDV IN " + Consulta.Lista(LstIdVdaPdv, out object[] ids), "Erro ao carregar o dataset de clientes!", ids);
         }
     }
 
@@ -58,7 +58,7 @@ namespace Draberix.Arquivos.PWS.Solus
         public DataSet carregarGenerosUtilizados(string LstIdVdaPdv)
         {
             return Carregar("SELECT DISTINCT G.CODGENERO, G.DESCRICAO FROM CDGENEROS G INNER JOIN CDPRODUTOS P ON P.CODGENERO = G.CODGENERO " +
-                            " INNER JOIN VDAPDVITEM I ON I.CODPROD = P.CODPROD WHERE I.IDVDAPDV IN " + LstIdVdaPdv, "Erro ao carregar o dataset de gêneros!");
+                            " INNER JOIN VDAPDVITEM I ON I.CODPROD = P.CODPROD WHERE I.IDVDAPDV IN " + Consulta.Lista(LstIdVdaPdv, out object[] ids), "Erro ao carregar o dataset de gêneros!", ids);
         }
     }
 
@@ -70,7 +70,7 @@ namespace Draberix.Arquivos.PWS.Solus
         public DataSet carregarProdutosUtilizados(string LstIdVdaPdv)
         {
             return Carregar("SELECT DISTINCT P.CODPROD, P.CODBARRA, P.DESCRICAO, P.CODGENERO, P.PRECOCUSTO, P.PRECOVEND, P.UNIDADE, P.IDNCM, P.ESTOATU " +
-                            " FROM CDPRODUTOS P INNER JOIN VDAPDVITEM I ON I.CODPROD = P.CODPROD WHERE I.IDVDAPDV IN " + LstIdVdaPdv, "Erro ao carregar o dataset de produtos!");
+                            " FROM CDPRODUTOS P INNER JOIN VDAPDVITEM I ON I.CODPROD = P.CODPROD WHERE I.IDVDAPDV IN " + Consulta.Lista(LstIdVdaPdv, out object[] ids), "Erro ao carregar o dataset de produtos!", ids);
         }
     }
 
@@ -81,8 +81,8 @@ namespace Draberix.Arquivos.PWS.Solus
         /// <summary>The listed sales (VDAPDV).</summary>
         public DataSet carregarCupons(string LstIdVdaPdv)
         {
-            return Carregar("SELECT IDVDAPDV, DTMOVTO, CODCLIENTE, VLRTOTAL, VLRDESC FROM VDAPDV WHERE IDVDAPDV IN " + LstIdVdaPdv + " ORDER BY IDVDAPDV",
-                            "Erro ao carregar o dataset dos cupons!");
+            return Carregar("SELECT IDVDAPDV, DTMOVTO, CODCLIENTE, VLRTOTAL, VLRDESC FROM VDAPDV WHERE IDVDAPDV IN " + Consulta.Lista(LstIdVdaPdv, out object[] ids) + " ORDER BY IDVDAPDV",
+                            "Erro ao carregar o dataset dos cupons!", ids);
         }
     }
 }

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Draberix.Forms;
 using Draberix.Models;
 using Draberix.Functions;
-using Draberix.Data;
 
 namespace ELVABEX.Cadastro
 {

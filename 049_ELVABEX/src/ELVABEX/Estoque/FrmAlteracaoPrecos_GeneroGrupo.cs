@@ -6,15 +6,12 @@ using System.Globalization;
 using System.Windows.Forms;
 using Draberix.Class;
 using Draberix.Controls;
-using Draberix.Data;
 using Draberix.Database;
 using Draberix.Dialog;
 using Draberix.Forms;
-using Draberix.Log;
 using Draberix.Models;
 using Draberix.Solus;
 using Draberix.Params;
-using Draberix.Solus.EnviaProdPdv;
 
 namespace ELVABEX.Estoque
 {

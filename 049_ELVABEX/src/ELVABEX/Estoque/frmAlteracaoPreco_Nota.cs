@@ -374,7 +374,7 @@ namespace ELVABEX.Estoque
 
                 if (frm.Confirmed())
                 {
-                    Cod = ((mdlBaseEdit)frm).ID.ToInt();
+                    Cod = frm.ID.ToInt();
                 }
             }
             if (Cod != 0)
@@ -428,7 +428,7 @@ namespace ELVABEX.Estoque
                     frm.AddColumn("STATUS", "STATUS_NF", 120);
                     if (frm.Confirmed())
                     {
-                        Cod = ((mdlBaseEdit)frm).ID.ToInt();
+                        Cod = frm.ID.ToInt();
                     }
                 }
                 if (Cod != 0)

@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 using Draberix.Solus;
+using Draberix.Solus.FindProd;
 using Draberix.Class;
 using Draberix.Database;
 

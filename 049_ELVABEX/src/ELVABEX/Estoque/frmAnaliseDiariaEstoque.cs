@@ -14,6 +14,7 @@ using Draberix.Forms;
 using Draberix.Models;
 
 using Draberix.Solus;
+using Draberix.Solus.FindProd;
 
 namespace ELVABEX.Estoque {
 

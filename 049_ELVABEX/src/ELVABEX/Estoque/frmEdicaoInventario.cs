@@ -10,7 +10,8 @@ using Draberix.Database;
 using Draberix.Class;
 using Draberix.Sql_Assistant;
 using Draberix.Solus;
-using Draberix.Dialog; 
+using Draberix.Dialog;
+using Draberix.Framework.Data;
  
 namespace ELVABEX.Estoque
 {
@@ -56,7 +57,6 @@ namespace ELVABEX.Estoque
         void criaColunas()
         {
             dgvInventario.Columns.Add("ID_INVENTARIO", "ID");
-            dgvInventario.Columns[0].Width = 0;
             dgvInventario.Columns[0].Visible = false;
             dgvInventario.Columns.Add("CODPROD", "Cód. Prod");
             dgvInventario.Columns[1].Width = 60;

@@ -1,4 +1,4 @@
-using ETIQ.ETIQ_MOD;
+using static ETIQ.ETIQ_MOD;
 using Draberix.Class;
 using Draberix.Database;
 using Draberix.Dialog;

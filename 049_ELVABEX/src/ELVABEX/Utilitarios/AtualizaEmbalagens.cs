@@ -1,7 +1,6 @@
 using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Models;
-using Solus.Param;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -13,7 +13,7 @@ using Draberix.Forms;
 
 namespace ELVABEX.Cadastro.Promocao
 {
-    public class dlgPromocaoVencida : Form
+    public partial class dlgPromocaoVencida : Form
     {
         /// <summary>
         /// Retorno is public and only initialised here.

@@ -254,19 +254,19 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
                 {
                     // Nothing below runs unless BaixaTrocaNoEstoque is on, in which case saving
                     // only writes rows and stock is left unchanged.
-                    Global.Alterar_Estoque(P.CodBarra, P.Qtde, comp, MovEstoque.TipoMovimentacao.Saida, "CDTROCAITEM");
+                    Global.Alterar_Estoque(P.CodBarra, P.Qtde, comp, Draberix.Solus.MovEstoque.TipoMovimentacao.Saida, "CDTROCAITEM");
                 }
                 else if (P.Status == cls_ClassesAuxiliares.StatusRegistro.srAntigo_Ativo)
                 {
                     if (P.Alterado)
                     {
-                        Global.Alterar_Estoque(P.CodBarra, P.QtdeOriginal, comp, MovEstoque.TipoMovimentacao.Entrada, "CDTROCAITEM");
-                        Global.Alterar_Estoque(P.CodBarra, P.Qtde, comp, MovEstoque.TipoMovimentacao.Saida, "CDTROCAITEM");
+                        Global.Alterar_Estoque(P.CodBarra, P.QtdeOriginal, comp, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, "CDTROCAITEM");
+                        Global.Alterar_Estoque(P.CodBarra, P.Qtde, comp, Draberix.Solus.MovEstoque.TipoMovimentacao.Saida, "CDTROCAITEM");
                     }
                 }
                 else
                 {//srAntigo_Inativo
-                    Global.Alterar_Estoque(P.CodBarra, P.QtdeOriginal, comp, MovEstoque.TipoMovimentacao.Entrada, "CDTROCAITEM");
+                    Global.Alterar_Estoque(P.CodBarra, P.QtdeOriginal, comp, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, "CDTROCAITEM");
                 }
             }
         }

@@ -11,13 +11,13 @@ namespace ELVABEX.Compras.EntradaNF
 {
     public partial class frmNotaFiscalItemPIS : mdlBaseEdit
     {
-        Structs.stcEmpresa _EMPRESA;
+        Draberix.Solus.Structs.stcEmpresa _EMPRESA;
         public InfoItemPIS InfoPis = new InfoItemPIS();
         private enmCredDeb enmCredDeb;
         private bool configDecimais;
         private bool apuraCredDebEmpresa = false;
 
-        public frmNotaFiscalItemPIS(Structs.stcEmpresa empresa, InfoItemPIS info, enmCredDeb enm)
+        public frmNotaFiscalItemPIS(Draberix.Solus.Structs.stcEmpresa empresa, InfoItemPIS info, enmCredDeb enm)
         {
             this._EMPRESA = empresa;
             // The constructor stores the caller's object itself, so every later write to InfoPis

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Draberix.Data;
+
 using Draberix.Database;
 using Draberix.Dialog;
 using Draberix.Forms;
@@ -2427,7 +2427,7 @@ namespace ELVABEX.Compras.EntradaNF
 			{
 				Local_Funcoes.Ret_Variacoes Result = base.StatusForm == Draberix.Models.enmStatusForm.sfVisualizando ? Local_Funcoes.Ret_Variacoes.rtNaoHaVariacoes : ConfirmaVariacoes();
 
-				if (Result == Local_Funcoes.Ret_Variacoes.rtFocaOQueCalculado || Result == Local_Funcoes.Ret_Variacoes.rtNaoHaVariacoes)
+				if (Result == Local_Funcoes.Ret_Variacoes.rtHaVariacoes || Result == Local_Funcoes.Ret_Variacoes.rtNaoHaVariacoes)
 				{
 					Boni.IDBonificacoes = base.ID.ToInt();
 					Boni.IDEnf = 0;

@@ -12,29 +12,17 @@ using Draberix.Forms;
 using Draberix.Solus;
 using Draberix.Dialog;
 using Draberix.Solus.Param;
-using Draberix.Solus.Security;
-using Draberix.Solus.MidiaIndoor;
-using Draberix.Solus.EnviaProdPdv;
 using Draberix.Solus.FindProd;
 using Draberix.Solus.dbControls;
-using Draberix.Solus.Data;
 using Draberix.Solus.Historico;
 using IT_OBJNF;
 using ZENNETOR;
-using ETIQUETAS;
-using ELVABEX.Compras.XmlEntradaNF;
-using Draberix.Report.FastReport;
 
 using Draberix.NFe.ImportXml;
 using Draberix.Solus.MovEstoque;
-using Draberix.Solus.ImpostoIBPT;
 
-using Draberix.KDS;
-using Draberix.Solus.RestrictPassword;
 using System.Data.OleDb;
-using DRABERIX.NFe2.NFeArquivos;
 using System.Xml.Serialization;
-using ELVABEX.Compras.PedidoVenda;
 
 using Draberix.Sql_Assistant;
 

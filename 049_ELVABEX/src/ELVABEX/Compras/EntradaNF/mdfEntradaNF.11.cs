@@ -15,13 +15,11 @@ using Draberix.Log_Events;
 using Draberix.Solus.Param;
 using Draberix.Solus.MovEstoque;
 using Draberix.Params;
-using ELVABEX.Compras.ImportaNfe;
 using ELVABEX.Compras;
 using Draberix.Functions;
 using Draberix.Solus.Historico;
 using Draberix.Report;
 using System.Linq;
-using ELVABEX.Compras.FormularioPagamento;
 
 namespace ELVABEX.Compras.EntradaNF
 {
@@ -92,7 +90,7 @@ namespace ELVABEX.Compras.EntradaNF
 
                         // Saving goes ahead only when the variations were accepted or there were
                         // none. Any other answer returns with both buttons still enabled.
-                        if (variacoes == Local_Funcoes.Ret_Variacoes.rtOK || variacoes == Local_Funcoes.Ret_Variacoes.rtNaoHaVariacoes)
+                        if (variacoes == Local_Funcoes.Ret_Variacoes.rtHaVariacoes || variacoes == Local_Funcoes.Ret_Variacoes.rtNaoHaVariacoes)
                         {
                             // Both buttons are disabled before the first write, so the save cannot
                             // start twice or be cancelled halfway. Update repaints the form before
@@ -135,7 +133,7 @@ namespace ELVABEX.Compras.EntradaNF
                                     // reaches base.ToConfirm.
                                     Local_Funcoes.Ret_VerLancNF verLanc = Local_Funcoes.VerLancNF(ID.ToInt());
 
-                                    if (verLanc == Local_Funcoes.Ret_VerLancNF.rtOK || verLanc == Local_Funcoes.Ret_VerLancNF.rtLancaNao)
+                                    if (verLanc == Local_Funcoes.Ret_VerLancNF.rtLancaOk || verLanc == Local_Funcoes.Ret_VerLancNF.rtLancaNao)
                                     {
                                         string CFOP_BoniNoSaida = "";
 

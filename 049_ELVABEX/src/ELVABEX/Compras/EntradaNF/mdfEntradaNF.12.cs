@@ -3,23 +3,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Draberix.dbControls;
 using System.Data.SqlClient;
 using Draberix.Models;
 using Draberix.Controls;
-using ELVABEX.Models;
-using COMMERCE_EXPORT;
 using Draberix.Solus;
 using Draberix.Solus.MovEstoque;
 using Draberix.Sql_Assistant;
 using Draberix.Solus.Param;
 using IT_OBJNF;
 using Draberix.Params;
-using Draberix.Arquivos.Funcoes;
 using Draberix.Dialog;
 using Draberix.Solus.Historico;
-using ELVABEX.Compras.EntradaNF.Dialogs;
-using ELVABEX.Solus.Data;
 
 /**
  * Faz a entrada das notas fiscais de compra e/ou remessa.

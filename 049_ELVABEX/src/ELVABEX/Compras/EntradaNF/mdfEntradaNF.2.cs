@@ -18,30 +18,8 @@ using Draberix.Help;
 
 namespace ELVABEX.Compras.EntradaNF
 {
-    public class mdfEntradaNF : mdlBaseEdit
+    public partial class mdfEntradaNF : mdlBaseEdit
     {
-        public int id_fis;
-
-        #region Variaveis de Controle de Grade
-        private ucItemList itemListaValidacaoDadosBase;
-        #endregion
-
-        #region Sub Controles
-        private kcmTextBox txtFornecedor;
-        public kcmTextBox txtFrete;
-        private CheckBox cbFrete;
-        private Button btnPesquisaDocumentoFiscalICMS;
-        private kcmTextBox txtid_fis_doc_icms;
-        private Label lblfis_doc_icms_descricao;
-        private Label lblChaveAcessoNFe;
-        private kcmTextBox txtChaveAcessoNFe;
-        private ComboBox cmbCodClasseConsumo;
-        private Label lblCodClasseConsumo;
-        private PictureBox picNFe;
-
-        
-        #endregion
-
         #region EDIT
 
         private void DeletarCapaItem(int id)

@@ -18,7 +18,6 @@ namespace ELVABEX.Compras.EntradaNF
 
 
 
-    using System.Web.Script.Serialization;
 
     using System.Windows.Forms;
 
@@ -33,7 +32,6 @@ namespace ELVABEX.Compras.EntradaNF
 
     using Draberix.Dialog;
 
-    using Draberix.EFD;
 
     using Draberix.Forms;
 
@@ -43,15 +41,11 @@ namespace ELVABEX.Compras.EntradaNF
 
     using Draberix.Models;
 
-    using Draberix.Models.Classes;
 
-    using Draberix.NFe20;
 
     using Draberix.Report;
 
-    using Draberix.Solus.Arquivos;
 
-    using Draberix.Solus.Data;
 
     using Draberix.Solus.dbControls;
 
@@ -67,11 +61,8 @@ namespace ELVABEX.Compras.EntradaNF
 
     using Draberix.Sql_Assistant;
 
-    using Balanca;
 
-    using Etiquetas;
 
-    using it_objnf;
 
     public partial class mdfEntradaNF : mdlBaseEdit
     {

@@ -8,13 +8,8 @@ using Draberix.Solus.Structs;
 using DRABERIX = Draberix.Class;
 using Functions = Draberix.Functions;
 using Draberix.Params;
-using Draberix.Solus.Definicoes.NFEntrada;
-using Draberix.Solus.Properties;
 using Draberix.ImpostoIBPT;
-using System.Web.Script.Serialization;
-using Draberix.Framework.Utils;
 using Draberix.Class;
-using Draberix.Common;
 
 namespace ELVABEX.Compras.EntradaNF
 {

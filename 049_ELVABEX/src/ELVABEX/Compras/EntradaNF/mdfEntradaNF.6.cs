@@ -12,18 +12,12 @@ using Draberix.Class;
 using Draberix.Sql_Assistant;
 
 using Draberix.Log_Events;
-using Draberix.Sql_Assistant.Func;
 using Draberix.Dialog;
 using Draberix.Params;
 using Draberix.Solus.Param;
 
-using PisCofinsApr = Draberix.Solus.EFD.PisCofins.Class.Apropriacao;
-using PisCofinsCrd = Draberix.Solus.EFD.PisCofins.Class.Credito;
 
-using Draberix.ImpostoIBPT.Forms;
-using Draberix.Controls.Helpers;
 
-using CtrlItens = Draberix.Solus.MontaTelaVenda.Helpers;
 
 namespace ELVABEX.Compras.EntradaNF
 {

@@ -8,24 +8,11 @@ using Draberix.Dialog;
 using Draberix.Forms;
 using Draberix.Functions;
 using Draberix.Models;
-using DRABERIX.NFe.NotaFiscalEletronica;
 using Draberix.Solus;
-using Draberix.Solus.dbControls.Pedidos;
-using ELVABEX.Basics;
-using Draberix.Identificao;
 using System.Drawing;
 using Draberix.Class;
-using Slz.CheckUpdate;
-using ELVABEX.Transportadora;
-using Draberix.Arquivos.clsETIQUETAS;
-using Draberix.ImpostoIbpt.Implementation;
 using Draberix.NFe;
-using Draberix.ConfigMail;
 using Draberix.Sql_Assistant;
-using Draberix.Class.Log;
-using IT.AbstractSystem;
-using Draberix.ConfigElvabex.DAO;
-using Draberix.Solus.Controls;
 using Draberix.Solus.FindProd;
 
 namespace ELVABEX.Compras.EntradaNF

@@ -9,12 +9,6 @@ using Draberix.Database;
 using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Solus;
-using ELVABEX.Compras.EntradaNF.EtiquetasProdutos;
-using ELVABEX.Compras.AprovacaoNota;
-using ELVABEX.Compras.EntradaNF.Agrupamento;
-using ELVABEX.Compras.EntradaNF.NotaBonificada;
-using ELVABEX.Compras.EntradaNF.NotaSaida;
-using ELVABEX.Compras.EntradaNF.ItensNota;
 
 namespace ELVABEX.Compras.EntradaNF
 {

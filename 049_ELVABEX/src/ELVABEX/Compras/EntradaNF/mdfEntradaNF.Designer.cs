@@ -13,35 +13,21 @@ using Draberix.Log_Events;
 using System.Collections.Generic;
 using System.Threading;
 using Draberix.Help;
-using ETIQUETAS;
-using ELVABEX.Produto;
 using Draberix.Dialog;
-using DRABERIX.NFe.ImportXml;
+using Draberix.NFe.ImportXml;
 using Draberix.Solus;
-using ELVABEX.Data;
 using Draberix.Solus.Param;
-using Draberix.Solus.Data;
 using Draberix.Models;
 using Draberix.Solus.Structs;
 using Balancas;
-using ContaPagarCls = Draberix.Solus.ContaPagar.ContaPagar;
 using Draberix.Solus.Historico;
-using Draberix.Solus.MidiaIndoor;
-using Draberix.Solus.EnviaProdPdv;
 using Draberix.Solus.MovEstoque;
-using NFe_CustomExceptions;
 using Draberix.Sql_Assistant;
 using System.Windows.Forms.PropertyGridInternal;
-using Draberix.Solus.Fiscal.Plugins;
 using Draberix.Arquivos;
-using Draberix.Solus.EFD.PisCofins;
 using Draberix.Database;
-using static LanguageUtils;
 using static Draberix.Class.ConvertValue;
-using static Local_Funcoes;
-using static Draberix.Forms.ConfigCore;
-using Financeiro = Draberix.Solus.Financeiro.Financeiro;
-using Draberix.Arquivos.Objeto;
+using static ELVABEX.Local_Funcoes;
 
 namespace ELVABEX.Compras.EntradaNF
 {

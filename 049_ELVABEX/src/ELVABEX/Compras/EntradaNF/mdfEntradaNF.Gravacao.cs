@@ -8,11 +8,6 @@ using Draberix.Models;
 using Draberix.Dialog;
 
 using Draberix.Solus;
-using Draberix.Solus.EFD.PisCofins;
-using Draberix.Solus.EFD.PisCofins.BLL.Rules;
-using Draberix.Solus.Financeiro.UI;
-using Draberix.Solus.Financeiro.ML;
-using Draberix.Solus.Financeiro.DO;
 using Draberix.Solus.Financeiro.BLL;
 
 namespace ELVABEX.Compras.EntradaNF

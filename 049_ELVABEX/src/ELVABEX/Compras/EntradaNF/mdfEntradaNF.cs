@@ -8,23 +8,11 @@ using System.Windows.Forms;
 using Draberix.Class;
 using Draberix.Controls;
 using Draberix.Database;
-using Draberix.Param;
-using Draberix.Solus.Data.Class._Geral;
-using Draberix.Solus.Data.Class.classTiposCSTCofins;
-using Draberix.Solus.Data.Class.Novas_Classes;
-using Draberix.Solus.Data.Class.Novas_Classes._Geral;
 using Draberix.Solus.dbControls;
-using Draberix.Solus.Enums;
-using Draberix.Solus.EnviaProdPdv;
-using Draberix.Solus.EnviaProdPdv.Classes;
-using Draberix.Solus.EnviaProdPdv.Prop_e_Enums;
-using Draberix.Solus.Functions;
 using Draberix.Solus.Historico;
 using Draberix.Solus.Structs;
 using Draberix.Models;
 using Draberix.Arquivos;
-using Draberix.Solus.Novas_Classes._NotaFiscal;
-using ELVABEX.Venda.Pedido;
 
 namespace ELVABEX.Compras.EntradaNF
 {

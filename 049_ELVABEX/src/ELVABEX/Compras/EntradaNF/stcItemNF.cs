@@ -1,6 +1,5 @@
 using Draberix.Models;
 using Draberix.Solus.Structs;
-using ELVABEX.Outros;
 using System.Collections.Generic;
 
 namespace ELVABEX.Compras.EntradaNF

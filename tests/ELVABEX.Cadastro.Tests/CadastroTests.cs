@@ -1,0 +1,369 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Draberix.Forms;
+using Draberix.Models;
+using ELVABEX;
+using ELVABEX.Cadastro;
+using ELVABEX.Cadastro.TrocaMercadoria;
+using Xunit;
+
+/// <summary>The Cadastro menu's registers: open as the menu does, include a row through the edit form, read it back.</summary>
+public class CadastroTests
+{
+    public CadastroTests()
+    {
+        Db.Connect();
+    }
+
+    /// <summary>Opens the register as the menu item does and presses Incluir; preencher fills the edit form of type T.</summary>
+    private static void Incluir<T>(Action abrir, Action<T> preencher) where T : mdlBaseEdit
+    {
+        abrir();
+        Register rg = Application.OpenForms.OfType<Register>().Last();
+        try
+        {
+            using (new Usuario(f =>
+            {
+                if (!(f is T)) return false;
+                preencher((T)f);
+                ((T)f).btnConfirmar.PerformClick();
+                return true;
+            }))
+                rg.btnIncluir.PerformClick();
+        }
+        finally { rg.Close(); }
+    }
+
+    private static void Set(Form f, string nome, string valor)
+    {
+        Control c = f.Controls.Find(nome, true)[0];
+        if (c is CheckBox) ((CheckBox)c).Checked = valor == "S";
+        else c.Text = valor;
+    }
+
+    private static object Ler(string sql)
+    {
+        return TestDb.Scalar(sql);
+    }
+
+    [Fact]
+    public void Produto_incluido_grava_precos_e_margem_sobre_o_custo()
+    {
+        TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = '7890000000901'");
+        Incluir<mdfCadProdutos>(CadProdutos.Cadastrar, f =>
+        {
+            Set(f, "txtCODBARRA", "7890000000901");
+            Set(f, "txtDESCRICAO", "ARROZ TESTE 5KG");
+            Set(f, "txtUNIDADE", "UN");
+            f.txtPrecoCusto.Text = "10,00";
+            f.txtPrecoVenda.Text = "15,00";
+        });
+        Assert.Equal("ARROZ TESTE 5KG|15.0000|50.0000|1", Ler("SELECT CONCAT(DESCRICAO, '|', PRECOVEND, '|', MARGBRUT, '|', DTALTERPRECO IS NOT NULL) FROM CDPRODUTOS WHERE CODBARRA = '7890000000901'"));
+    }
+
+    [Fact]
+    public void Produto_alterado_so_muda_a_data_do_preco_quando_o_preco_muda()
+    {
+        TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = '7890000000902';" +
+                    "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, UNIDADE, PRECOCUSTO, PRECOVEND, DTALTERPRECO, INATIVO) VALUES (99902, '7890000000902', 'FEIJAO', 'UN', 4, 6, '2020-01-01', 'N')");
+        foreach (string venda in new[] { "6,00", "8,00" })
+        {
+            CadProdutos.Cadastrar();
+            Register rg = Application.OpenForms.OfType<Register>().Last();
+            rg.txtPesquisa.Text = "7890000000902";
+            using (new Usuario(f =>
+            {
+                if (!(f is mdfCadProdutos)) return false;
+                Set(f, "txtDESCRICAO", "FEIJAO " + venda);
+                ((mdfCadProdutos)f).txtPrecoVenda.Text = venda;
+                ((mdfCadProdutos)f).btnConfirmar.PerformClick();
+                return true;
+            }))
+                rg.btnAlterar.PerformClick();
+            rg.Close();
+            Assert.Equal(venda == "6,00" ? "2020" : DateTime.Now.Year.ToString(), Ler("SELECT YEAR(DTALTERPRECO) FROM CDPRODUTOS WHERE CODBARRA = '7890000000902'").ToString());
+        }
+        Assert.Equal("FEIJAO 8,00|100.0000", Ler("SELECT CONCAT(DESCRICAO, '|', MARGBRUT) FROM CDPRODUTOS WHERE CODBARRA = '7890000000902'"));
+    }
+
+    [Fact]
+    public void Fornecedor_incluido_leva_o_usuario()
+    {
+        TestDb.Exec("DELETE FROM CDFORNECEDOR WHERE RAZAOSOCIAL = 'FORNECEDOR TESTE B'");
+        Incluir<Draberix.Solus.mdfCadFornecedor>(() => Draberix.Solus.CadFornecedores.Cadastrar(1, 7), f =>
+        {
+            Set(f, "txtRAZAOSOCIAL", "FORNECEDOR TESTE B");
+            Set(f, "txtTIPOJURFIS", "J");
+            Set(f, "txtESTADO", "SP");
+        });
+        Assert.Equal("SP|7", Ler("SELECT CONCAT(ESTADO, '|', CODUSER) FROM CDFORNECEDOR WHERE RAZAOSOCIAL = 'FORNECEDOR TESTE B'"));
+    }
+
+    [Fact]
+    public void Genero_incluido()
+    {
+        TestDb.Exec("DELETE FROM CDGENEROS WHERE DESCRICAO = 'GENERO TESTE B'");
+        Incluir<mdfCadGenero>(CadGenero.Cadastrar, f => Set(f, "txtDESCRICAO", "GENERO TESTE B"));
+        Assert.Equal("N", Ler("SELECT INATIVO FROM CDGENEROS WHERE DESCRICAO = 'GENERO TESTE B'"));
+    }
+
+    private static void Genero901()
+    {
+        TestDb.Exec("DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 901; DELETE FROM CDGRUPOS WHERE CODGENERO = 901; DELETE FROM CDGENEROS WHERE CODGENERO = 901;" +
+                    "INSERT INTO CDGENEROS (CODGENERO, DESCRICAO, INATIVO) VALUES (901, 'MERCEARIA B', 'N')");
+    }
+
+    [Fact]
+    public void Grupo_incluido_no_genero()
+    {
+        Genero901();
+        Incluir<mdfCadGrupo>(CadGrupo.Cadastrar, f =>
+        {
+            Set(f, "txtCodGenero", "901");
+            Set(f, "lblDescrGenero", "MERCEARIA B");
+            Set(f, "txtDescricao", "GRAOS");
+        });
+        Assert.Equal("GRAOS", Ler("SELECT GRUPO FROM CDGRUPOS WHERE CODGENERO = 901"));
+    }
+
+    [Fact]
+    public void SubGrupo_incluido_no_grupo()
+    {
+        Genero901();
+        TestDb.Exec("INSERT INTO CDGRUPOS (IDGRUPO, CODGENERO, CODGRUPO, GRUPO, INATIVO) VALUES (9901, 901, 9901, 'GRAOS', 'N')");
+        Incluir<mdfCadSubGrupo>(CadSubGrupo.Cadastrar, f =>
+        {
+            Set(f, "txtCodGenero", "901");
+            Set(f, "txtCodGrupo", "9901");
+            Set(f, "lblDescrGenero", "MERCEARIA B");
+            Set(f, "lblDescrGrupo", "GRAOS");
+            Set(f, "txtDescricao", "ARROZ");
+        });
+        Assert.Equal("1|ARROZ", Ler("SELECT CONCAT(CODSUBGRUPO, '|', DESCRICAO) FROM CDSUBGRUPOS WHERE CODGENERO = 901 AND CODGRUPO = 9901"));
+    }
+
+    [Fact]
+    public void Familia_incluida()
+    {
+        TestDb.Exec("DELETE FROM CDFAMILIAS WHERE DESCRICAO = 'FAMILIA TESTE B'");
+        Incluir<Draberix.Solus.mdfCadFamilia>(Draberix.Solus.CadFamilia.Cadastrar, f => Set(f, "txtDESCRICAO", "FAMILIA TESTE B"));
+        Assert.Equal(1L, Convert.ToInt64(Ler("SELECT COUNT(*) FROM CDFAMILIAS WHERE DESCRICAO = 'FAMILIA TESTE B'")));
+    }
+
+    [Fact]
+    public void Cfop_digitado_e_repetido_recusado()
+    {
+        TestDb.Exec("DELETE FROM CDCFOP WHERE CODCFOP = 5949");
+        for (int i = 0; i < 2; i++)
+            Incluir<mdfCadCfop>(CadCfop.Cadastrar, f =>
+            {
+                f.txtCodigo.Text = "5949";
+                Set(f, "txtDESCRICAO", "OUTRA SAIDA " + i);
+                if (i == 1) f.btnConfirmar.PerformClick(); // refused: the form stays open
+                if (i == 1) f.btnCancelar.PerformClick();
+            });
+        Assert.Equal("OUTRA SAIDA 0", Ler("SELECT DESCRICAO FROM CDCFOP WHERE CODCFOP = 5949"));
+    }
+
+    [Fact]
+    public void Unidade_incluida()
+    {
+        TestDb.Exec("DELETE FROM CDUNIDADES WHERE UNIDADE = 'CXB'");
+        Incluir<mdfCadUnidades>(CadUnidades.Cadastrar, f => { Set(f, "txtUNIDADE", "CXB"); Set(f, "txtDESCRICAO", "CAIXA B"); Set(f, "txtPERMFRACIONAR", "S"); });
+        Assert.Equal("S", Ler("SELECT PERMFRACIONAR FROM CDUNIDADES WHERE UNIDADE = 'CXB'"));
+    }
+
+    [Fact]
+    public void TipoFechamento_incluido()
+    {
+        TestDb.Exec("DELETE FROM CDTIPOFECHAMENTO WHERE DESCRICAO = 'FECHAMENTO B'");
+        Incluir<mdfCadTipoFechamento>(CadTipoFechamento.Cadastrar, f => Set(f, "txtDESCRICAO", "FECHAMENTO B"));
+        Assert.Equal("N", Ler("SELECT INATIVO FROM CDTIPOFECHAMENTO WHERE DESCRICAO = 'FECHAMENTO B'"));
+    }
+
+    [Fact]
+    public void ImpressoraRemota_incluida()
+    {
+        TestDb.Exec("DELETE FROM CDIMP_REMOTA WHERE DESCRICAO = 'COZINHA B'");
+        Incluir<mdfCadImpRemota>(CadImpRemota.Cadastrar, f => { Set(f, "txtDESCRICAO", "COZINHA B"); Set(f, "txtPORTA", "COM3"); Set(f, "txtINTERPRETADOR", "KDS"); });
+        Assert.Equal("COM3", Ler("SELECT PORTA FROM CDIMP_REMOTA WHERE DESCRICAO = 'COZINHA B'"));
+    }
+
+    [Fact]
+    public void DocumentoTransporte_incluido_com_o_usuario()
+    {
+        TestDb.Exec("DELETE FROM CDDOCFISCALTRANSPORTE WHERE NRDOC = 90901");
+        Incluir<Draberix.Solus.mdfCadTransporte>(() => Draberix.Solus.CadTransporte.Cadastrar(Global.db, 7), f =>
+        {
+            Set(f, "txtCODTRANS", "1");
+            Set(f, "txtNRDOC", "90901");
+            Set(f, "txtCFOP", "1353");
+            Set(f, "txtVLRTOTAL", "150,50");
+        });
+        Assert.Equal("150.50|7", Ler("SELECT CONCAT(VLRTOTAL, '|', CODUSER) FROM CDDOCFISCALTRANSPORTE WHERE NRDOC = 90901"));
+    }
+
+    private static void Troca(string status)
+    {
+        TestDb.Exec("DELETE FROM CDTROCAITEM WHERE CODTROCA IN (SELECT CODTROCA FROM CDTROCA WHERE CODFORN = 909); DELETE FROM CDTROCA WHERE CODFORN = 909;" +
+                    "DELETE FROM CDFORNECEDOR WHERE CODFORN = 909; INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, INATIVO) VALUES (909, 'FORN TROCA B', 'N');" +
+                    "DELETE FROM CDPRODUTOS WHERE CODBARRA = '7890000000909';" +
+                    "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, PRECOCUSTO, PRECOVEND, ESTOATU, INATIVO, COMPOSICAO, EMBALAGEM) VALUES (909, '7890000000909', 'PRODUTO TROCA B', 2, 3, 10, 'N', 'N', 'N')");
+        if (status != null)
+            TestDb.Exec("INSERT INTO CDTROCA (CODTROCA, CODFORN, STATUS) VALUES (90909, 909, 'AB');" +
+                        "INSERT INTO CDTROCAITEM (IDCDTROCAITEM, CODTROCA, CODBARRA, QTDE, STATUS) VALUES (90909, 90909, '7890000000909', 2, '" + status + "')");
+    }
+
+    /// <summary>The product or exchange search: types the code and confirms the row found.</summary>
+    private static bool Pesquisar(Form q, string codigo)
+    {
+        if (!(q is AdvancedQuery)) return false;
+        ((AdvancedQuery)q).cbColuna.SelectedIndex = 0;
+        ((AdvancedQuery)q).txtPesquisa.Text = codigo;
+        ((AdvancedQuery)q).Pesquisar();
+        ((AdvancedQuery)q).btnConfirmar.PerformClick();
+        return true;
+    }
+
+    [Fact]
+    public void Troca_incluida_com_o_produto_pesquisado()
+    {
+        Troca(null);
+        CadTrocaMercadoria.Cadastrar();
+        Register rg = Application.OpenForms.OfType<Register>().Last();
+        int passo = 0;
+        using (new Usuario(f =>
+        {
+            if (passo == 1 && Pesquisar(f, "7890000000909")) { passo = 2; return true; }
+            if (!(f is mdfCadTrocaMercadoria)) return false;
+            if (passo == 0) { Set(f, "txtFornecedor", "909"); Usuario.Clicar((Button)f.Controls.Find("btnAdicionar", true)[0]); passo = 1; }
+            else if (passo == 2) { ((mdlBaseEdit)f).btnConfirmar.PerformClick(); passo = 3; }
+            return true;
+        }))
+            rg.btnIncluir.PerformClick();
+        rg.Close();
+        Assert.Equal("AB|1.000", Ler("SELECT CONCAT(T.STATUS, '|', I.QTDE) FROM CDTROCA T JOIN CDTROCAITEM I ON I.CODTROCA = T.CODTROCA WHERE T.CODFORN = 909"));
+    }
+
+    /// <summary>Opens the maintenance window as the menu does; picks the exchange (or supplier) in the search, checks every item, confirms and leaves.</summary>
+    private static void Baixar(Form f, string pesquisa, string codigo)
+    {
+        int passo = 0;
+        using (f)
+        using (new Usuario(x =>
+        {
+            if (passo == 1 && Pesquisar(x, codigo)) { passo = 2; return true; }
+            if (x != f) return false;
+            if (passo == 0) { Usuario.Clicar((Button)f.Controls.Find(pesquisa, true)[0]); passo = 1; }
+            else if (passo == 2)
+            {
+                foreach (ListViewItem i in ((ListView)f.Controls.Find("lstItens", true)[0]).Items) i.Checked = true;
+                ((mdlBaseEdit)f).btnConfirmar.PerformClick();
+                passo = 3;
+                f.Close();
+            }
+            return true;
+        }))
+            f.ShowDialog();
+    }
+
+    [Fact]
+    public void Manutencao_baixa_os_itens_da_troca()
+    {
+        Troca("AB");
+        Baixar(new ManutencaoTrocas(), "btnPesqTroca", "90909");
+        Assert.Equal("BT|BT", Ler("SELECT CONCAT(T.STATUS, '|', I.STATUS) FROM CDTROCA T JOIN CDTROCAITEM I ON I.CODTROCA = T.CODTROCA WHERE T.CODTROCA = 90909"));
+    }
+
+    [Fact]
+    public void Manutencao_por_fornecedor_baixa_os_itens()
+    {
+        Troca("AB");
+        Baixar(new ManutencaoTrocasForn(), "btnPesqFornecedor", "909");
+        Assert.Equal("BT|BT", Ler("SELECT CONCAT(T.STATUS, '|', I.STATUS) FROM CDTROCA T JOIN CDTROCAITEM I ON I.CODTROCA = T.CODTROCA WHERE T.CODTROCA = 90909"));
+    }
+
+    /// <summary>Opens a group assistant as its menu item does, types the key, adds the items and confirms.</summary>
+    private static void Itens(frmCadItensPorChave f, int chave, params string[] itens)
+    {
+        using (f)
+        using (new Usuario(x =>
+        {
+            if (x != f) return false;
+            f.txtCodigo.Text = chave.ToString();
+            foreach (string i in itens) f.Adicionar(i);
+            f.btnConfirmar.PerformClick();
+            return true;
+        }))
+            f.ShowDialog();
+    }
+
+    private static void Grupo9902()
+    {
+        TestDb.Exec("DELETE FROM CDGRUPOS WHERE CODGRUPO = 9902; INSERT INTO CDGRUPOS (IDGRUPO, CODGENERO, CODGRUPO, GRUPO, INATIVO) VALUES (9902, 902, 9902, 'LANCHES', 'N');" +
+                    "DELETE FROM CDOBSGRUPO WHERE CODGRUPO = 9902; DELETE FROM CDCOMPLEMENTOGRUPO WHERE CODGRUPO = 9902; DELETE FROM CDIMP_REMOTA_ORIGEM WHERE CODGRUPO = 9902");
+    }
+
+    [Fact]
+    public void Observacoes_do_grupo_gravadas()
+    {
+        Grupo9902();
+        TestDb.Exec("DELETE FROM CDOBSERVACAOPROD WHERE CODOBSPROD IN (9901, 9902); INSERT INTO CDOBSERVACAOPROD (CODOBSPROD, DESCRICAO) VALUES (9901, 'SEM CEBOLA'), (9902, 'BEM PASSADO')");
+        Itens(new frmCadObsGrupo(), 9902, "9901", "9902", "9903");
+        Assert.Equal("9901,9902", Ler("SELECT GROUP_CONCAT(CODOBSPROD ORDER BY CODOBSPROD) FROM CDOBSGRUPO WHERE CODGRUPO = 9902"));
+    }
+
+    [Fact]
+    public void Complementos_do_grupo_gravados()
+    {
+        Grupo9902();
+        Troca(null);
+        Itens(new frmCadComplementoGrupo(), 9902, "7890000000909");
+        Assert.Equal("7890000000909", Ler("SELECT CODBARRA FROM CDCOMPLEMENTOGRUPO WHERE CODGRUPO = 9902"));
+    }
+
+    [Fact]
+    public void Assistente_de_origens_grava_os_grupos_da_impressora()
+    {
+        Grupo9902();
+        TestDb.Exec("DELETE FROM CDIMP_REMOTA WHERE CODIMP_REMOTA = 9901; INSERT INTO CDIMP_REMOTA (CODIMP_REMOTA, DESCRICAO, PORTA) VALUES (9901, 'CHAPA', 'COM4')");
+        Itens(new frmAssistenteOrigens(Global.db, Global.sa), 9901, "9902");
+        Assert.Equal(9901, Convert.ToInt32(Ler("SELECT CODIMP_REMOTA FROM CDIMP_REMOTA_ORIGEM WHERE CODGRUPO = 9902")));
+    }
+
+    [Fact]
+    public void Pontos_gravados_nos_produtos_do_grupo()
+    {
+        Troca(null);
+        TestDb.Exec("UPDATE CDPRODUTOS SET CODGENERO = 902, CODGRUPO = 9902, PONTOS = NULL WHERE CODBARRA = '7890000000909'");
+        using (var f = new FrmAtualizaPontosProduto(Global.db))
+        using (new Usuario(x =>
+        {
+            if (x != f) return false;
+            f.txtCodGenero.Text = "902";
+            f.txtCodGrupo.Text = "9902";
+            f.txtPontos.Text = "5";
+            f.btnConfirmar.PerformClick();
+            return true;
+        }))
+            f.ShowDialog();
+        Assert.Equal(5, Convert.ToInt32(Ler("SELECT PONTOS FROM CDPRODUTOS WHERE CODBARRA = '7890000000909'")));
+    }
+
+    [Fact]
+    public void Cest_preenchido_so_quando_o_ncm_tem_um_cest()
+    {
+        Troca(null);
+        TestDb.Exec("DELETE FROM CDNCM WHERE IDNCM IN (9901, 9902); INSERT INTO CDNCM (IDNCM, CODNCM) VALUES (9901, '99010000'), (9902, '99020000');" +
+                    "DELETE FROM CESTNCM WHERE NCM IN ('99010000', '99020000'); INSERT INTO CESTNCM (CEST, NCM) VALUES ('9901001', '99010000'), ('9902001', '99020000'), ('9902002', '99020000');" +
+                    "DELETE FROM CDCEST WHERE ID_CEST BETWEEN 9901 AND 9903; INSERT INTO CDCEST (ID_CEST, CODCEST) VALUES (9901, '9901001'), (9902, '9902001'), (9903, '9902002');" +
+                    "DELETE FROM CDPRODUTOS WHERE CODBARRA = '7890000000910';" +
+                    "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, IDNCM, INATIVO) VALUES (910, '7890000000910', 'PRODUTO NCM DOIS CEST', 9902, 'N');" +
+                    "UPDATE CDPRODUTOS SET IDNCM = 9901, ID_CEST = NULL WHERE CODBARRA = '7890000000909'");
+        using (var f = new ELVABEX.Diversos.PreencheCestAuto())
+        using (new Usuario(x => { if (x != f) return false; f.btnConfirmar.PerformClick(); return true; }))
+            f.ShowDialog();
+        Assert.Equal("9901|-", Ler("SELECT CONCAT(IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000909'), '-'), '|', IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000910'), '-'))"));
+    }
+}
