@@ -18,6 +18,17 @@ namespace ELVABEX
                 f.ShowDialog();
             }
         }
+
+        /// <summary>The same lookup opened on a given product (e.g. from Famílias > Manutenção).</summary>
+        public static void Produto(string aCodBarra, int aIdCdTipoEstoque, int aCodTabPreco)
+        {
+            using (frmConsultaPreco f = new frmConsultaPreco(aIdCdTipoEstoque))
+            {
+                f.txtCodBarra.Text = aCodBarra;
+                f.Shown += (s, e) => f.btnPesquisar.PerformClick();
+                f.ShowDialog();
+            }
+        }
     }
 
     public class frmConsultaPreco : Draberix.Models.mdlBaseSimpleDialog

@@ -136,7 +136,7 @@ namespace ELVABEX.Utilitarios
             blnEmAndamento = true;
             try
             {
-                ChangeBar cb = new ChangeBar(Global.db, Draberix.Solus.Usr.Codigo, txtCodBarraOrigem.Text.Trim(), txtCodBarraDestino.Text.Trim());
+                ChangeBar cb = new ChangeBar(txtCodBarraOrigem.Text.Trim(), txtCodBarraDestino.Text.Trim());
                 cb.OnChangeTable += new ChangeBarEventHandler(cb_OnChangeTable);
                 cb.OnStart += new ChangeBarEventHandler(cb_Start);
                 cb.OnFinish += new ChangeBarActionEventHandler(cb_OnFinish);
