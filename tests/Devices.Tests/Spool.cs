@@ -14,7 +14,7 @@ static class Spool
     {
         Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-        string arq = Path.Combine("spool", porta);
+        string arq = Path.Combine(Directory.CreateDirectory("spool").Name, porta);
         if (File.Exists(arq)) File.Delete(arq);
         return arq;
     }
