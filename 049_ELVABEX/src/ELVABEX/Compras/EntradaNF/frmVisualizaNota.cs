@@ -265,8 +265,10 @@ namespace ELVABEX.Compras.EntradaNF
             {
                 for (int i = 0; i < filenames.Length; i++)
                 {
-                    // GravaNota is called once per selected file, but dados holds only the most
-                    // recently imported invoice.
+                    // dados holds only the most recently imported invoice, so each selected file
+                    // is read again, with the defaults applied, before it is saved.
+                    dados.ImportarNota(filenames[i]);
+                    implantaCentroPlano();
                     dados.GravaNota();
 
                     try
