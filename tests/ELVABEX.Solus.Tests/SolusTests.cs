@@ -48,7 +48,7 @@ public class SolusTests
             TestDb.Exec("DELETE FROM " + c.tabela + " WHERE " + c.campo + " = '98'");
             c.abrir();
             Register rg = Application.OpenForms.OfType<Register>().Last();
-            using (new Ui(f => { var e = f as frmCadTabela; if (e == null) return false; foreach (var t in e.txtCampos) t.Text = "98"; e.btnConfirmar.PerformClick(); return true; }))
+            using (new Ui(f => { var e = f as mdfCadTabela; if (e == null) return false; foreach (Control t in e.tbGeneral.Controls) if (t is TextBox) t.Text = "98"; e.btnConfirmar.PerformClick(); return true; }))
                 rg.btnIncluir.PerformClick();
             rg.Close();
             Assert.Equal("1", Sql("SELECT COUNT(*) FROM " + c.tabela + " WHERE " + c.campo + " = '98'"));

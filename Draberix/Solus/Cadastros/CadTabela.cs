@@ -1,7 +1,4 @@
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Forms;
 using Draberix.Models;
@@ -10,8 +7,8 @@ using Draberix.Sql_Assistant;
 namespace Draberix.Solus
 {
     /// <summary>
-    /// The Solus registers of one table (code + fields): a Register grid over the table and an edit form
-    /// with one text box per field; a new row takes the next code of the key (MAX+1).
+    /// The Solus registers of one table (code + fields): a Register grid over the table and the simple
+    /// registers' edit form (mdfCadastroSimples) with one text box per field; a new row takes the next code of the key.
     /// </summary>
     public class CadTabela
     {
@@ -46,55 +43,27 @@ namespace Draberix.Solus
         /// <summary>Opens the edit form for the code (0 inserts); the saved code, or 0 when cancelled.</summary>
         public int Editar(int code)
         {
-            using (frmCadTabela f = new frmCadTabela(this, code))
-                return f.Confirmed() ? f.ID.ToInt() : 0;
+            using (mdfCadTabela f = new mdfCadTabela(this))
+                return f.Executar(code, code == 0 ? enmStatusForm.Insert : enmStatusForm.Update);
         }
     }
 
-    public class frmCadTabela : mdlBaseEdit
+    /// <summary>Edit form of a CadTabela register: a text field a column (the first one required), the fixed columns written on save.</summary>
+    public class mdfCadTabela : mdfCadastroSimples
     {
         private readonly CadTabela cad;
-        public TextBox[] txtCampos;
 
-        public frmCadTabela(CadTabela cad, int code)
+        public mdfCadTabela(CadTabela aCad) : base(aCad.Tabela, aCad.Chave, false)
         {
-            this.cad = cad;
+            cad = aCad;
             Text = cad.Titulo;
-            ID.CentralObject = code;
-            StatusForm = code == 0 ? enmStatusForm.Insert : enmStatusForm.Update;
-            txtCampos = new TextBox[cad.Campos.Length];
-            DataSet ds = code == 0 ? null : Sls.db.AsDataset("SELECT * FROM " + cad.Tabela + " WHERE " + cad.Chave + " = @p0", code);
             for (int i = 0; i < cad.Campos.Length; i++)
-            {
-                tbGeneral.Controls.Add(new Label { Text = cad.Campos[i][0], Location = new Point(8, 12 + i * 26), AutoSize = true });
-                txtCampos[i] = new TextBox { Name = "txt" + cad.Campos[i][1], Location = new Point(130, 8 + i * 26), Width = 220 };
-                if (ds != null && ds.Tables[0].Rows.Count > 0) txtCampos[i].Text = ConvertValue.ToString(cad.Campos[i][1], ds);
-                tbGeneral.Controls.Add(txtCampos[i]);
-            }
+                AddCampo(cad.Campos[i][1], cad.Campos[i][0], Tipo.Texto, int.Parse(cad.Campos[i][2]) / 7, i == 0);
         }
 
-        public override void ToConfirm()
+        protected override void AoGravar(SqlAssistant aSql)
         {
-            if (txtCampos.Length > 0 && txtCampos[0].Text.Trim() == "")
-            {
-                Msg.Warning("Falta Preencher : \n- " + cad.Campos[0][0]);
-                txtCampos[0].Select();
-                return;
-            }
-            SqlAssistant sa = new SqlAssistant(Sls.db, cad.Tabela);
-            for (int i = 0; i < txtCampos.Length; i++)
-                sa.AddField(cad.Campos[i][1], txtCampos[i].Text.Trim() == "" ? null : txtCampos[i].Text.Trim());
-            foreach (var f in cad.Fixos) sa.AddField(f.Key, f.Value);
-            bool ok;
-            if (ID.ToInt() == 0)
-            {
-                int id;
-                ok = sa.Insert(out id, cad.Chave);
-                ID.CentralObject = id;
-            }
-            else ok = sa.Update("WHERE " + cad.Chave + " = @w0", ID.ToInt());
-            if (ok) base.ToConfirm();
-            else Msg.Error("Não foi possivel gravar no banco de dados!");
+            foreach (var f in cad.Fixos) aSql.AddField(f.Key, f.Value);
         }
     }
 }
