@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Draberix.Forms
@@ -16,11 +17,13 @@ namespace Draberix.Forms
 
         /// <summary>
         /// The result column of a field written with its table alias ("GR.CODGRUPO" is the
-        /// query's CODGRUPO), as the registers name their columns and keys.
+        /// query's CODGRUPO), as the registers name their columns and keys; a field the query
+        /// renames ("G.DESCRICAO AS GENERO") is read under its new name.
         /// </summary>
-        private static string Coluna(string aField)
+        private string Coluna(string aField)
         {
-            return aField.Substring(aField.LastIndexOf('.') + 1);
+            Match alias = Regex.Match(SQL ?? "", @"(?<![\w.])" + Regex.Escape(aField) + @"\s+AS\s+(\w+)", RegexOptions.IgnoreCase);
+            return alias.Success ? alias.Groups[1].Value : aField.Substring(aField.LastIndexOf('.') + 1);
         }
     }
 }

@@ -65,7 +65,7 @@ namespace Draberix.Sql_Assistant
                        + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", null);
         }
 
-        /// <summary>Inserts with a new key in aKeyField (from dbUtils.GeneratorID) unless a value was added for it.</summary>
+        /// <summary>Inserts with a new key in aKeyField (from dbUtils.GeneratorID) unless a key other than 0 was added for it.</summary>
         public bool Insert(string aKeyField)
         {
             return Insert(out int id, aKeyField);
@@ -74,7 +74,7 @@ namespace Draberix.Sql_Assistant
         public bool Insert(out int id, string aKeyField)
         {
             var given = fields.FirstOrDefault(f => string.Equals(f.Key, aKeyField, StringComparison.OrdinalIgnoreCase));
-            if (given.Key != null)
+            if (given.Key != null && Class.ConvertValue.ToInt(given.Value) != 0)
                 id = Class.ConvertValue.ToInt(given.Value);
             else
             {

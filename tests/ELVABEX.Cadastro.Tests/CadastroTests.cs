@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Draberix.Forms;
@@ -114,33 +115,77 @@ public class CadastroTests
                     "INSERT INTO CDGENEROS (CODGENERO, DESCRICAO, INATIVO) VALUES (901, 'MERCEARIA B', 'N')");
     }
 
-    [Fact]
-    public void Grupo_incluido_no_genero()
+    /// <summary>
+    /// Plays a register as a new user: opens it as its menu item does, includes the rows a and b and
+    /// changes b to "b 2", filling the edit form once each (a refused form is cancelled); returns the
+    /// row the list selects after each step, its columns joined by '|'.
+    /// </summary>
+    private static string[] Registrar<T>(Action abrir, Action<T, string> preencher, string a, string b) where T : mdlBaseEdit
     {
-        Genero901();
-        Incluir<mdfCadGrupo>(CadGrupo.Cadastrar, f =>
+        abrir();
+        Register rg = Application.OpenForms.OfType<Register>().Last();
+        var selecionadas = new List<string>();
+        try
         {
-            Set(f, "txtCodGenero", "901");
-            Set(f, "lblDescrGenero", "MERCEARIA B");
-            Set(f, "txtDescricao", "GRAOS");
-        });
-        Assert.Equal("GRAOS", Ler("SELECT GRUPO FROM CDGRUPOS WHERE CODGENERO = 901"));
+            foreach (string d in new[] { a, b, b + " 2" })
+            {
+                bool feito = false;
+                using (new Usuario(f =>
+                {
+                    if (!(f is T)) return false;
+                    if (feito) ((T)f).btnCancelar.PerformClick();
+                    else { feito = true; preencher((T)f, d); ((T)f).btnConfirmar.PerformClick(); }
+                    return true;
+                }))
+                    (d == a || d == b ? rg.btnIncluir : rg.btnAlterar).PerformClick();
+                selecionadas.Add(string.Join("|", rg.lstRegistros.SelectedItems.Cast<ListViewItem>()
+                    .SelectMany(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>()).Select(s => s.Text)));
+            }
+        }
+        finally { rg.Close(); }
+        return selecionadas.ToArray();
+    }
+
+    /// <summary>The rows a register should select after Registrar: a, b, and b changed to "b 2", each after its key.</summary>
+    private static string[] Esperadas(string chaveA, string chaveB, string a, string b, string resto)
+    {
+        return new[] { chaveA + "|" + a + resto, chaveB + "|" + b + resto, chaveB + "|" + b + " 2" + resto };
+    }
+
+    private static string Chave(string sql)
+    {
+        return Convert.ToString(Ler(sql));
     }
 
     [Fact]
-    public void SubGrupo_incluido_no_grupo()
+    public void Grupos_listados_com_o_genero()
+    {
+        Genero901();
+        string[] linhas = Registrar<mdfCadGrupo>(CadGrupo.Cadastrar, (f, d) =>
+        {
+            Set(f, "txtCodGenero", "901");
+            Set(f, "lblDescrGenero", "MERCEARIA B");
+            Set(f, "txtDescricao", d);
+        }, "GRAOS", "FARINHAS");
+        Assert.Equal(Esperadas(Chave("SELECT CONCAT(IDGRUPO, '|', CODGRUPO) FROM CDGRUPOS WHERE GRUPO = 'GRAOS'"),
+                               Chave("SELECT CONCAT(IDGRUPO, '|', CODGRUPO) FROM CDGRUPOS WHERE GRUPO = 'FARINHAS 2'"), "GRAOS", "FARINHAS", "|901|MERCEARIA B|N"), linhas);
+    }
+
+    [Fact]
+    public void SubGrupos_listados_com_grupo_e_genero()
     {
         Genero901();
         TestDb.Exec("INSERT INTO CDGRUPOS (IDGRUPO, CODGENERO, CODGRUPO, GRUPO, INATIVO) VALUES (9901, 901, 9901, 'GRAOS', 'N')");
-        Incluir<mdfCadSubGrupo>(CadSubGrupo.Cadastrar, f =>
+        string[] linhas = Registrar<mdfCadSubGrupo>(CadSubGrupo.Cadastrar, (f, d) =>
         {
             Set(f, "txtCodGenero", "901");
             Set(f, "txtCodGrupo", "9901");
             Set(f, "lblDescrGenero", "MERCEARIA B");
             Set(f, "lblDescrGrupo", "GRAOS");
-            Set(f, "txtDescricao", "ARROZ");
-        });
-        Assert.Equal("1|ARROZ", Ler("SELECT CONCAT(CODSUBGRUPO, '|', DESCRICAO) FROM CDSUBGRUPOS WHERE CODGENERO = 901 AND CODGRUPO = 9901"));
+            Set(f, "txtDescricao", d);
+        }, "ARROZ", "FEIJAO");
+        Assert.Equal(Esperadas(Chave("SELECT CONCAT(IDSUBGRUPO, '|1') FROM CDSUBGRUPOS WHERE DESCRICAO = 'ARROZ' AND CODGRUPO = 9901"),
+                               Chave("SELECT CONCAT(IDSUBGRUPO, '|2') FROM CDSUBGRUPOS WHERE DESCRICAO = 'FEIJAO 2' AND CODGRUPO = 9901"), "ARROZ", "FEIJAO", "|9901|GRAOS|901|MERCEARIA B|N"), linhas);
     }
 
     [Fact]
@@ -365,5 +410,95 @@ public class CadastroTests
         using (new Usuario(x => { if (x != f) return false; f.btnConfirmar.PerformClick(); return true; }))
             f.ShowDialog();
         Assert.Equal("9901|-", Ler("SELECT CONCAT(IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000909'), '-'), '|', IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000910'), '-'))"));
+    }
+
+    [Fact]
+    public void Aliquotas_com_o_codigo_mostrado()
+    {
+        TestDb.Exec("DELETE FROM CDALIQUOTA WHERE DESCRCAD LIKE 'ALIQ TESTE%'");
+        var mostrados = new List<string>();
+        string[] linhas = Registrar<frmAliquota>(CadAliquota.Cadastrar, (f, d) =>
+        {
+            mostrados.Add(f.Controls.Find("lblcod", true)[0].Text);
+            Set(f, "txtDescrCad", d);
+            Set(f, "txtDescrEcf", "T18");
+            Set(f, "txtPerc", "18,00");
+        }, "ALIQ TESTE A", "ALIQ TESTE B");
+        string a = Chave("SELECT CODALIQ FROM CDALIQUOTA WHERE DESCRCAD = 'ALIQ TESTE A'"), b = Chave("SELECT CODALIQ FROM CDALIQUOTA WHERE DESCRCAD = 'ALIQ TESTE B 2'");
+        Assert.Equal(new[] { a, b, b }, mostrados);
+        Assert.Equal(Esperadas(a, b, "ALIQ TESTE A", "ALIQ TESTE B", "|T18|18,00|N"), linhas);
+    }
+
+    [Fact]
+    public void Tipos_de_pis_e_cofins()
+    {
+        TestDb.Exec("DELETE FROM CDTIPOPIS WHERE DESCRICAO LIKE 'PIS TESTE%'; DELETE FROM CDTIPOCOFINS WHERE DESCRICAO LIKE 'COFINS TESTE%'");
+        var mostrados = new List<string>();
+        string[] pis = Registrar<frmCadastroTipoPis>(CadTipoPis.Cadastrar, (f, d) =>
+        {
+            mostrados.Add(f.Controls.Find("LblId", true)[0].Text);
+            Set(f, "TextDescricao", d);
+            Set(f, "TextPercentual", "1,65");
+        }, "PIS TESTE A", "PIS TESTE B");
+        string a = Chave("SELECT IDCDTIPOPIS FROM CDTIPOPIS WHERE DESCRICAO = 'PIS TESTE A'"), b = Chave("SELECT IDCDTIPOPIS FROM CDTIPOPIS WHERE DESCRICAO = 'PIS TESTE B 2'");
+        Assert.Equal(new[] { a, b, b }, mostrados);
+        Assert.Equal(Esperadas(a, b, "PIS TESTE A", "PIS TESTE B", "|1,65|N"), pis);
+
+        string[] cofins = Registrar<frmCadTipoCofins>(CadTipoCofins.Cadastrar, (f, d) => { Set(f, "txtDescricao", d); Set(f, "txtPercCofins", "7,60"); }, "COFINS TESTE A", "COFINS TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT IDCDTIPOCOFINS FROM CDTIPOCOFINS WHERE DESCRICAO = 'COFINS TESTE A'"),
+                               Chave("SELECT IDCDTIPOCOFINS FROM CDTIPOCOFINS WHERE DESCRICAO = 'COFINS TESTE B 2'"), "COFINS TESTE A", "COFINS TESTE B", "|7,60|N"), cofins);
+    }
+
+    [Fact]
+    public void Setores_de_balanca_e_do_kds()
+    {
+        TestDb.Exec("DELETE FROM CDSETORBALANCA WHERE DESCRICAO LIKE 'SETOR TESTE%'; DELETE FROM CDSETORKDS WHERE DESCRICAO LIKE 'KDS TESTE%'");
+        string[] balanca = Registrar<frmCadSetorBalanca>(CadSetorBalanca.Cadastrar, (f, d) => { Set(f, "txtDescricao", d); Set(f, "txtEtiqueta", "E1"); }, "SETOR TESTE A", "SETOR TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT CODSETOR FROM CDSETORBALANCA WHERE DESCRICAO = 'SETOR TESTE A'"),
+                               Chave("SELECT CODSETOR FROM CDSETORBALANCA WHERE DESCRICAO = 'SETOR TESTE B 2'"), "SETOR TESTE A", "SETOR TESTE B", "|E1"), balanca);
+
+        string[] kds = Registrar<frmCadSetorKDS>(CadSetorKDS.Cadastrar, (f, d) => { Set(f, "txtDescricao", d); Set(f, "txtTempoAtraso", "00:15"); }, "KDS TESTE A", "KDS TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT CODSETORKDS FROM CDSETORKDS WHERE DESCRICAO = 'KDS TESTE A'"),
+                               Chave("SELECT CODSETORKDS FROM CDSETORKDS WHERE DESCRICAO = 'KDS TESTE B 2'"), "KDS TESTE A", "KDS TESTE B", "|N"), kds);
+        Assert.Equal("00:15", Ler("SELECT DATE_FORMAT(TEMPO_ATRASO, '%H:%i') FROM CDSETORKDS WHERE DESCRICAO = 'KDS TESTE B 2'"));
+    }
+
+    [Fact]
+    public void Grupos_kds_com_a_impressora()
+    {
+        TestDb.Exec("DELETE FROM CDGRUPOKDSRATEIO WHERE CODGRUPOKDS IN (SELECT CODGRUPOKDS FROM CDGRUPOKDS WHERE DESCRICAO LIKE 'GRUPO KDS TESTE%');" +
+                    "DELETE FROM CDGRUPOKDS WHERE DESCRICAO LIKE 'GRUPO KDS TESTE%';" +
+                    "DELETE FROM CDIMP_REMOTA WHERE CODIMP_REMOTA = 9921; INSERT INTO CDIMP_REMOTA (CODIMP_REMOTA, DESCRICAO, PORTA, INTERPRETADOR) VALUES (9921, 'KDS COZINHA', 'COM5', 'KDS')");
+        string[] linhas = Registrar<frmCadGrupoKDS>(CadGrupoKDS.Cadastrar, (f, d) =>
+        {
+            Set(f, "txtDescricao", d);
+            if (d.EndsWith("B"))
+                using (new Usuario(q => Pesquisar(q, "9921")))
+                    ((Button)f.Controls.Find("btnAdicionar", true)[0]).PerformClick();
+        }, "GRUPO KDS TESTE A", "GRUPO KDS TESTE B");
+        string b = Chave("SELECT CODGRUPOKDS FROM CDGRUPOKDS WHERE DESCRICAO = 'GRUPO KDS TESTE B 2'");
+        Assert.Equal(Esperadas(Chave("SELECT CODGRUPOKDS FROM CDGRUPOKDS WHERE DESCRICAO = 'GRUPO KDS TESTE A'"), b, "GRUPO KDS TESTE A", "GRUPO KDS TESTE B", "|N"), linhas);
+        Assert.Equal("9921", Chave("SELECT GROUP_CONCAT(CODKDS) FROM CDGRUPOKDSRATEIO WHERE CODGRUPOKDS = " + b));
+    }
+
+    [Fact]
+    public void Ncm_e_cest_com_a_chave_informada_ao_registro()
+    {
+        TestDb.Exec("DELETE FROM CDNCM WHERE CODNCM LIKE '992000%'; DELETE FROM CDCEST WHERE CODCEST LIKE '992000%'");
+        string[] ncm = Registrar<frmCadNcm>(CadNcm.Cadastrar, (f, d) =>
+        {
+            Set(f, "txtCod", d.Contains("A") ? "99200001" : "99200002");
+            Set(f, "txtDescricao", d);
+        }, "NCM TESTE A", "NCM TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT CONCAT(IDNCM, '|99200001') FROM CDNCM WHERE DESCRICAO = 'NCM TESTE A'"),
+                               Chave("SELECT CONCAT(IDNCM, '|99200002') FROM CDNCM WHERE DESCRICAO = 'NCM TESTE B 2'"), "NCM TESTE A", "NCM TESTE B", "|||N"), ncm);
+
+        string[] cest = Registrar<frmCadCest>(CadCest.Cadastrar, (f, d) =>
+        {
+            Set(f, "txtCod", d.Contains("A") ? "9920001" : "9920002");
+            Set(f, "txtDescricao", d);
+        }, "CEST TESTE A", "CEST TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT CONCAT(ID_CEST, '|9920001') FROM CDCEST WHERE DESCRICAO = 'CEST TESTE A'"),
+                               Chave("SELECT CONCAT(ID_CEST, '|9920002') FROM CDCEST WHERE DESCRICAO = 'CEST TESTE B 2'"), "CEST TESTE A", "CEST TESTE B", "|N"), cest);
     }
 }

@@ -116,10 +116,12 @@ namespace ELVABEX
             base.sa.AddField("INATIVO", _Tab.INATIVO);
             
             bool ok = false;
-			// Insert passes the key column name rather than a value; IDCEST is not among the added
-			// fields, so any value generated for it on insert is not written here.
+			// Insert writes the key the form reserved when it loaded (a new one when none was).
 			if (tp == enmCrud.Insert)
+			{
+				base.sa.AddField("ID_CEST", _Tab.IDCEST);
 				ok = base.sa.Insert("ID_CEST");
+			}
 			else
 				ok = base.sa.Update(" where ID_CEST = " + _Tab.IDCEST.ToString());
 			return(ok);

@@ -170,6 +170,8 @@ namespace ELVABEX
 
             if (tp == enmCrud.Insert)
             {
+                // The key the form reserved when it loaded (a new one when none was).
+                sa.AddField("IDNCM", _Tab.IDNCM);
                 b = sa.Insert("IDNCM");
             }
             else

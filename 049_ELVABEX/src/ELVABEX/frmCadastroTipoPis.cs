@@ -50,9 +50,9 @@ namespace ELVABEX
             if (StatusForm == enmStatusForm.Insert)
             {
                 crudTipo = enmCrud.Insert;
-                // The new id is only shown in LblId here; ToConfirm never copies it into bs.Tab,
-                // so what gets saved is up to bs.Save.
-                int nextId = Global.dbu.GeneratorID("CDTIPOPIS", "IDCDTIPOPIS", Draberix.Database.enmTypeGenerator.IdDefault);
+                // The id the insert will generate is only shown in LblId here (read, not
+                // reserved); ToConfirm never copies it into bs.Tab, so what gets saved is up to bs.Save.
+                int nextId = Global.dbu.GeneratorID("CDTIPOPIS", "IDCDTIPOPIS", Draberix.Database.enmTypeGenerator.Integer);
                 LblId.Text = nextId.ToString();
             }
             else if (StatusForm == enmStatusForm.Update)

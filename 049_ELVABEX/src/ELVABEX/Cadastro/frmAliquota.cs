@@ -92,9 +92,9 @@ namespace ELVABEX.Cadastro
             if (StatusForm == enmStatusForm.Insert)
             {
                 tipo = enmCrud.Insert;
-                // The generated code is only shown here; the code saved is whatever ends up in
-                // bsAliq.Tab.CODALIQ.
-                lblcod.Text = Global.dbu.GeneratorID("CDALIQUOTA","CODALIQ").ToString();
+                // Shows the code the insert will generate (read, not reserved); the code saved is
+                // whatever ends up in bsAliq.Tab.CODALIQ.
+                lblcod.Text = Global.dbu.GeneratorID("CDALIQUOTA","CODALIQ", Draberix.Database.enmTypeGenerator.Integer).ToString();
                 this.Text = "Cadastro de Aliquotas";
             }
             else
