@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ELVABEX;
@@ -84,6 +85,7 @@ public class UtilitariosTests
         TestDb.Exec("DELETE FROM HISTORICO WHERE OBS LIKE '%TB0001 - Código Novo: TB0002%'");
         if (Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM CFG_STV")) == 0) TestDb.Exec("INSERT INTO CFG_STV (PASTA_SERVER) VALUES (NULL)");
         TestDb.Exec("UPDATE CFG_STV SET DH_ALTER_PROD = NOW()"); // the PDV loads around the change start from it
+        string pasta = PastaDasCargas("trocabarra");
         Abrir(new frmChangeBar(), f =>
         {
             Ctl<TextBox>(f, "txtCodBarraOrigem").Text = "TB0001";
@@ -93,6 +95,111 @@ public class UtilitariosTests
         Assert.Equal("PRODUTO TROCA", TestDb.Scalar("SELECT DESCRICAO FROM CDPRODUTOS WHERE CODBARRA = 'TB0002'"));
         Assert.Equal("TB0002", TestDb.Scalar("SELECT CODBARRA FROM CDALTERNATIVO WHERE BARRA = 'TB0001'"));
         Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM HISTORICO WHERE OBS LIKE '%Código antigo: TB0001 - Código Novo: TB0002%'")));
+        // the PDV loads: the old code removed, then the new one added, each in its own file
+        string[] cargas = Directory.GetFiles(pasta).OrderBy(a => a, StringComparer.Ordinal).Select(File.ReadAllText).ToArray();
+        Assert.Equal(2, cargas.Length);
+        Assert.Contains(";TB0001;", cargas[0]);
+        Assert.Contains(";TB0002;", cargas[1]);
+    }
+
+    /// <summary>An empty folder made the PDV server's (CFG_STV.PASTA_SERVER), where the product loads go.</summary>
+    private static string PastaDasCargas(string nome)
+    {
+        string pasta = Path.Combine(Path.GetTempPath(), "elvabex-" + nome);
+        if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
+        Directory.CreateDirectory(pasta);
+        TestDb.Exec("UPDATE CFG_STV SET PASTA_SERVER = '" + pasta + "'");
+        return pasta;
+    }
+
+    [Fact]
+    public void Enviar_produtos_ao_pdv_leva_os_alterados_hoje()
+    {
+        Db.Connect();
+        Db.Produto("EP0001", "ALTERADO AGORA", 3m);
+        TestDb.Exec("UPDATE CDPRODUTOS SET DTALTER = CURDATE(), HRALTER = CURTIME() WHERE CODBARRA = 'EP0001';" +
+                    "UPDATE CFG_STV SET DH_ALTER_PROD = NOW() - INTERVAL 1 MINUTE");
+        string pasta = PastaDasCargas("enviapdv");
+        Abrir(new frmEnviaProdutos(), f =>
+        {
+            Ctl<CheckBox>(f, "cbExportBalanca").Checked = false;
+            Ctl<CheckBox>(f, "cbTermConsulta").Checked = false;
+            Ctl<CheckBox>(f, "cbPDV").Checked = true;
+            ((frmEnviaProdutos)f).btnConfirmar.PerformClick();
+        });
+        Assert.Contains(";EP0001;", File.ReadAllText(Directory.GetFiles(pasta).Single()));
+    }
+
+    [Fact]
+    public void Lista_de_preco_de_custo_grava_custo_e_margem_sobre_a_venda()
+    {
+        Db.Connect();
+        Db.Produto("LC0001", "LISTA CUSTO TESTE A", 10m);
+        Db.Produto("LC0002", "LISTA CUSTO TESTE B", 20m);
+        Abrir(new frmListaPreco(enmTipoListaPreco.CUSTO), f =>
+        {
+            var l = (frmListaPreco)f;
+            l.txtFiltro.Text = "LISTA CUSTO TESTE";
+            l.btnPesquisar.PerformClick();
+            l.Lista[0].precoCusto = 5m; l.Lista[0].editado = true; // what editing the grid cells does
+            l.Lista[1].precoCusto = 16m; l.Lista[1].editado = true;
+            l.btnConfirmar.PerformClick();
+        });
+        Assert.Equal("5.0000 10.0000 100.0000|16.0000 20.0000 25.0000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PRECOCUSTO, PRECOVEND, MARGBRUT) ORDER BY CODBARRA SEPARATOR '|') FROM CDPRODUTOS WHERE CODBARRA LIKE 'LC000%'"));
+    }
+
+    [Fact]
+    public void Produtos_importados_do_arquivo_escolhido_no_seletor()
+    {
+        Db.Connect();
+        Db.Produto("IP0001", "IMPORTADO EXISTENTE", 1m);
+        TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = 'IP0002'");
+        var ds = new System.Data.DataSet("ExpProdutos");
+        var t = ds.Tables.Add("CDPRODUTOS");
+        t.Columns.Add("CODBARRA"); t.Columns.Add("DESCRICAO"); t.Columns.Add("PRECOVEND", typeof(decimal));
+        t.Rows.Add("IP0001", "IMPORTADO ALTERADO", 7.5m);
+        t.Rows.Add("IP0002", "IMPORTADO NOVO", 3m);
+        string arq = Path.Combine(Path.GetTempPath(), "elvabex-produtos.xml");
+        Draberix.Class.DatasetXml.Export(ds, arq);
+        bool escolhido = false;
+        var ui = new Ui(f =>
+        {
+            if (f.GetType().Name == "DialogForm") // the form's own file picker
+            {
+                ComboBox nome = f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                nome.Text = arq;
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            }
+            if (!(f is frmImportarProdutos i)) return false;
+            if (!escolhido) { escolhido = true; Button b = Ctl<Button>(f, "btnPesqArquivo"); b.BeginInvoke((Action)b.PerformClick); }
+            else if (Ctl<TextBox>(f, "txtArquivo").Text == "") return false;
+            else { i.btnConfirmar.PerformClick(); f.Close(); }
+            return true;
+        });
+        frmImportarProdutos.Run();
+        ui.Dispose();
+        Assert.Null(ui.Erro);
+        Assert.Equal("IMPORTADO ALTERADO 7.5000|IMPORTADO NOVO 3.0000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', DESCRICAO, PRECOVEND) ORDER BY CODBARRA SEPARATOR '|') FROM CDPRODUTOS WHERE CODBARRA LIKE 'IP000%'"));
+    }
+
+    [Fact]
+    public void Composicao_atualizada_pelos_precos_dos_itens()
+    {
+        Db.Connect();
+        Db.Produto("KT0001", "KIT TESTE", 1m);
+        Db.Produto("KT0002", "ITEM COM DESCONTO", 4m);
+        Db.Produto("KT0003", "ITEM SEM DESCONTO", 2m);
+        TestDb.Exec("UPDATE CDPRODUTOS SET COMPOSICAO = 'S' WHERE CODBARRA = 'KT0001'; UPDATE CDPRODUTOS SET PRECOCUSTO = 2.5 WHERE CODBARRA = 'KT0002';" +
+                    "DELETE FROM CDCOMPOSICAO WHERE CODBARRA_COMP = 'KT0001';" +
+                    "INSERT INTO CDCOMPOSICAO (CODCOMPOSICAO, CODBARRA_COMP, CODBARRA_PROD, QTDE, PERC_DESC) VALUES (9901, 'KT0001', 'KT0002', 3, 10), (9902, 'KT0001', 'KT0003', 1, 0)");
+        Abrir(new AtualizaComposicao(), f =>
+        {
+            Ctl<Button>(f, "btnCarregarComposicoes").PerformClick();
+            ((AtualizaComposicao)f).btnConfirmar.PerformClick();
+        });
+        Assert.Equal("2.5000 10.8000|1.0000 2.0000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PRECOCUSTO, SUBTOTAL) ORDER BY CODCOMPOSICAO SEPARATOR '|') FROM CDCOMPOSICAO WHERE CODBARRA_COMP = 'KT0001'"));
+        Assert.Equal("8.5000 12.8000 50.5900", TestDb.Scalar("SELECT CONCAT_WS(' ', PRECOCUSTO, PRECOVEND, MARGBRUT) FROM CDPRODUTOS WHERE CODBARRA = 'KT0001'"));
     }
 
     [Fact]

@@ -11,8 +11,8 @@ using Draberix.Log_Events;
 namespace Draberix.Solus.EnviaProdPDV
 {
     /// <summary>
-    /// Generates the product load for the PDVs: the products changed since a date (CDPRODUTOS.DTALTER,
-    /// with their NCM tax percentages), written as a ';'-separated file with a header into the folder the
+    /// Generates the product load for the PDVs: the products changed since a date and time (CDPRODUTOS.DTALTER
+    /// with HRALTER, with their NCM tax percentages), written as a ';'-separated file with a header into the folder the
     /// PDV server reads (CFG_STV.PASTA_SERVER; the current folder when it is empty).
     /// </summary>
     public class EnviaProdutoPDV
@@ -47,7 +47,7 @@ namespace Draberix.Solus.EnviaProdPDV
             {
                 IDbCommand cmd = db.Conn.CreateCommand();
                 cmd.CommandText = "SELECT P.*, N.CODNCM, N.PERCIMPOSTONACIONAL_IBPT, N.PERCIMPOSTOIMPORTADO_IBPT, N.PERCIMPOSTOESTADUAL_IBPT, N.PERCIMPOSTOMUNICIPAL_IBPT " +
-                                  "FROM CDPRODUTOS P LEFT JOIN CDNCM N ON N.IDNCM = P.IDNCM WHERE P.DTALTER >= @DTALTER ORDER BY P.CODBARRA";
+                                  "FROM CDPRODUTOS P LEFT JOIN CDNCM N ON N.IDNCM = P.IDNCM WHERE " + db.getDateTimeConcatenado("P.DTALTER", "P.HRALTER") + " >= @DTALTER ORDER BY P.CODBARRA";
                 IDbDataParameter p = cmd.CreateParameter();
                 p.ParameterName = "@DTALTER";
                 p.Value = dtAtualizacao;
@@ -65,7 +65,10 @@ namespace Draberix.Solus.EnviaProdPDV
                 string pasta = db.SQL("SELECT PASTA_SERVER FROM CFG_STV").ToString();
                 if (string.IsNullOrEmpty(pasta)) pasta = Directory.GetCurrentDirectory();
                 Directory.CreateDirectory(pasta);
-                Arquivo = Path.Combine(pasta, "CARGAPROD_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
+                string nome = "CARGAPROD_" + DateTime.Now.ToString("yyyyMMddHHmmss");
+                Arquivo = Path.Combine(pasta, nome + ".txt");
+                // a second load in the same second keeps its own file
+                for (int n = 2; File.Exists(Arquivo); n++) Arquivo = Path.Combine(pasta, nome + "_" + n + ".txt");
 
                 if (exibirProgresso) { barra.Minimum = 0; barra.Maximum = produtos.Rows.Count; barra.Value = 0; }
                 StringBuilder carga = new StringBuilder();

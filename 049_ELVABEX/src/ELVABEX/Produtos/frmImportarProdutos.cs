@@ -81,8 +81,8 @@ namespace ELVABEX.Produtos
         #region Rotinas não genéricas
 
         /// <summary>
-        /// A name without a backslash is taken as relative to the application folder, so "prod.xml"
-        /// becomes StartupPath\prod.xml. Empty input returns false with an empty path.
+        /// A name without a backslash that is not rooted is taken as relative to the application
+        /// folder, so "prod.xml" becomes StartupPath\prod.xml. Empty input returns false with an empty path.
         /// </summary>
         private bool FileIsValid(string aFileName, out string aCompleteFileName)
         {
@@ -93,7 +93,7 @@ namespace ELVABEX.Produtos
             }
             else
             {
-                aCompleteFileName = (aFileName.IndexOf("\\") >= 0 ? aFileName : Application.StartupPath + "\\" + aFileName);
+                aCompleteFileName = (aFileName.IndexOf("\\") >= 0 || Path.IsPathRooted(aFileName) ? aFileName : Application.StartupPath + "\\" + aFileName);
                 return File.Exists(aCompleteFileName);
             }
         }

@@ -72,7 +72,7 @@ namespace ELVABEX.Produtos
             {
                 if (!p.editado) continue;
                 decimal margem = p.precoCusto > 0 ? ((p.precoVenda / p.precoCusto) - 1) * 100 : 0;
-                stcItensAlteracao itens = new stcItensAlteracao(p.precoEntrada, p.precoCusto, p.precoMed, p.precoVenda, margem, p.margParam, p.precoCusto);
+                stcItensAlteracao itens = new stcItensAlteracao(p.precoEntrada, p.precoCusto, p.precoMed, p.precoVenda, margem, p.margParam, p.precoCusto, p.precoVenda);
                 clsAlteracaoPrecos.Gravar(p.codBarra, itens, "", 0, tipo == enmTipoListaPreco.VENDA, true, tipo == enmTipoListaPreco.CUSTO);
                 clsAlteracaoPrecos.EnviarLote(p.codBarra);
             }
