@@ -489,8 +489,8 @@ namespace Reports
 
         public void GroupFooterBand1_AfterPrint(object sender, System.EventArgs e)
         {
-            // Counts footer prints within the current invoice. This runs after print, so
-            // BeforePrint of the next footer sees the count including the previous one.
+            // Counts footer prints within the current invoice. The engine raises it as it places
+            // the footer, before the footer's BeforePrint, so the first CFOP footer sees 1.
             cont++;
         }
 
@@ -502,8 +502,8 @@ namespace Reports
         public void GroupFooterBand1_BeforePrint(object sender, System.EventArgs e)
         {
             // The invoice identity cells t1 to t7 are shown only when cont is exactly 1. cont is
-            // reset to 0 by the invoice header and raised by one after each footer print, so this
-            // holds only after exactly one footer has printed since the last reset.
+            // reset to 0 by the invoice header and raised by one as each footer is placed, so this
+            // holds on the invoice's first CFOP footer.
             bool bug = cont == 1;
             ((Stimulsoft.Report.Components.StiComponent)(t1)).Enabled = bug;
             ((Stimulsoft.Report.Components.StiComponent)(t2)).Enabled = bug;

@@ -257,16 +257,34 @@ namespace Stimulsoft.Report
             foreach (var f in pageFooters) { f.InvokeBeginRender(); f.InvokeRendering(); Emit(f, false); f.InvokeEndRender(); }
         }
 
+        // A band that does not fit is rendered again on the next page: the report's state (SaveState) is taken
+        // before its print events and given back (RestoreState) before they are raised there.
         private void Emit(StiBand band, bool mayBreak)
         {
-            band.InvokeBeforePrint();
+            report.SaveState("Emit");
+            PrintEvents(band);
+            if (band.Enabled && mayBreak && rowsOnPage && y + band.Height > limit)
+            {
+                report.RestoreState("Emit");
+                ClosePage(); NewPage();
+                report.SaveState("Emit");
+                PrintEvents(band);
+            }
+            report.States.Drop("Emit");
             if (!band.Enabled) return;
-            if (mayBreak && rowsOnPage && y + band.Height > limit) { ClosePage(); NewPage(); }
             var rb = new StiRenderedBand { Band = band };
             Collect(band, rb);
             current.Bands.Add(rb);
             y += band.Height;
-            band.InvokeAfterPrint();
+            if (!(band is StiGroupFooterBand)) band.InvokeAfterPrint();
+        }
+
+        // A group footer's AfterPrint is raised as the engine places the footer, before its BeforePrint: a
+        // report counting footers there sees the one about to print counted.
+        private static void PrintEvents(StiBand band)
+        {
+            if (band is StiGroupFooterBand) band.InvokeAfterPrint();
+            band.InvokeBeforePrint();
         }
 
         private void Collect(StiContainer owner, StiRenderedBand rb)

@@ -49,6 +49,11 @@ namespace Stimulsoft.Report
         public bool PopBool(string s, object c, string k) => Pop(s, c, k) is bool v && v;
         public double PopDouble(string s, object c, string k) => Pop(s, c, k) is double v ? v : 0;
         public decimal PopDecimal(string s, object c, string k) => Pop(s, c, k) is decimal v ? v : 0;
+        /// <summary>Forgets the last values saved under stateName (the part was not rendered twice).</summary>
+        internal void Drop(string stateName)
+        {
+            foreach (var s in states.Where(p => p.Key.StartsWith(stateName + "\u0001") && p.Value.Count > 0)) s.Value.Pop();
+        }
     }
 
     public partial class StiReport : StiBase
