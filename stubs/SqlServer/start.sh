@@ -25,7 +25,7 @@ if ! sql -e "select 1" >/dev/null 2>&1; then
 fi
 if [ "$1" = "--reset" ] || ! sql -e "use LanveNex" >/dev/null 2>&1; then
   sql -e "DROP DATABASE IF EXISTS LanveNex; CREATE DATABASE LanveNex"
-  sql LanveNex < "$root/db/schema.sql"
-  sql LanveNex < "$root/db/seed.sql"
+  sql --default-character-set=utf8mb4 LanveNex < "$root/db/schema.sql"
+  sql --default-character-set=utf8mb4 LanveNex < "$root/db/seed.sql"
 fi
 echo "database stand-in on 127.0.0.1:$port, catalog LanveNex"

@@ -209,6 +209,23 @@ public class StockReportsTests
         Assert.DoesNotContain("EDU", text);
     }
 
+    // Issue 23: the seeded screens keep their accents where 017, 020 and 021 print a movement's origin.
+    [Fact]
+    public void OrigemSemeadaSaiComAcentos()
+    {
+        string tela = TestDb.Scalar("SELECT IDTELAS FROM CDTELAS WHERE NOME_TABELA = 'BONIFICACOES_ITENS'").ToString();
+        TestDb.Exec(Cadastro + Produto("T6M", "BONIFICADO M", 5, 1) +
+            "DELETE FROM MOV_ESTOQUE WHERE CODBARRA LIKE 'T6%'; DELETE FROM MOV_ESTOQUEDIARIO WHERE CODBARRA LIKE 'T6%'; " +
+            "INSERT INTO MOV_ESTOQUE (CODMOV_ESTOQUE, CODBARRA, DTMOVIMENTO, HRMOVIMENTO, TIPO, QTDE, ESTOATU, ESTOQUE_APOS_MOVIMENTO, OBS, IDTELAS, LOGINUSUARIO) " +
+            "VALUES (6110, 'T6M', '2026-03-10', '1900-01-01 10:00:00', 'E', 2, 3, 5, 'Bonus', " + tela + ", 'ANA'); " +
+            "INSERT INTO MOV_ESTOQUEDIARIO (IDMOV_ESTOQUEDIARIO, CODBARRA, DTMOVIMENTO, TIPO, QTDE, IDTELAS) VALUES (6110, 'T6M', '2026-03-10', 'E', 2, " + tela + ")");
+        Action<StiReport> origem = r => { Set(r, "CodOrigemDe", tela); Set(r, "CodOrigemAte", tela); }, fill = r => { Codigos(r); origem(r); };
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Analise_Diaria_de_Estoque.dll", r =>
+            { origem(r); Datas(r, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)); Set(r, "CodBarraDe", "T6M"); Set(r, "CodBarraAte", "T6M"); }));
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Movimentacao_Cronologica.dll", r => { fill(r); Datas(r, new DateTime(2026, 3, 10, 8, 0, 0), new DateTime(2026, 3, 10, 12, 0, 0)); }));
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Movimentacao_Detalhada.dll", r => { fill(r); OrdenarTudo(r); }));
+    }
+
     [Fact]
     public void DivergenciaInventarioComparesCountWithStock()
     {
