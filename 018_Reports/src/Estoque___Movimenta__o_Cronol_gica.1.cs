@@ -112,6 +112,7 @@ namespace Reports
             this.txtG1Conteudo = new Stimulsoft.Report.Components.StiText();
             this.txtG1Conteudo.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.txtG1Conteudo.Name = "txtG1Conteudo";
+            this.txtG1Conteudo.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.txtG1Conteudo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtG1Conteudo__GetValue);
             // 
             // txtG1Descricao
@@ -139,6 +140,7 @@ namespace Reports
             this.txtG2Conteudo = new Stimulsoft.Report.Components.StiText();
             this.txtG2Conteudo.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.txtG2Conteudo.Name = "txtG2Conteudo";
+            this.txtG2Conteudo.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.txtG2Conteudo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtG2Conteudo__GetValue);
             // 
             // txtG2Descricao
@@ -291,6 +293,7 @@ namespace Reports
             this.Text25 = new Stimulsoft.Report.Components.StiText();
             this.Text25.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text25.Name = "Text25";
+            this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
             // 
             // Container2
@@ -325,6 +328,7 @@ namespace Reports
             this.Text11 = new Stimulsoft.Report.Components.StiText();
             this.Text11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text11.Name = "Text11";
+            this.Text11.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
             // 
             // Text15
@@ -332,6 +336,7 @@ namespace Reports
             this.Text15 = new Stimulsoft.Report.Components.StiText();
             this.Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.Text15.Name = "Text15";
+            this.Text15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
             // 
             // Text16
@@ -339,6 +344,7 @@ namespace Reports
             this.Text16 = new Stimulsoft.Report.Components.StiText();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14, 0, 2, 0.4);
             this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
             // 
             // GF1
@@ -352,6 +358,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             // 
             // Container3
@@ -386,6 +393,7 @@ namespace Reports
             this.Text17 = new Stimulsoft.Report.Components.StiText();
             this.Text17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text17.Name = "Text17";
+            this.Text17.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
             // 
             // Text18
@@ -393,6 +401,7 @@ namespace Reports
             this.Text18 = new Stimulsoft.Report.Components.StiText();
             this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.Text18.Name = "Text18";
+            this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
             // 
             // Text20
@@ -400,6 +409,7 @@ namespace Reports
             this.Text20 = new Stimulsoft.Report.Components.StiText();
             this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14, 0, 2, 0.4);
             this.Text20.Name = "Text20";
+            this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
             // 
             // FooterBand1
@@ -420,6 +430,7 @@ namespace Reports
             this.Text29 = new Stimulsoft.Report.Components.StiText();
             this.Text29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 2, 0.4);
             this.Text29.Name = "Text29";
+            this.Text29.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
             // 
             // Text30

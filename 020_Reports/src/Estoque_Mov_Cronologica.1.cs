@@ -112,6 +112,7 @@ namespace Reports
             this.txtG1Conteudo = new Stimulsoft.Report.Components.StiText();
             this.txtG1Conteudo.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.txtG1Conteudo.Name = "txtG1Conteudo";
+            this.txtG1Conteudo.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.txtG1Conteudo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtG1Conteudo__GetValue);
             // 
             // txtG1Descricao
@@ -139,6 +140,7 @@ namespace Reports
             this.txtG2Conteudo = new Stimulsoft.Report.Components.StiText();
             this.txtG2Conteudo.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.txtG2Conteudo.Name = "txtG2Conteudo";
+            this.txtG2Conteudo.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.txtG2Conteudo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtG2Conteudo__GetValue);
             // 
             // txtG2Descricao
@@ -236,6 +238,7 @@ namespace Reports
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 2, 0.4);
             this.Text9.Name = "Text9";
+            this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
             // 
             // txtEstoAtu
@@ -291,6 +294,7 @@ namespace Reports
             this.Text25 = new Stimulsoft.Report.Components.StiText();
             this.Text25.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text25.Name = "Text25";
+            this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
             // 
             // Container2
@@ -359,6 +363,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             // 
             // Container3

@@ -107,6 +107,7 @@ namespace Reports
             this.Text16 = new Stimulsoft.Report.Components.StiText();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
             // 
             // Text21
@@ -267,6 +268,7 @@ namespace Reports
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.Text9.Name = "Text9";
+            this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
             // 
             // Text35
@@ -294,6 +296,7 @@ namespace Reports
             this.Text23 = new Stimulsoft.Report.Components.StiText();
             this.Text23.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 2, 0.4);
             this.Text23.Name = "Text23";
+            this.Text23.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
             // 
             // Text24
@@ -321,6 +324,7 @@ namespace Reports
             this.Text25 = new Stimulsoft.Report.Components.StiText();
             this.Text25.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 2, 0.4);
             this.Text25.Name = "Text25";
+            this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
             // 
             // Text28
@@ -348,6 +352,7 @@ namespace Reports
             this.Text29 = new Stimulsoft.Report.Components.StiText();
             this.Text29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 2, 0.4);
             this.Text29.Name = "Text29";
+            this.Text29.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
             // 
             // Text30

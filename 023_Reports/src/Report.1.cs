@@ -121,6 +121,7 @@ namespace Reports
             this.Text16 = new Stimulsoft.Report.Components.StiText();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
             // 
             // Text21
@@ -239,6 +240,7 @@ namespace Reports
             this.txtQtde = new Stimulsoft.Report.Components.StiText();
             this.txtQtde.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6, 0, 2, 0.4);
             this.txtQtde.Name = "txtQtde";
+            this.txtQtde.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.txtQtde.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtQtde__GetValue);
             // 
             // txtUsu
@@ -253,6 +255,7 @@ namespace Reports
             this.txtCustoTotal = new Stimulsoft.Report.Components.StiText();
             this.txtCustoTotal.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.txtCustoTotal.Name = "txtCustoTotal";
+            this.txtCustoTotal.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.txtCustoTotal.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtCustoTotal__GetValue);
             // 
             // txtEstoAnt
@@ -260,6 +263,7 @@ namespace Reports
             this.txtEstoAnt = new Stimulsoft.Report.Components.StiText();
             this.txtEstoAnt.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.txtEstoAnt.Name = "txtEstoAnt";
+            this.txtEstoAnt.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.txtEstoAnt.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtEstoAnt__GetValue);
             // 
             // txtCustoAnt
@@ -267,6 +271,7 @@ namespace Reports
             this.txtCustoAnt = new Stimulsoft.Report.Components.StiText();
             this.txtCustoAnt.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14, 0, 2, 0.4);
             this.txtCustoAnt.Name = "txtCustoAnt";
+            this.txtCustoAnt.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.txtCustoAnt.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtCustoAnt__GetValue);
             // 
             // GroupFooterBand1
@@ -294,6 +299,7 @@ namespace Reports
             this.txtTotEvCusto = new Stimulsoft.Report.Components.StiText();
             this.txtTotEvCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 2, 0.4);
             this.txtTotEvCusto.Name = "txtTotEvCusto";
+            this.txtTotEvCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.txtTotEvCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtTotEvCusto__GetValue);
             // 
             // txtTotEvQtde
@@ -301,6 +307,7 @@ namespace Reports
             this.txtTotEvQtde = new Stimulsoft.Report.Components.StiText();
             this.txtTotEvQtde.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6, 0, 2, 0.4);
             this.txtTotEvQtde.Name = "txtTotEvQtde";
+            this.txtTotEvQtde.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.txtTotEvQtde.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtTotEvQtde__GetValue);
             // 
             // txtTotEvEstoAnt
@@ -308,6 +315,7 @@ namespace Reports
             this.txtTotEvEstoAnt = new Stimulsoft.Report.Components.StiText();
             this.txtTotEvEstoAnt.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.txtTotEvEstoAnt.Name = "txtTotEvEstoAnt";
+            this.txtTotEvEstoAnt.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.txtTotEvEstoAnt.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtTotEvEstoAnt__GetValue);
             // 
             // txtTotEvCustoAnt
@@ -315,6 +323,7 @@ namespace Reports
             this.txtTotEvCustoAnt = new Stimulsoft.Report.Components.StiText();
             this.txtTotEvCustoAnt.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.txtTotEvCustoAnt.Name = "txtTotEvCustoAnt";
+            this.txtTotEvCustoAnt.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.txtTotEvCustoAnt.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.txtTotEvCustoAnt__GetValue);
             // 
             // Text14
@@ -349,6 +358,7 @@ namespace Reports
             this.Text2 = new Stimulsoft.Report.Components.StiText();
             this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 2, 0.4);
             this.Text2.Name = "Text2";
+            this.Text2.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
             // 
             // Text3
@@ -356,6 +366,7 @@ namespace Reports
             this.Text3 = new Stimulsoft.Report.Components.StiText();
             this.Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6, 0, 2, 0.4);
             this.Text3.Name = "Text3";
+            this.Text3.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
             // 
             // Text1
@@ -363,6 +374,7 @@ namespace Reports
             this.Text1 = new Stimulsoft.Report.Components.StiText();
             this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.Text1.Name = "Text1";
+            this.Text1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
             // 
             // Text4
@@ -370,6 +382,7 @@ namespace Reports
             this.Text4 = new Stimulsoft.Report.Components.StiText();
             this.Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text4.Name = "Text4";
+            this.Text4.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
             // 
             // Text15
@@ -404,6 +417,7 @@ namespace Reports
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 2, 0.4);
             this.Text9.Name = "Text9";
+            this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
             // 
             // Text10
@@ -411,6 +425,7 @@ namespace Reports
             this.Text10 = new Stimulsoft.Report.Components.StiText();
             this.Text10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6, 0, 2, 0.4);
             this.Text10.Name = "Text10";
+            this.Text10.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
             // 
             // Text8
@@ -418,6 +433,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             // 
             // Text11
@@ -425,6 +441,7 @@ namespace Reports
             this.Text11 = new Stimulsoft.Report.Components.StiText();
             this.Text11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text11.Name = "Text11";
+            this.Text11.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
             // 
             // Text17
@@ -506,6 +523,7 @@ namespace Reports
             this.Text26 = new Stimulsoft.Report.Components.StiText();
             this.Text26.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.Text26.Name = "Text26";
+            this.Text26.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
             // 
             // Text27

@@ -396,6 +396,7 @@ namespace Reports
             // 
             this.textPrecoCusto = new Stimulsoft.Report.Components.StiText();
             this.textPrecoCusto.Name = "textPrecoCusto";
+            this.textPrecoCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textPrecoCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 2, 0.4);
             this.textPrecoCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textPrecoCusto__GetValue);
             // 
@@ -403,6 +404,7 @@ namespace Reports
             // 
             this.textPrecoVenda = new Stimulsoft.Report.Components.StiText();
             this.textPrecoVenda.Name = "textPrecoVenda";
+            this.textPrecoVenda.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textPrecoVenda.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 2, 0.4);
             this.textPrecoVenda.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textPrecoVenda__GetValue);
             // 
@@ -426,6 +428,7 @@ namespace Reports
             // 
             this.textValorCusto = new Stimulsoft.Report.Components.StiText();
             this.textValorCusto.Name = "textValorCusto";
+            this.textValorCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.textValorCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorCusto__GetValue);
             // 
@@ -441,6 +444,7 @@ namespace Reports
             // 
             this.textValorVenda = new Stimulsoft.Report.Components.StiText();
             this.textValorVenda.Name = "textValorVenda";
+            this.textValorVenda.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorVenda.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.textValorVenda.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorVenda__GetValue);
             // 
@@ -497,6 +501,7 @@ namespace Reports
             // 
             this.Text41 = new Stimulsoft.Report.Components.StiText();
             this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 2, 0.4);
             this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             // 
@@ -511,6 +516,7 @@ namespace Reports
             // 
             this.Text46 = new Stimulsoft.Report.Components.StiText();
             this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
             // 
@@ -575,6 +581,7 @@ namespace Reports
             // 
             this.Text44 = new Stimulsoft.Report.Components.StiText();
             this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
             // 
@@ -582,6 +589,7 @@ namespace Reports
             // 
             this.Text45 = new Stimulsoft.Report.Components.StiText();
             this.Text45.Name = "Text45";
+            this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
             // 
@@ -632,6 +640,7 @@ namespace Reports
             // 
             this.Text51 = new Stimulsoft.Report.Components.StiText();
             this.Text51.Name = "Text51";
+            this.Text51.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text51.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 2, 0.4);
             this.Text51.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
             // 
@@ -639,6 +648,7 @@ namespace Reports
             // 
             this.Text52 = new Stimulsoft.Report.Components.StiText();
             this.Text52.Name = "Text52";
+            this.Text52.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text52.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12, 0, 2, 0.4);
             this.Text52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text52__GetValue);
             // 
@@ -675,6 +685,7 @@ namespace Reports
             // 
             this.Text59 = new Stimulsoft.Report.Components.StiText();
             this.Text59.Name = "Text59";
+            this.Text59.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text59.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6, 0, 2, 0.4);
             this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
             // 
@@ -682,6 +693,7 @@ namespace Reports
             // 
             this.Text60 = new Stimulsoft.Report.Components.StiText();
             this.Text60.Name = "Text60";
+            this.Text60.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text60.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 0, 2, 0.4);
             this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
             // 

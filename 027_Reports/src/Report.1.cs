@@ -341,6 +341,7 @@ namespace Reports
             this.textPrecoCusto = new Stimulsoft.Report.Components.StiText();
             this.textPrecoCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.textPrecoCusto.Name = "textPrecoCusto";
+            this.textPrecoCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textPrecoCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textPrecoCusto__GetValue);
             this.textPrecoCusto.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -349,6 +350,7 @@ namespace Reports
             this.textPrecoVenda = new Stimulsoft.Report.Components.StiText();
             this.textPrecoVenda.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.textPrecoVenda.Name = "textPrecoVenda";
+            this.textPrecoVenda.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textPrecoVenda.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textPrecoVenda__GetValue);
             this.textPrecoVenda.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -373,6 +375,7 @@ namespace Reports
             this.textValorCusto = new Stimulsoft.Report.Components.StiText();
             this.textValorCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
             this.textValorCusto.Name = "textValorCusto";
+            this.textValorCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorCusto__GetValue);
             this.textValorCusto.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -389,6 +392,7 @@ namespace Reports
             this.textValorVenda = new Stimulsoft.Report.Components.StiText();
             this.textValorVenda.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16.0D, 0D, 2.0D, 0.4D);
             this.textValorVenda.Name = "textValorVenda";
+            this.textValorVenda.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorVenda.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorVenda__GetValue);
             this.textValorVenda.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -427,6 +431,7 @@ namespace Reports
             this.Text41 = new Stimulsoft.Report.Components.StiText();
             this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             this.Text41.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -443,6 +448,7 @@ namespace Reports
             this.Text46 = new Stimulsoft.Report.Components.StiText();
             this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
             this.Text46.Font = new System.Drawing.Font("Arial", 8F);
             // 

@@ -317,6 +317,7 @@ namespace Reports
             this.textEstoAtu = new Stimulsoft.Report.Components.StiText();
             this.textEstoAtu.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.textEstoAtu.Name = "textEstoAtu";
+            this.textEstoAtu.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.textEstoAtu.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textEstoAtu__GetValue);
             this.textEstoAtu.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -333,6 +334,7 @@ namespace Reports
             this.textValorCusto = new Stimulsoft.Report.Components.StiText();
             this.textValorCusto.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.textValorCusto.Name = "textValorCusto";
+            this.textValorCusto.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorCusto.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorCusto__GetValue);
             this.textValorCusto.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -341,6 +343,7 @@ namespace Reports
             this.textValorVenda = new Stimulsoft.Report.Components.StiText();
             this.textValorVenda.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
             this.textValorVenda.Name = "textValorVenda";
+            this.textValorVenda.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.textValorVenda.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.textValorVenda__GetValue);
             this.textValorVenda.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -379,6 +382,7 @@ namespace Reports
             this.Text41 = new Stimulsoft.Report.Components.StiText();
             this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             this.Text41.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -395,6 +399,7 @@ namespace Reports
             this.Text46 = new Stimulsoft.Report.Components.StiText();
             this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
             this.Text46.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -457,6 +462,7 @@ namespace Reports
             this.Text44 = new Stimulsoft.Report.Components.StiText();
             this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
             this.Text44.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -465,6 +471,7 @@ namespace Reports
             this.Text45 = new Stimulsoft.Report.Components.StiText();
             this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
             this.Text45.Name = "Text45";
+            this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
             this.Text45.Font = new System.Drawing.Font("Arial", 8F);
             // 

@@ -317,6 +317,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             this.Text8.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -325,6 +326,7 @@ namespace Reports
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text9.Name = "Text9";
+            this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
             this.Text9.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -349,6 +351,7 @@ namespace Reports
             this.Text16 = new Stimulsoft.Report.Components.StiText();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
             this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
             this.Text16.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -357,6 +360,7 @@ namespace Reports
             this.Text18 = new Stimulsoft.Report.Components.StiText();
             this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0D, 0D, 2.0D, 0.4D);
             this.Text18.Name = "Text18";
+            this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
             this.Text18.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -403,6 +407,7 @@ namespace Reports
             this.Text41 = new Stimulsoft.Report.Components.StiText();
             this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             this.Text41.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -419,6 +424,7 @@ namespace Reports
             this.Text46 = new Stimulsoft.Report.Components.StiText();
             this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
             this.Text46.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -489,6 +495,7 @@ namespace Reports
             this.Text44 = new Stimulsoft.Report.Components.StiText();
             this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
             this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
             this.Text44.Font = new System.Drawing.Font("Arial", 8F);
             // 

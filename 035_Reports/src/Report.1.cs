@@ -309,6 +309,7 @@ namespace Reports
             this.Text17 = new Stimulsoft.Report.Components.StiText();
             this.Text17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text17.Name = "Text17";
+            this.Text17.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
             this.Text17.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -317,6 +318,7 @@ namespace Reports
             this.Text19 = new Stimulsoft.Report.Components.StiText();
             this.Text19.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text19.Name = "Text19";
+            this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
             this.Text19.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -341,6 +343,7 @@ namespace Reports
             this.Text23 = new Stimulsoft.Report.Components.StiText();
             this.Text23.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
             this.Text23.Name = "Text23";
+            this.Text23.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
             this.Text23.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -349,6 +352,7 @@ namespace Reports
             this.Text24 = new Stimulsoft.Report.Components.StiText();
             this.Text24.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0D, 0D, 2.0D, 0.4D);
             this.Text24.Name = "Text24";
+            this.Text24.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
             this.Text24.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -395,6 +399,7 @@ namespace Reports
             this.Text41 = new Stimulsoft.Report.Components.StiText();
             this.Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             this.Text41.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -411,6 +416,7 @@ namespace Reports
             this.Text46 = new Stimulsoft.Report.Components.StiText();
             this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
             this.Text46.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -481,6 +487,7 @@ namespace Reports
             this.Text44 = new Stimulsoft.Report.Components.StiText();
             this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10.0D, 0D, 2.0D, 0.4D);
             this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
             this.Text44.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -489,6 +496,7 @@ namespace Reports
             this.Text45 = new Stimulsoft.Report.Components.StiText();
             this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
             this.Text45.Name = "Text45";
+            this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
             this.Text45.Font = new System.Drawing.Font("Arial", 8F);
             // 

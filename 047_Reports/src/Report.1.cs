@@ -144,6 +144,7 @@ namespace Reports
             this.Text19 = new Stimulsoft.Report.Components.StiText();
             this.Text19.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text19.Name = "Text19";
+            this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
             this.Text19.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -176,6 +177,7 @@ namespace Reports
             this.Text20 = new Stimulsoft.Report.Components.StiText();
             this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.0D, 0D, 2.0D, 0.4D);
             this.Text20.Name = "Text20";
+            this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
             this.Text20.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -258,6 +260,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             this.Text8.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -266,6 +269,7 @@ namespace Reports
             this.Text16 = new Stimulsoft.Report.Components.StiText();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
             this.Text16.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -274,6 +278,7 @@ namespace Reports
             this.Text15 = new Stimulsoft.Report.Components.StiText();
             this.Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text15.Name = "Text15";
+            this.Text15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
             this.Text15.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -401,6 +406,7 @@ namespace Reports
             this.Text29 = new Stimulsoft.Report.Components.StiText();
             this.Text29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(20.0D, 0D, 2.0D, 0.4D);
             this.Text29.Name = "Text29";
+            this.Text29.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
             this.Text29.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -444,6 +450,7 @@ namespace Reports
             this.Text43 = new Stimulsoft.Report.Components.StiText();
             this.Text43.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text43.Name = "Text43";
+            this.Text43.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
             this.Text43.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -452,6 +459,7 @@ namespace Reports
             this.Text44 = new Stimulsoft.Report.Components.StiText();
             this.Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
             this.Text44.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -460,6 +468,7 @@ namespace Reports
             this.Text45 = new Stimulsoft.Report.Components.StiText();
             this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text45.Name = "Text45";
+            this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
             this.Text45.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -581,6 +590,7 @@ namespace Reports
             this.Text27 = new Stimulsoft.Report.Components.StiText();
             this.Text27.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(18.0D, 0D, 2.0D, 0.4D);
             this.Text27.Name = "Text27";
+            this.Text27.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
             this.Text27.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -589,6 +599,7 @@ namespace Reports
             this.Text48 = new Stimulsoft.Report.Components.StiText();
             this.Text48.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(20.0D, 0D, 2.0D, 0.4D);
             this.Text48.Name = "Text48";
+            this.Text48.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
             this.Text48.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -647,6 +658,7 @@ namespace Reports
             this.Text58 = new Stimulsoft.Report.Components.StiText();
             this.Text58.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text58.Name = "Text58";
+            this.Text58.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text58.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
             this.Text58.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -655,6 +667,7 @@ namespace Reports
             this.Text59 = new Stimulsoft.Report.Components.StiText();
             this.Text59.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text59.Name = "Text59";
+            this.Text59.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
             this.Text59.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -663,6 +676,7 @@ namespace Reports
             this.Text60 = new Stimulsoft.Report.Components.StiText();
             this.Text60.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0D, 0D, 2.0D, 0.4D);
             this.Text60.Name = "Text60";
+            this.Text60.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
             this.Text60.Font = new System.Drawing.Font("Arial", 8F);
             // 

@@ -197,6 +197,7 @@ namespace Reports
             this.Text1 = new Stimulsoft.Report.Components.StiText();
             this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0D, 0D, 2.0D, 0.4D);
             this.Text1.Name = "Text1";
+            this.Text1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
             this.Text1.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -221,6 +222,7 @@ namespace Reports
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.0D, 0D, 2.0D, 0.4D);
             this.Text9.Name = "Text9";
+            this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
             this.Text9.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -249,6 +251,7 @@ namespace Reports
             this.Text17 = new Stimulsoft.Report.Components.StiText();
             this.Text17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
             this.Text17.Name = "Text17";
+            this.Text17.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
             this.Text17.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -257,6 +260,7 @@ namespace Reports
             this.Text18 = new Stimulsoft.Report.Components.StiText();
             this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text18.Name = "Text18";
+            this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
             this.Text18.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -285,6 +289,7 @@ namespace Reports
             this.Text20 = new Stimulsoft.Report.Components.StiText();
             this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
             this.Text20.Name = "Text20";
+            this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
             this.Text20.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -293,6 +298,7 @@ namespace Reports
             this.Text21 = new Stimulsoft.Report.Components.StiText();
             this.Text21.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text21.Name = "Text21";
+            this.Text21.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
             this.Text21.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -315,6 +321,7 @@ namespace Reports
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.0D, 0D, 2.0D, 0.4D);
             this.Text8.Name = "Text8";
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, false, " ");
             this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
             this.Text8.Font = new System.Drawing.Font("Arial", 8F);
             // 
@@ -323,6 +330,7 @@ namespace Reports
             this.Text11 = new Stimulsoft.Report.Components.StiText();
             this.Text11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.0D, 0D, 2.0D, 0.4D);
             this.Text11.Name = "Text11";
+            this.Text11.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
             this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
             this.Text11.Font = new System.Drawing.Font("Arial", 8F);
             // 

@@ -90,8 +90,9 @@ namespace Stimulsoft.Report.Components.TextFormats
         public string StringFormat { get; set; }
         public StiDateFormatService() : this("d", " ") { }
         public StiDateFormatService(string stringFormat, string nullDisplay) { StringFormat = stringFormat; NullDisplay = nullDisplay; }
+        // DateTime.MinValue is a database null that the report's column getter converted (ChangeType): it shows NullDisplay.
         protected override string FormatValue(object value)
-            => value is DateTime d ? d.ToString(StringFormat, CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture);
+            => value is DateTime d ? (d == DateTime.MinValue ? NullDisplay : d.ToString(StringFormat, CultureInfo.CurrentCulture)) : Convert.ToString(value, CultureInfo.CurrentCulture);
     }
 
     public partial class StiCustomFormatService : StiFormatService

@@ -84,8 +84,9 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Produtos_Geral_por_Fornecedor.dll", With("CodFornDe", "701", "CodFornAte", "701", "ButtonControl1", "click", "btOk", "click"));
         Assert.Contains("FORNECEDOR TESTE", text);
-        Assert.Contains("7001 | PRODUTO NEGATIVO", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | 10,00 | 15,00 | -3,000 | UN | -30,00 | 1,000 | -45,00", text);
         Assert.Contains("Nr. de Registros: 2 | Total Geral..:", text);
+        Assert.DoesNotContain(",0000", text);   // prices and totals in the report's formats (issue 23)
     }
 
     [Fact]
@@ -93,7 +94,8 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Produtos_Geral_por_Estoque.dll", With("CodTipoEstDe", "701", "CodTipoEstAte", "701", "Operador", ">", "Condicao", "0", "ButtonControl1", "click", "btOk", "click"));
         Assert.Contains("LOJA TESTE", text);
-        Assert.Contains("7002 | PRODUTO POSITIVO | 8,000", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 8,000 | UN | 16,00 | 24,00", text);
+        Assert.DoesNotContain(",0000", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
     }
 
@@ -101,9 +103,10 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void EstoqueMaiorQueZeroListsOnlyPositiveStock()
     {
         string text = Exibir("Estoque_Produtos_MaiorZero.dll", With("ButtonControl1", "click"));
-        Assert.Contains("7002 | PRODUTO POSITIVO", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 2,00 | 3,00 | 8,000", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
         Assert.DoesNotContain("PRODUTO FORA", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -119,8 +122,9 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void AcimaDoIdealListsStockAboveTheIdeal()
     {
         string text = Exibir("Estoque_Produtos_Acima_do_Ideal.dll", With("ButtonControl1", "click"));
-        Assert.Contains("7002 | PRODUTO POSITIVO", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 2,00 | 3,00 | 8,000 | UN | 16,00 | 24,00", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -136,9 +140,10 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void PromocoesCadastradasListsThePeriodsPromotions()
     {
         string text = Exibir("Promocoes_Cadastradas.dll", "DataInicial", "2026-01-15", "DataFinal", "2026-02-15", "ButtonControl1", "click");
-        Assert.Contains("PROMO VERAO | 701", text);
-        Assert.Contains("7001 | PRODUTO NEGATIVO", text);
-        Assert.Contains("PROMO SEM FIM", text);
+        Assert.Contains("PROMO VERAO | 701 | 01/02/2026 | Promoção..: | Início..: | Término..: | 10/02/2026", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | 15,00 | 16,67 | 12,50", text);
+        Assert.Contains("PROMO SEM FIM | 702 | 01/02/2026 | Promoção..: | Início..: | Término..: | Obs..:", text);   // no end date
+        Assert.DoesNotContain("01/01/0001", text);
     }
 
     [Fact]
@@ -153,6 +158,8 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Vendas_PDV_Itens_Sintetico.dll", "DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "CodGeneroDe", "701", "CodGeneroAte", "701", "ButtonControl1", "click");
         Assert.Contains("7001 | PRODUTO NEGATIVO", text);
-        Assert.Contains("Registros: 2 | 6,000 | 44,0000000", text);
+        Assert.Contains("4,000 | 7001 | PRODUTO NEGATIVO | 40,00", text);
+        Assert.Contains("Registros: 2 | 6,000 | 44,00", text);
+        Assert.DoesNotContain(",0000", text);
     }
 }

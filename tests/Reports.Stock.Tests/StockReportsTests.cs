@@ -111,8 +111,9 @@ public class StockReportsTests
     {
         TestDb.Exec(Cadastro + Produto("T6C", "ABAIXO C", 2, 10) + Produto("T6D", "ACIMA D", 20, 10));
         string text = Run("Estoque_Abaixo_do_Minimo.dll", Faixas);
-        Assert.Contains("ABAIXO C", text);
+        Assert.Contains("2,50 | 4,00 | 5,00 | UN | 8,00 | 10,000", text);   // in the report's formats (issue 23)
         Assert.DoesNotContain("ACIMA D", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -155,6 +156,8 @@ public class StockReportsTests
         Assert.Contains("09:15:00", text);
         Assert.Contains("ATRIBUIÇÃO DE ESTOQUE", text);
         Assert.DoesNotContain("10:00:00", text);
+        Assert.Contains("10/03/2026 | Dt. Movimento:", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -171,6 +174,8 @@ public class StockReportsTests
         });
         Assert.Contains("08:30:00", text);
         Assert.DoesNotContain("18:45:00", text);
+        Assert.Contains("10/03/2026 | Dt. Movimento:", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -187,6 +192,8 @@ public class StockReportsTests
         });
         Assert.Contains("Compra nota 15", text);
         Assert.DoesNotContain("Ajuste", text);
+        Assert.Contains("11/03/2026 | Dt. Movimento..:", text);
+        Assert.Contains("22,50 | Total Custo..:", text);
     }
 
     [Fact]
@@ -204,7 +211,8 @@ public class StockReportsTests
             OrdenarTudo(r);
         });
         Assert.Contains("MANUAL L", text);
-        Assert.Contains("CARLA", text);
+        Assert.Contains("11/03/2026 | Dt. Movimento..:", text);
+        Assert.Contains("T6L | MANUAL L | UN | 4,000 | CARLA | 10,00 | 0,000 | 0,00", text);
         Assert.DoesNotContain("DANI", text);
         Assert.DoesNotContain("EDU", text);
     }
