@@ -33,11 +33,10 @@ DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE=701;
 INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE,DESCRICAO,INATIVO) VALUES (701,'LOJA TESTE','N');
 DELETE FROM CDESTOQUE WHERE CODBARRA IN ('7001','7002');
 INSERT INTO CDESTOQUE (CODBARRA,IDCDTIPOESTOQUE,QTDE) VALUES ('7001',701,-3),('7002',701,8);
-DELETE FROM CDTELAS WHERE IDTELAS IN (701,702);
-INSERT INTO CDTELAS (IDTELAS,DESCRICAO) VALUES (701,'ENTRADA DE NOTAS'),(702,'PDV');
+SET @nf = (SELECT IDTELAS FROM CDTELAS WHERE NOME_TABELA='NFENTRADAITEM'), @pdv = (SELECT IDTELAS FROM CDTELAS WHERE NOME_TABELA='VDAPDVITEM');
 DELETE FROM MOV_ESTOQUE WHERE CODBARRA IN ('7001','7002');
 INSERT INTO MOV_ESTOQUE (CODMOV_ESTOQUE,CODBARRA,TIPO,QTDE,DTMOVIMENTO,ESTOATU,ESTOQUE_APOS_MOVIMENTO,IDTELAS) VALUES
- (70001,'7001','E',10,'2026-01-05',5,15,701),(70002,'7001','S',4,'2026-01-06',15,11,702),(70003,'7002','S',2,'2026-01-06',10,8,702);
+ (70001,'7001','E',10,'2026-01-05',5,15,@nf),(70002,'7001','S',4,'2026-01-06',15,11,@pdv),(70003,'7002','S',2,'2026-01-06',10,8,@pdv);
 DELETE FROM CDPROMOCAOITEM WHERE CODPROMO IN (701,702); DELETE FROM CDPROMOCAO WHERE CODPROMO IN (701,702);
 INSERT INTO CDPROMOCAO (CODPROMO,DATADE,DATAATE,OBS) VALUES (701,'2026-02-01','2026-02-10','PROMO VERAO'),(702,'2026-02-01',NULL,'PROMO SEM FIM');
 INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.5),(702,'7002',2.5);");
@@ -85,8 +84,9 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Produtos_Geral_por_Fornecedor.dll", With("CodFornDe", "701", "CodFornAte", "701", "ButtonControl1", "click", "btOk", "click"));
         Assert.Contains("FORNECEDOR TESTE", text);
-        Assert.Contains("7001 | PRODUTO NEGATIVO", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | 10,00 | 15,00 | -3,000 | UN | -30,00 | 1,000 | -45,00", text);
         Assert.Contains("Nr. de Registros: 2 | Total Geral..:", text);
+        Assert.DoesNotContain(",0000", text);   // prices and totals in the report's formats (issue 23)
     }
 
     [Fact]
@@ -94,7 +94,8 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Produtos_Geral_por_Estoque.dll", With("CodTipoEstDe", "701", "CodTipoEstAte", "701", "Operador", ">", "Condicao", "0", "ButtonControl1", "click", "btOk", "click"));
         Assert.Contains("LOJA TESTE", text);
-        Assert.Contains("7002 | PRODUTO POSITIVO | 8,000", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 8,000 | UN | 16,00 | 24,00", text);
+        Assert.DoesNotContain(",0000", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
     }
 
@@ -102,9 +103,10 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void EstoqueMaiorQueZeroListsOnlyPositiveStock()
     {
         string text = Exibir("Estoque_Produtos_MaiorZero.dll", With("ButtonControl1", "click"));
-        Assert.Contains("7002 | PRODUTO POSITIVO", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 2,00 | 3,00 | 8,000", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
         Assert.DoesNotContain("PRODUTO FORA", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -120,8 +122,9 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void AcimaDoIdealListsStockAboveTheIdeal()
     {
         string text = Exibir("Estoque_Produtos_Acima_do_Ideal.dll", With("ButtonControl1", "click"));
-        Assert.Contains("7002 | PRODUTO POSITIVO", text);
+        Assert.Contains("7002 | PRODUTO POSITIVO | 2,00 | 3,00 | 8,000 | UN | 16,00 | 24,00", text);
         Assert.DoesNotContain("PRODUTO NEGATIVO", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -137,9 +140,10 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     public void PromocoesCadastradasListsThePeriodsPromotions()
     {
         string text = Exibir("Promocoes_Cadastradas.dll", "DataInicial", "2026-01-15", "DataFinal", "2026-02-15", "ButtonControl1", "click");
-        Assert.Contains("PROMO VERAO | 701", text);
-        Assert.Contains("7001 | PRODUTO NEGATIVO", text);
-        Assert.Contains("PROMO SEM FIM", text);
+        Assert.Contains("PROMO VERAO | 701 | 01/02/2026 | Promoção..: | Início..: | Término..: | 10/02/2026", text);
+        Assert.Contains("7001 | PRODUTO NEGATIVO | 15,00 | 16,67 | 12,50", text);
+        Assert.Contains("PROMO SEM FIM | 702 | 01/02/2026 | Promoção..: | Início..: | Término..: | Obs..:", text);   // no end date
+        Assert.DoesNotContain("01/01/0001", text);
     }
 
     [Fact]
@@ -154,6 +158,8 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Vendas_PDV_Itens_Sintetico.dll", "DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "CodGeneroDe", "701", "CodGeneroAte", "701", "ButtonControl1", "click");
         Assert.Contains("7001 | PRODUTO NEGATIVO", text);
-        Assert.Contains("Registros: 2 | 6,000 | 44,0000000", text);
+        Assert.Contains("4,000 | 7001 | PRODUTO NEGATIVO | 40,00", text);
+        Assert.Contains("Registros: 2 | 6,000 | 44,00", text);
+        Assert.DoesNotContain(",0000", text);
     }
 }

@@ -111,8 +111,9 @@ public class StockReportsTests
     {
         TestDb.Exec(Cadastro + Produto("T6C", "ABAIXO C", 2, 10) + Produto("T6D", "ACIMA D", 20, 10));
         string text = Run("Estoque_Abaixo_do_Minimo.dll", Faixas);
-        Assert.Contains("ABAIXO C", text);
+        Assert.Contains("2,50 | 4,00 | 5,00 | UN | 8,00 | 10,000", text);   // in the report's formats (issue 23)
         Assert.DoesNotContain("ACIMA D", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -155,6 +156,8 @@ public class StockReportsTests
         Assert.Contains("09:15:00", text);
         Assert.Contains("ATRIBUIÇÃO DE ESTOQUE", text);
         Assert.DoesNotContain("10:00:00", text);
+        Assert.Contains("10/03/2026 | Dt. Movimento:", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -171,6 +174,8 @@ public class StockReportsTests
         });
         Assert.Contains("08:30:00", text);
         Assert.DoesNotContain("18:45:00", text);
+        Assert.Contains("10/03/2026 | Dt. Movimento:", text);
+        Assert.DoesNotContain(",0000", text);
     }
 
     [Fact]
@@ -187,6 +192,8 @@ public class StockReportsTests
         });
         Assert.Contains("Compra nota 15", text);
         Assert.DoesNotContain("Ajuste", text);
+        Assert.Contains("11/03/2026 | Dt. Movimento..:", text);
+        Assert.Contains("22,50 | Total Custo..:", text);
     }
 
     [Fact]
@@ -204,9 +211,27 @@ public class StockReportsTests
             OrdenarTudo(r);
         });
         Assert.Contains("MANUAL L", text);
-        Assert.Contains("CARLA", text);
+        Assert.Contains("11/03/2026 | Dt. Movimento..:", text);
+        Assert.Contains("T6L | MANUAL L | UN | 4,000 | CARLA | 10,00 | 0,000 | 0,00", text);
         Assert.DoesNotContain("DANI", text);
         Assert.DoesNotContain("EDU", text);
+    }
+
+    // Issue 23: the seeded screens keep their accents where 017, 020 and 021 print a movement's origin.
+    [Fact]
+    public void OrigemSemeadaSaiComAcentos()
+    {
+        string tela = TestDb.Scalar("SELECT IDTELAS FROM CDTELAS WHERE NOME_TABELA = 'BONIFICACOES_ITENS'").ToString();
+        TestDb.Exec(Cadastro + Produto("T6M", "BONIFICADO M", 5, 1) +
+            "DELETE FROM MOV_ESTOQUE WHERE CODBARRA LIKE 'T6%'; DELETE FROM MOV_ESTOQUEDIARIO WHERE CODBARRA LIKE 'T6%'; " +
+            "INSERT INTO MOV_ESTOQUE (CODMOV_ESTOQUE, CODBARRA, DTMOVIMENTO, HRMOVIMENTO, TIPO, QTDE, ESTOATU, ESTOQUE_APOS_MOVIMENTO, OBS, IDTELAS, LOGINUSUARIO) " +
+            "VALUES (6110, 'T6M', '2026-03-10', '1900-01-01 10:00:00', 'E', 2, 3, 5, 'Bonus', " + tela + ", 'ANA'); " +
+            "INSERT INTO MOV_ESTOQUEDIARIO (IDMOV_ESTOQUEDIARIO, CODBARRA, DTMOVIMENTO, TIPO, QTDE, IDTELAS) VALUES (6110, 'T6M', '2026-03-10', 'E', 2, " + tela + ")");
+        Action<StiReport> origem = r => { Set(r, "CodOrigemDe", tela); Set(r, "CodOrigemAte", tela); }, fill = r => { Codigos(r); origem(r); };
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Analise_Diaria_de_Estoque.dll", r =>
+            { origem(r); Datas(r, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)); Set(r, "CodBarraDe", "T6M"); Set(r, "CodBarraAte", "T6M"); }));
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Movimentacao_Cronologica.dll", r => { fill(r); Datas(r, new DateTime(2026, 3, 10, 8, 0, 0), new DateTime(2026, 3, 10, 12, 0, 0)); }));
+        Assert.Contains("BONIFICAÇÕES", Run("Estoque_Movimentacao_Detalhada.dll", r => { fill(r); OrdenarTudo(r); }));
     }
 
     [Fact]
