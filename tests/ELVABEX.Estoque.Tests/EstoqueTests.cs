@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ELVABEX;
 using ELVABEX.Estoque;
@@ -42,6 +43,34 @@ public class EstoqueTests
         Run(f, () => { f.txtCodBarra.Text = "TE001"; f.txtQtde.Text = "3"; f.txtObs.Text = "acerto"; });
         Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE001'")));
         Assert.Equal(5, Convert.ToInt32(Scalar("SELECT IDTELAS FROM MOV_ESTOQUE WHERE CODBARRA = 'TE001' AND TIPO = 'E'")));
+    }
+
+    [Fact]
+    public void Transferencia_moves_stock_between_the_chosen_types()
+    {
+        Produto("TE016", 10);
+        TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972); INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (971, 'LOJA', 'N'), (972, 'DEPOSITO', 'N');" +
+                    "DELETE FROM CDESTOQUE WHERE CODBARRA = 'TE016'; INSERT INTO CDESTOQUE (CODBARRA, IDCDTIPOESTOQUE, QTDE, IDCDESTOQUE) VALUES ('TE016', 971, 10, 97016); UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 971");
+        Global.par.Compras.Open();
+        try
+        {
+            var f = new frmTransferenciaEstoque();
+            Run(f, () =>
+            {
+                f.txtCodBarra.Text = "TE016";
+                Invoke(f, "PesquisaProduto", false, "TE016");
+                Set(f, "cbDe", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 971));
+                Set(f, "cbPara", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 972));
+                Set(f, "txtQtde", c => c.Text = "4");
+            });
+        }
+        finally
+        {
+            TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0; DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972)");
+            Global.par.Compras.Open();
+        }
+        Assert.Equal("971 6.000 0|972 4.000 0", Convert.ToString(Scalar("SELECT GROUP_CONCAT(E.IDCDTIPOESTOQUE, ' ', E.QTDE, ' ', M.IDREF ORDER BY E.IDCDTIPOESTOQUE SEPARATOR '|') " +
+            "FROM CDESTOQUE E JOIN MOV_ESTOQUE M ON M.CODBARRA = E.CODBARRA AND M.IDCDTIPOESTOQUE = E.IDCDTIPOESTOQUE WHERE E.CODBARRA = 'TE016'")));
     }
 
     [Fact]

@@ -342,8 +342,8 @@ namespace ELVABEX.Estoque
                             // The exit from the source is recorded before the entry into the
                             // destination. Both use the same description and movement type, so the
                             // pair can be matched as one transfer.
-                            Global.Alterar_Estoque(codBarra, QtdTransf, "Transferência de Estoque", TipoMovimentacao.Saida, "MOV_ESTOQUE", ((cls_Estoque)cbDe.SelectedItem).IdCdTipoEstoque);
-                            Global.Alterar_Estoque(codBarra, QtdTransf, "Transferência de Estoque", TipoMovimentacao.Entrada, "MOV_ESTOQUE", ((cls_Estoque)cbPara.SelectedItem).IdCdTipoEstoque);
+                            Global.Alterar_Estoque(codBarra, QtdTransf, "Transferência de Estoque", TipoMovimentacao.Saida, "MOV_ESTOQUE", aTipoEstoque: ((cls_Estoque)cbDe.SelectedItem).IdCdTipoEstoque);
+                            Global.Alterar_Estoque(codBarra, QtdTransf, "Transferência de Estoque", TipoMovimentacao.Entrada, "MOV_ESTOQUE", aTipoEstoque: ((cls_Estoque)cbPara.SelectedItem).IdCdTipoEstoque);
                             // Restarting clears the barcode, so the same transfer cannot be
                             // confirmed twice without loading the product again.
                             btnReiniciar_Click(this, new EventArgs());
