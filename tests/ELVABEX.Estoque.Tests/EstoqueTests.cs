@@ -85,13 +85,15 @@ public class EstoqueTests
         Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM MOV_ESTOQUE WHERE CODBARRA = 'TE003'")));
     }
 
-    [Fact]
-    public void Coleta_is_imported_by_its_layout()
+    [Theory]
+    [InlineData("1, 2, 3, 6, 9, 5, 'N', ''", "01TE004  03,50|01TE004  01,00|")]
+    [InlineData("0, 0, 0, 0, 0, 0, 'S', ';'", "01;TE004;03,50|TE004;1,00|")] // delimited: the register zeroes the positions
+    public void Coleta_is_imported_by_its_layout(string layout, string linhas)
     {
         TestDb.Exec("DELETE FROM CDCOLETLAY WHERE IDCDCOLETLAY = 9701; INSERT INTO CDCOLETLAY (IDCDCOLETLAY, DESCRICAO, POS_CODLOJA, TAM_CODLOJA, POS_CODBARRA, TAM_CODBARRA, POS_QTDE, TAM_QTDE, DELIMITA, DELIMITADOR, INATIVO, VIRGULA) " +
-                    "VALUES (9701, 'TESTE', 1, 2, 3, 6, 9, 5, 'N', '', 'N', ',')");
+                    "VALUES (9701, 'TESTE', " + layout + ", 'N', ',')");
         string arq = Path.GetTempFileName();
-        File.WriteAllLines(arq, new[] { "01TE004  03,50", "01TE004  01,00", "" });
+        File.WriteAllLines(arq, linhas.Split('|'));
         var f = new frmColetor_Import();
         Run(f, () => { f.cmbLayout.SelectedValue = 9701; f.txtArquivo.Text = arq; });
         Assert.Equal(4.5m, Convert.ToDecimal(Scalar("SELECT SUM(QTDE) FROM COLETOR_IMPORT WHERE CODBARRA = 'TE004'")));

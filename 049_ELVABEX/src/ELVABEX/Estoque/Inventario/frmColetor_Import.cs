@@ -12,8 +12,9 @@ namespace ELVABEX.Estoque.Inventario
 {
     /// <summary>
     /// Imports a data-collector file into COLETOR_IMPORT (read by the collected-items divergence
-    /// report), each line cut by the chosen CDCOLETLAY layout: by delimiter (POS = field number) or by
-    /// position and length (POS counts from 1). VIRGULA is the quantity's decimal separator.
+    /// report), each line cut by the chosen CDCOLETLAY layout: by delimiter (fields in the register's order,
+    /// store code, barcode, quantity; the register zeroes their positions) or by position and length (POS
+    /// counts from 1). VIRGULA is the quantity's decimal separator.
     /// </summary>
     public class frmColetor_Import : mdlBaseEdit
     {
@@ -41,8 +42,9 @@ namespace ELVABEX.Estoque.Inventario
         {
             if (lay.DELIMITA)
             {
+                // Counted from the line's end (-1 quantity, -2 barcode), as the store code may be left out.
                 string[] campos = linha.Split(new[] { lay.DELIMITADOR }, StringSplitOptions.None);
-                return pos >= 1 && pos <= campos.Length ? campos[pos - 1].Trim() : "";
+                return campos.Length + pos >= 0 ? campos[campos.Length + pos].Trim() : "";
             }
             if (pos < 1 || pos > linha.Length) return "";
             return linha.Substring(pos - 1, Math.Min(tam, linha.Length - pos + 1)).Trim();
@@ -62,9 +64,9 @@ namespace ELVABEX.Estoque.Inventario
             int n = 0;
             foreach (string linha in File.ReadAllLines(txtArquivo.Text))
             {
-                string cod = Campo(linha, lay, lay.POS_CODBARRA, lay.TAM_CODBARRA);
+                string cod = Campo(linha, lay, lay.DELIMITA ? -2 : lay.POS_CODBARRA, lay.TAM_CODBARRA);
                 if (cod == "") continue;
-                string qtde = Campo(linha, lay, lay.POS_QTDE, lay.TAM_QTDE);
+                string qtde = Campo(linha, lay, lay.DELIMITA ? -1 : lay.POS_QTDE, lay.TAM_QTDE);
                 if (!string.IsNullOrEmpty(lay.VIRGULA)) qtde = qtde.Replace(lay.VIRGULA, ".");
                 decimal q;
                 decimal.TryParse(qtde, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out q);
