@@ -268,8 +268,10 @@ public class EstoqueTests
         Assert.Equal(3m, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012' AND DATA = '2026-05-31'")));
     }
 
-    [Fact]
-    public void Inventario_edit_saves_the_changed_cell()
+    [Theory]
+    [InlineData("5", 5)]
+    [InlineData("abc", 3)] // refused on screen: the stock stays
+    public void Inventario_edit_saves_the_changed_cell(string valor, int estoque)
     {
         Inventario();
         var f = new frmEdicaoInventario();
@@ -281,13 +283,13 @@ public class EstoqueTests
             foreach (DataGridViewRow r in dgv.Rows)
                 if ((string)r.Cells[2].Value == "TE012") dgv.CurrentCell = r.Cells[7];
             Invoke(f, "salvarDadosAnteriores");
-            dgv.CurrentCell.Value = 5m;
+            dgv.CurrentCell.Value = valor;
             Invoke(f, "salvarDadosAtuais");
             f.btnConfirmar.PerformClick();
             return true;
         }))
             Global.TelaDados(ref code, "", f);
-        Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
+        Assert.Equal(estoque, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
     }
 
     [Fact]

@@ -287,8 +287,9 @@ namespace ELVABEX.Estoque
         {
             showError();
             // Returns the cell to its last accepted value, or to the original value if it was
-            // never changed.
+            // never changed; then it has no edit left to save.
             dgvInventario.CurrentCell.Value = (CI.vlrAtual == null) ? CI.vlrAnterior : CI.vlrAtual;
+            if (CI.vlrAtual == null) lstInventario.Remove(CI);
         }
 
         /// <summary>
