@@ -214,11 +214,12 @@ public class EstoqueTests
     public void Alteracao_de_preco_por_nota_saves_the_changed_item()
     {
         Produto("TE009", 0);
-        TestDb.Exec("UPDATE CDPRODUTOS SET PRECOCUSTO = 5, PRECOVEND = 10, MARGBRUT = 100 WHERE CODBARRA = 'TE009';" +
+        Produto("TE017", 0);
+        TestDb.Exec("UPDATE CDPRODUTOS SET PRECOCUSTO = 5, PRECOVEND = 10, MARGBRUT = 100 WHERE CODBARRA IN ('TE009', 'TE017'); UPDATE CDPRODUTOS SET PRECOCUSTO = 7 WHERE CODBARRA = 'TE017';" +
                     "DELETE FROM CDFORNECEDOR WHERE CODFORN = 9702; INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, FANTASIA, INATIVO) VALUES (9702, 'FORN TESTE', 'FORN', 'N');" +
-                    "DELETE FROM NFENTRADAITEM WHERE IDENF = 97021; DELETE FROM NFENTRADA WHERE IDENF = 97021;" +
-                    "INSERT INTO NFENTRADA (IDENF, CODNOTA, CODFORN, STATUS_NF) VALUES (97021, 97021, 9702, 'FE');" +
-                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDE) VALUES (97021, 97021, 'TE009', 1)");
+                    "DELETE FROM NFENTRADAITEM WHERE IDENF IN (97020, 97021); DELETE FROM NFENTRADA WHERE IDENF IN (97020, 97021);" +
+                    "INSERT INTO NFENTRADA (IDENF, CODNOTA, CODFORN, STATUS_NF) VALUES (97020, 97020, 9702, 'FE'), (97021, 97021, 9702, 'FE');" +
+                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDE) VALUES (97020, 97020, 'TE017', 1), (97021, 97021, 'TE009', 1)");
         var f = new frmAlteracaoPreco_Nota();
         int etapa = 0;
         using (f)
@@ -250,7 +251,8 @@ public class EstoqueTests
             return true;
         }))
             f.ShowDialog();
-        Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = 'TE009'")));
+        Assert.Equal("TE009 5.0000 15.0000|TE017 7.0000 10.0000", Convert.ToString(Scalar(
+            "SELECT GROUP_CONCAT(CODBARRA, ' ', PRECOCUSTO, ' ', PRECOVEND ORDER BY CODBARRA SEPARATOR '|') FROM CDPRODUTOS WHERE CODBARRA IN ('TE009', 'TE017')")));
     }
 
     private static void Inventario()

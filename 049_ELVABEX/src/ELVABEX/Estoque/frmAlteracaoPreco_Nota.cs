@@ -563,6 +563,7 @@ namespace ELVABEX.Estoque
             {
                 int selidx = lstItens.SelectedIndices[0];
                 frmAlteracaoProdNota frm = new frmAlteracaoProdNota(selidx, txtCodFornecedor.AsInt, ListaProd[selidx].MARGBRUT, ListaProd[selidx].PRECOVEND);
+                frm.CodNota = txtCodNota.AsInt;
                 // pVendAnt is kept from before the dialog runs.
                 pVendAnt = ListaProd[selidx].PRECOVEND;
                 if (frm.Confirmed())

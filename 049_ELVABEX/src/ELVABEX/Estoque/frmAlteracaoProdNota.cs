@@ -44,6 +44,9 @@ namespace ELVABEX.Estoque
             set { codFornecedor = value; }
         }
 
+        /// <summary>The chosen invoice (CODNOTA), whose items idxProd counts.</summary>
+        public int CodNota { get; set; }
+
         private int idxProd = 0;
         private int codFornecedor = 0;
         protected decimal MargemBruta = 0;
@@ -87,11 +90,10 @@ namespace ELVABEX.Estoque
         /// </summary>
         private void PreencheDataSetProd()
         {
-            // Only the supplier code filters this query, so it returns every product on that
-            // supplier's invoices; the row is chosen later by idxProd.
+            // The products of the chosen invoice of this supplier; the row is chosen later by idxProd.
             DataSet ds = Global.db.AsDataset("SELECT P.CODBARRA, P.DESCRICAO, P.PRECOENTR, P.PRECOCUSTO, P.MARGBRUT, P.PRECOVEND, P.MARGPARAM, P.PRECOMED FROM NFENTRADA N INNER JOIN NFENTRADAITEM NI "+            
                                                                  " ON (N.IDENF = NI.IDENF) INNER JOIN CDPRODUTOS P ON(NI.CODBARRA = P.CODBARRA) INNER JOIN CDFORNECEDOR F "+ 
-                                                                 " ON(N.CODFORN = F.CODFORN) WHERE F.CODFORN = " + codFornecedor.ToString());
+                                                                 " ON(N.CODFORN = F.CODFORN) WHERE F.CODFORN = " + codFornecedor.ToString() + " AND N.CODNOTA = " + CodNota.ToString());
             PreencheListaValor(ds);
            
 
@@ -109,8 +111,7 @@ namespace ELVABEX.Estoque
                 // depends on how ConvertValue handles a missing row.
                 if (ds.Tables.Count > 0)
                 {
-                    // idxProd is used as the row index into the query result, so it must point to
-                    // a row of the supplier's invoice items. Margin and sale price come from the
+                    // idxProd is the row index into the chosen invoice's items. Margin and sale price come from the
                     // constructor arguments, not from the database columns MARGBRUT and PRECOVEND.
                     ListaValorProdNota.Add(new cls_ProdNota(Draberix.Class.ConvertValue.ToString("CODBARRA", idxProd, ds),
                                                             Draberix.Class.ConvertValue.ToString("DESCRICAO", idxProd, ds),
