@@ -177,6 +177,7 @@ public class EstoqueTests
         Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE011'")));
         Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE010'")));
         Assert.Equal("AB", Scalar("SELECT STATUS FROM HISTORICO_PRODUCAO WHERE CODPRODUCAO = 9701"));
+        Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM MOV_ESTOQUE M JOIN CDTELAS T ON T.IDTELAS = M.IDTELAS WHERE T.NOME_TABELA = 'CDPRODUCAO' AND M.CODBARRA IN ('TE010', 'TE011')")));
     }
 
     [Fact]
