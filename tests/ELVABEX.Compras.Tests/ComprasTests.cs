@@ -53,7 +53,7 @@ public class ComprasTests
         Cfop(1910);
         TestDb.Exec("DELETE FROM BONIFICACOES_ITENS WHERE CODBARRA = 'TB001'; DELETE FROM BONIFICACOES WHERE CODFORN = 9601");
         bool capa = false, itemFeito = false;
-        int id;
+        int id, espera = 0;
         using (new Usuario(x =>
         {
             var f = x as mdfBonificacoes;
@@ -63,6 +63,7 @@ public class ComprasTests
                 Set(f, "txtFornecedor", "9601");
                 Set(f, "txtNotaFiscal", "777");
                 Set(f, "txtCodCFOP", "1910");
+                Call(f, "txtCodCFOP_Leave", f.Controls.Find("txtCodCFOP", true)[0], EventArgs.Empty);
                 f.txtTotalNota.Text = "48";
                 f.BeginInvoke((Action)(() => Call(f, "IncluirItem")));
                 return true;
@@ -77,7 +78,12 @@ public class ComprasTests
                 itemFeito = true;
                 return true;
             }
-            if (f != null && itemFeito) { f.btnConfirmar.PerformClick(); return true; }
+            if (f != null && (itemFeito || ++espera > 20))
+            {
+                f.btnConfirmar.PerformClick();
+                if (!f.IsDisposed && f.Visible) f.Close();
+                return true;
+            }
             return false;
         }))
             new Cad_Bonificacoes().Rg_OnInsert(out id);
