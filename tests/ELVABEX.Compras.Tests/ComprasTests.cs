@@ -3,6 +3,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using ELVABEX.Compras.EntradaNF;
 using RecebimentoMercadorias;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
 using Xunit;
 
 public class ComprasTests
@@ -138,6 +140,98 @@ public class ComprasTests
             Assert.True(f.Confirmed());
         Assert.Equal("CF 4.000 12.000", Convert.ToString(TestDb.Scalar(
             "SELECT CONCAT(R.STATUS, ' ', I.QTDECAIXACF, ' ', I.QTDEEMBALCF) FROM RECEBMERCADORIAS R JOIN RECEBMERCADORIASITEM I ON I.IDRECEB = R.IDRECEB WHERE R.IDRECEB = 9603")));
+    }
+
+    private static void Recebimento(string metodo, params object[] args)
+    {
+        typeof(CadRecebimentoMercadorias).GetMethod(metodo, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+    }
+
+    [Fact]
+    public void Recebimento_is_saved_with_the_supplier_and_the_item_description()
+    {
+        Fornecedor(9605);
+        Produto("7891000100103", 0);
+        TestDb.Exec("UPDATE CDFORNECEDOR SET FONE = '1133334444' WHERE CODFORN = 9605; DELETE FROM RECEBMERCADORIASITEM WHERE CODBARRA = '7891000100103'; DELETE FROM RECEBMERCADORIAS WHERE CODFORN = 9605");
+        int etapa = 0;
+        Exception erro = null;
+        using (new Usuario(x =>
+        {
+            if (x is frmRecebimentoItem i && etapa == 1)
+            {
+                etapa = 2;
+                i.txtCodBarra.Text = "7891000100103";
+                try { Call(i, "txtCodBarra_Leave", i, EventArgs.Empty); }
+                catch (Exception e) { erro = e; }
+                i.txtQtdeCaixa.Text = "5";
+                i.txtQtdeEmbal.Text = "12";
+                Set(i, "txtValorCaixa", "30");
+                Call(i, "txtValorCaixa_Leave", i, EventArgs.Empty);
+                i.btnConfirmar.PerformClick();
+                return true;
+            }
+            var f = x as frmRecebimentoMercadorias;
+            if (f == null || etapa == 1) return false;
+            if (etapa++ == 0)
+            {
+                Set(f, "txtCodForn", "9605");
+                Call(f, "txtCodForn_Leave", f, EventArgs.Empty);
+                Set(f, "txtNumNF", "999");
+                f.BeginInvoke((Action)(() => Call(f, "AdicionaItem")));
+                return true;
+            }
+            f.btnConfirmar.PerformClick();
+            if (!f.IsDisposed && f.Visible) f.Close();
+            return true;
+        }))
+            Recebimento("Rg_OnInsert", 0);
+        Assert.Null(erro);
+        Assert.Equal("999 9605 TESTE 7891000100103", Convert.ToString(TestDb.Scalar(
+            "SELECT CONCAT(R.NRNF, ' ', R.CODFORN, ' ', I.DESCRICAO) FROM RECEBMERCADORIAS R JOIN RECEBMERCADORIASITEM I ON I.IDRECEB = R.IDRECEB WHERE I.CODBARRA = '7891000100103'")));
+    }
+
+    [Fact]
+    public void Recebimento_prints_the_receipt_with_its_items()
+    {
+        Fornecedor(9606);
+        TestDb.Exec("UPDATE CDFORNECEDOR SET FONE = '1155556666' WHERE CODFORN = 9606; DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = 9606; DELETE FROM RECEBMERCADORIAS WHERE IDRECEB = 9606;" +
+                    "INSERT INTO RECEBMERCADORIAS (IDRECEB, NRNF, CODFORN, STATUS) VALUES (9606, 889, 9606, 'AB');" +
+                    "INSERT INTO RECEBMERCADORIASITEM (IDRECEBITEM, IDRECEB, CODBARRA, DESCRICAO, QTDECAIXA, QTDEEMBAL, VLRCAIXA) VALUES (9606, 9606, 'TR002', 'ITEM RECEBIDO', 5, 12, 30)");
+        Draberix.Report.Reports.Conectar(Global.db);
+        StiReport impresso = null;
+        Exception erro = null;
+        Action<StiForm> dialogo = d =>
+        {
+            ((StiTextBoxControl)d.Report.GetComponentByName("IdRecebimento")).Text = "9606";
+            ((StiButtonControl)d.Report.GetComponentByName("ButtonControl1")).PerformClick();
+        };
+        Action<StiReport> previa = r => impresso = r;
+        StiForm.Shown += dialogo;
+        StiReport.Previewing += previa;
+        try
+        {
+            using (new Usuario(x =>
+            {
+                if (!(x is frmRecebimentoMercadorias f)) return false;
+                var m = Message.Create(f.Handle, 0x100, (IntPtr)Keys.F12, IntPtr.Zero);
+                try { f.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { m, Keys.F12 }); }
+                catch (Exception e) { erro = e; }
+                f.Close();
+                return true;
+            }))
+                Recebimento("Rg_OnUpdate", 9606);
+        }
+        finally
+        {
+            StiForm.Shown -= dialogo;
+            StiReport.Previewing -= previa;
+        }
+        Assert.Null(erro);
+        Assert.NotNull(impresso);
+        Assert.Contains("889", impresso.RenderedText);
+        Assert.Contains("9606 - FORN TESTE", impresso.RenderedText);
+        Assert.Contains("1155556666", impresso.RenderedText);
+        Assert.Contains("TR002 | ITEM RECEBIDO", impresso.RenderedText);
     }
 
     [Fact]

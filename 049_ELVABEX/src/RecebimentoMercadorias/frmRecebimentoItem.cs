@@ -202,7 +202,7 @@ namespace RecebimentoMercadorias
         {
             // Only codes that read as a nonzero number trigger a lookup when focus leaves the
             // field.
-            if (txtCodBarra.AsInt != 0)
+            if (txtCodBarra.AsDecimal != 0)
             {
                 this.PesquisaProduto(txtCodBarra.Text);
             }
