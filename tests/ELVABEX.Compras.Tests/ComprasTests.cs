@@ -55,7 +55,7 @@ public class ComprasTests
         Cfop(1910);
         TestDb.Exec("DELETE FROM BONIFICACOES_ITENS WHERE CODBARRA = 'TB001'; DELETE FROM BONIFICACOES WHERE CODFORN = 9601");
         bool capa = false, itemFeito = false;
-        int id, espera = 0;
+        int id;
         using (new Usuario(x =>
         {
             var f = x as mdfBonificacoes;
@@ -67,7 +67,7 @@ public class ComprasTests
                 Set(f, "txtCodCFOP", "1910");
                 Call(f, "txtCodCFOP_Leave", f.Controls.Find("txtCodCFOP", true)[0], EventArgs.Empty);
                 f.txtTotalNota.Text = "48";
-                f.BeginInvoke((Action)(() => Call(f, "IncluirItem")));
+                f.BeginInvoke((Action)(() => { Call(f, "IncluirItem"); itemFeito = true; }));
                 return true;
             }
             if (x is mdfItensBonificacoes item)
@@ -77,10 +77,9 @@ public class ComprasTests
                 Set(item, "txtQtdeEmbalagem", "12");
                 Set(item, "txtValorUnEmbalagem", "24");
                 item.btnConfirmar.PerformClick();
-                itemFeito = true;
                 return true;
             }
-            if (f != null && (itemFeito || ++espera > 20))
+            if (f != null && itemFeito)
             {
                 f.btnConfirmar.PerformClick();
                 if (!f.IsDisposed && f.Visible) f.Close();
