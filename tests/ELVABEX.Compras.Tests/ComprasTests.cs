@@ -199,6 +199,7 @@ public class ComprasTests
         Draberix.Report.Reports.Conectar(Global.db);
         StiReport impresso = null;
         Exception erro = null;
+        string numero = null;
         Action<StiForm> dialogo = d =>
         {
             ((StiTextBoxControl)d.Report.GetComponentByName("IdRecebimento")).Text = "9606";
@@ -212,6 +213,7 @@ public class ComprasTests
             using (new Usuario(x =>
             {
                 if (!(x is frmRecebimentoMercadorias f)) return false;
+                numero = f.Controls.Find("txtNumNF", true)[0].Text;
                 var m = Message.Create(f.Handle, 0x100, (IntPtr)Keys.F12, IntPtr.Zero);
                 try { f.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { m, Keys.F12 }); }
                 catch (Exception e) { erro = e; }
@@ -226,6 +228,7 @@ public class ComprasTests
             StiReport.Previewing -= previa;
         }
         Assert.Null(erro);
+        Assert.Equal("889", numero);
         Assert.NotNull(impresso);
         Assert.Contains("889", impresso.RenderedText);
         Assert.Contains("9606 - FORN TESTE", impresso.RenderedText);

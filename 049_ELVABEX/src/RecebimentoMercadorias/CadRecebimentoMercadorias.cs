@@ -18,9 +18,6 @@ namespace RecebimentoMercadorias
             S.Dispose();
         }
 
-        /// <summary>
-        /// Not attached to the register below, so consultation is not reachable from this list.
-        /// </summary>
         private static void Rg_OnConsult(ref int Code)
         {
             S = new frmRecebimentoMercadorias();
@@ -53,6 +50,7 @@ namespace RecebimentoMercadorias
             S.Text = "Recebimentos de Mercadorias";
             S.OnInsert += new InsertEventHandler(Rg_OnInsert);
             S.OnUpdate += new UpdateConsultEventHandler(Rg_OnUpdate);
+            S.OnToConsult += new UpdateConsultEventHandler(Rg_OnConsult);
             S.Show();
         }
     }

@@ -333,9 +333,9 @@ namespace RecebimentoMercadorias
 
         private void frmRecebimentoMercadorias_Load(object sender, EventArgs e)
         {
-            if (StatusForm == Draberix.Models.enmStatusForm.sfVisualizando)
+            if (StatusForm != Draberix.Models.enmStatusForm.Insert)
             {
-                // An existing receipt is opened for reading and saved later as an update.
+                // An existing receipt (Alterar or Consultar) is loaded and saved later as an update.
                 crudTipo = Draberix.Sql_Assistant.enmCrud.Update;
                 CarregaDados();
             }
