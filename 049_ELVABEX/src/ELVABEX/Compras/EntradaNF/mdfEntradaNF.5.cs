@@ -134,7 +134,7 @@ namespace ELVABEX.Compras.EntradaNF
                     }
 
                     // Nesse ponto valida o código de verificação
-                    global::DRABERIX.NFe2.EnviaNFe objNFE = new global::DRABERIX.NFe2.EnviaNFe();
+                    global::Draberix.NFe2.EnviaNFe objNFE = new global::Draberix.NFe2.EnviaNFe();
                     string strCodVerific = objNFE.getDigitoVerificChaveAcesso(txtChaveAcessoNFe.Text.Substring(0, 43));
                     #region valida código de verificação
                     // The 44th character is the check digit over the first 43; the recomputed
