@@ -70,6 +70,18 @@ namespace ELVABEX.Compras
         {
             get { return CustoTotal - ValorBonificado; }
         }
+
+        /// <summary>Sets QtdeBonificado to the quantity that purchase invoices took of this item (BONIFICACOES_PROD).</summary>
+        public void AtualizaQtdeBonificada()
+        {
+            QtdeBonificado = Global.db.SQL("SELECT ISNULL(SUM(QTDE), 0) FROM BONIFICACOES_PROD WHERE IDBONIFICACOES_ITENS = @p0", IDBonificacoes_Itens).ToDecimal();
+        }
+
+        /// <summary>Sets ValorBonificado to the value that purchase invoices took of this item (BONIFICACOES_PROD).</summary>
+        public void AtualizaValorBonificado()
+        {
+            ValorBonificado = Global.db.SQL("SELECT ISNULL(SUM(VALOR), 0) FROM BONIFICACOES_PROD WHERE IDBONIFICACOES_ITENS = @p0", IDBonificacoes_Itens).ToDecimal();
+        }
     }
 
     /// <summary>
