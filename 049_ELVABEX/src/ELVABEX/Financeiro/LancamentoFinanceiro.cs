@@ -5,7 +5,7 @@ using Draberix.Database;
 
 namespace Draberix.Solus.Financeiro.BLL
 {
-    /// <summary>Kind of a financial posting; LANC_FIN.TIPOTRANS holds its letter.</summary>
+    /// <summary>Kind of a financial posting: LANC_FIN.TIPOTRANS is 'D' (debit) for payables, as sales write 'C'.</summary>
     public enum TipoTransEnum
     {
         Pagar

@@ -100,8 +100,8 @@ namespace Draberix.Solus.Financeiro.BLL
                 sa.AddField("NRSEQPARC", p.NrSeqParc);
                 sa.AddField("NRTITULO", p.Param.CodNota.ToString() + "/" + p.NrSeqParc.ToString());
                 sa.AddField("HISTORICO", p.Historico);
-                sa.AddField("TIPOTRANS", "P");
-                sa.AddField("STATUS", "A");
+                sa.AddField("TIPOTRANS", "D");
+                sa.AddField("STATUS", "AB");
                 sa.AddField("DTENTRADA", enmTypeDateField.Date, agora);
                 sa.AddField("DTEMISSAO", enmTypeDateField.Date, p.Param.DtEmissao);
                 sa.AddField("DTVENC_INICIAL", enmTypeDateField.Date, p.DtVenc);
