@@ -39,9 +39,9 @@ namespace Draberix.Solus
             txtVlrICMS = Campo("VLRICMS", "Valor ICMS", enmAutoTypeValue.Decimal, 12);
             txtChaveCTe = Campo("CHAVECTE", "Chave CT-e", enmAutoTypeValue.NoAuto, 44);
             txtObs = Campo("OBS", "Observação", enmAutoTypeValue.NoAuto, 60);
-            btnConfirmar.Location = new Point(200, y + 10);
-            btnCancelar.Location = new Point(296, y + 10);
             ClientSize = new Size(Math.Max(394, txtChaveCTe.Right + 12), y + 45);
+            btnConfirmar.Location = new Point(ClientSize.Width - 194, y + 10);
+            btnCancelar.Location = new Point(ClientSize.Width - 98, y + 10);
 
             txtCodTrans.AsInt = doc.codTrans;
             txtNrDoc.AsInt = doc.nrDoc;

@@ -32,6 +32,7 @@ namespace Draberix.Solus
             db = adb;
             idLancTelas = aEntrada ? "E" : "S";
             frmCadDocTransporte.lstTransp.Clear();
+            Size = new Size(721, 439);
             Controls.Add(lstDocs);
             Controls.Add(btnIncluir);
             Controls.Add(btnAlterar);
@@ -51,7 +52,7 @@ namespace Draberix.Solus
             lstDocs.AddColumn("Emissão", 90);
             lstDocs.AddColumn("CFOP", 60, HorizontalAlignment.Right);
             lstDocs.AddColumn("Valor total", 100, HorizontalAlignment.Right);
-            lstDocs.AddColumn("Chave CT-e", 300);
+            lstDocs.AddColumn("Chave CT-e", 220);
         }
 
         /// <summary>Loads the documents of the invoice aIdRef; only viewing leaves them read-only.</summary>

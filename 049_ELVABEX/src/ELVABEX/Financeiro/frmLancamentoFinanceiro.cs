@@ -56,8 +56,8 @@ namespace Draberix.Solus.Financeiro.BLL
             Controls.Add(lstParcelas);
             Controls.Add(lblRestante);
 
-            lstFormas.AddColumn("Forma", 150);
-            lstFormas.AddColumn("Condição", 150);
+            lstFormas.AddColumn("Forma", 130);
+            lstFormas.AddColumn("Condição", 130);
             lstFormas.AddColumn("Parcelas", 60, HorizontalAlignment.Right);
             lstFormas.AddColumn("Valor", 90, HorizontalAlignment.Right);
             lstParcelas.AddColumn("Parc.", 45, HorizontalAlignment.Right);
