@@ -33,12 +33,6 @@ namespace Draberix.Solus.Financeiro.BLL
             db = adb;
         }
 
-        /// <summary>Instalments confirmed and not written yet.</summary>
-        public List<Parcela> Pendentes
-        {
-            get { return pendentes; }
-        }
-
         /// <summary>Opens the dialog for aParam; true when the user confirmed the split.</summary>
         public bool Confirmed(clsParamLancamentoFinanceiro aParam)
         {
