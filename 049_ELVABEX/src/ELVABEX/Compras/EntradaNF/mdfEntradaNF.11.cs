@@ -206,7 +206,7 @@ namespace ELVABEX.Compras.EntradaNF
                                 base.ToConfirm();
                             }
                             else
-                                Global.dialogo.Warning("Ocorreu um erro enquanto o sistema tentava gravar a nota fiscal");
+                                Msg.Warning("Ocorreu um erro enquanto o sistema tentava gravar a nota fiscal");
                         }
                     }
                 }

@@ -513,7 +513,7 @@ namespace ELVABEX.Compras.EntradaNF
             }
             else
             {
-                FaltaPreencher(_Preencher: true);
+                FaltaPreencher(ToConfirm: true);
             }
         }
 
