@@ -81,8 +81,8 @@ namespace ELVABEX.Compras.EntradaNF
         private kcmTextBox Campo(Control aPagina, string aTitulo, string aNome, int x, int y, int aLargura, bool aNumerico, bool aSomenteLeitura)
         {
             Label lbl = new Label();
-            lbl.AutoSize = true;
             lbl.Location = new Point(x, y);
+            lbl.Size = new Size(aLargura + 6, 14);
             lbl.Text = aTitulo;
             aPagina.Controls.Add(lbl);
 
@@ -195,16 +195,16 @@ namespace ELVABEX.Compras.EntradaNF
             // Tributação
             p = this.tbTributacao;
             this.txtCFOP = Campo(p, "CFOP Nota", "txtCFOP", 6, 6, 70, false, false);
-            this.txtCFOPEntrada = Campo(p, "CFOP Entrada", "txtCFOPEntrada", 82, 6, 70, false, false);
-            this.txtCodTributacao = Campo(p, "Trib. Entrada", "txtCodTributacao", 158, 6, 70, false, false);
+            this.txtCFOPEntrada = Campo(p, "CFOP Entrada", "txtCFOPEntrada", 86, 6, 76, false, false);
+            this.txtCodTributacao = Campo(p, "Trib. Entr.", "txtCodTributacao", 172, 6, 60, false, false);
             this.txtCodTributacao.Leave += new System.EventHandler(this.txtCodTributacao_Leave);
-            this.lblSitTrib = Rotulo(p, 230, 21, 60);
-            this.txtCodTributacaoSaida = Campo(p, "Trib. Saída", "txtCodTributacaoSaida", 296, 6, 70, false, false);
+            this.lblSitTrib = Rotulo(p, 234, 21, 50);
+            this.txtCodTributacaoSaida = Campo(p, "Trib. Saída", "txtCodTributacaoSaida", 294, 6, 60, false, false);
             this.txtCodTributacaoSaida.Leave += new System.EventHandler(this.txtCodTributacaoSaida_Leave);
-            this.lblSitTribSaida = Rotulo(p, 368, 21, 60);
-            this.txtCodAliq = Campo(p, "Alíquota ICMS", "txtCodAliq", 434, 6, 70, false, false);
+            this.lblSitTribSaida = Rotulo(p, 356, 21, 50);
+            this.txtCodAliq = Campo(p, "Alíquota ICMS", "txtCodAliq", 416, 6, 60, false, false);
             this.txtCodAliq.Leave += new System.EventHandler(this.txtCodAliq_Leave);
-            this.lblAliquota = Rotulo(p, 506, 21, 60);
+            this.lblAliquota = Rotulo(p, 478, 21, 60);
 
             this.txtPercReducao = Campo(p, "% Redução BC", "txtPercReducao", 6, 46, 96, true, false);
             this.txtVlrBaseICMS = Campo(p, "Base ICMS", "txtVlrBaseICMS", 108, 46, 96, true, true);

@@ -287,7 +287,9 @@ namespace ELVABEX.Compras.EntradaNF
             if (string.IsNullOrEmpty(strUnidade)) strUnidade = ConvertValue.ToString("UNIDADE", ds);
             if (string.IsNullOrEmpty(strUndCompra)) strUndCompra = UnidadeCompra(ds);
             if (CodTipoProduto == 0) CodTipoProduto = ConvertValue.ToInt("CODTIPOPRODUTO", ds);
+            if (CodProd == 0) CodProd = ConvertValue.ToInt("CODPROD", ds);
             if (QtdeEmbal == 0) QtdeEmbal = QtdeEmbalagem(ds);
+            if (QtdeEmbalAnterior == 0) QtdeEmbalAnterior = QtdeEmbalagem(ds);
             if (CodCFOPEntrada == 0) CodCFOPEntrada = ConvertValue.ToInt("CODCFOP_ENTRADA", ds);
             if (IcmsNota.CodAliq == 0) IcmsNota.CodAliq = ConvertValue.ToInt("CODALIQNF", ds);
             if (PercICMSCredito == 0) PercICMSCredito = ConvertValue.ToDecimal("PERCICMSCR", ds);
