@@ -11,13 +11,20 @@ using Xunit;
 /// The purchase invoice entry as the menu opens it: NotaFiscal.Cadastrar() shows the register, its
 /// buttons open mdfEntradaNF, the user fills the form and its dialogs.
 /// </summary>
-public class EntradaNFTests
+public class EntradaNFTests : IDisposable
 {
     const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
     public EntradaNFTests()
     {
         Db.Connect();
+    }
+
+    /// <summary>The purchase parameters go back to the seed's, as the other tests expect them.</summary>
+    public void Dispose()
+    {
+        TestDb.Exec("UPDATE PARAM_COMPRAS SET NF_LANCA_FINANCEIRO = 'N', NF_ALTERA_PRECO_CUSTO = 'N', IDCDTIPOESTOQUE = 0");
+        Global.par.Compras.Open();
     }
 
     /// <summary>Opens the register as the menu does and plays the user until the register closes.</summary>
@@ -29,10 +36,18 @@ public class EntradaNFTests
         NotaFiscal.Cadastrar();
         Register rg = Application.OpenForms.OfType<Register>().Last();
         bool ocupado = false;
+        DateTime fim = DateTime.Now.AddSeconds(40);
         using (var timer = new Timer { Interval = 150 })
         {
             timer.Tick += (s, e) =>
             {
+                // A user who got stuck: close what is open so the test ends and reports.
+                if (DateTime.Now > fim)
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) if (f.Modal) f.Close();
+                    rg.Close();
+                    return;
+                }
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     if (f.Visible && f.GetType().Name == "MessageBoxForm" && vistos.Add(f))
                     {
@@ -51,18 +66,200 @@ public class EntradaNFTests
                 }));
             };
             timer.Start();
-            DateTime fim = DateTime.Now.AddSeconds(90);
-            while (rg.Visible && DateTime.Now < fim) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            while (rg.Visible) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
-        bool aberto = rg.Visible;
-        rg.Close();
-        Assert.False(aberto, "the register is still open: " + string.Join(" | ", textos));
+        Assert.True(DateTime.Now < fim, "the user got stuck: " + string.Join(" | ", textos));
         return textos;
     }
 
     static void Set(Form f, string name, string text)
     {
         f.Controls.Find(name, true)[0].Text = text;
+    }
+
+    static void Call(object o, string method, params object[] args)
+    {
+        o.GetType().GetMethods(Private).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
+    }
+
+    static void Valor(Form f, string name, decimal valor)
+    {
+        ((Draberix.Controls.kcmTextBox)f.Controls.Find(name, true)[0]).AsDecimal = valor;
+    }
+
+    /// <summary>Types a header field and leaves it, as the user's Tab does.</summary>
+    static void Digita(mdfEntradaNF nf, string name, string text, string leave)
+    {
+        Control c = nf.Controls.Find(name, true)[0];
+        c.Text = text;
+        if (leave != null) Call(nf, leave, c, EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// Store 1 in SP, a supplier of SP, CFOPs 5102 (invoice, posts payables) and 1102 (entry, moves
+    /// stock), tax code 000 at 18%, two products, payment form and condition, the purchase parameter
+    /// that posts payables and alters the cost price.
+    /// </summary>
+    static void Cenario()
+    {
+        TestDb.Exec("UPDATE EMPRESA SET ESTADO = 'SP' WHERE CODLOJA = '1';" +
+                    "DELETE FROM CDFORNECEDOR WHERE CODFORN = 9701; INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, FANTASIA, ESTADO, CNPJ, TIPOJURFIS, INATIVO) VALUES (9701, 'FORNECEDOR ENTRADA', 'FORN', 'SP', '11222333000181', 'J', 'N');" +
+                    "DELETE FROM CDCFOP WHERE CODCFOP IN (5102, 1102); INSERT INTO CDCFOP (CODCFOP, DESCRICAO, NATUREZA, TIPOES, INATIVO, BONIFICACAO, BAIXAESTOQ, VINC_FIN) VALUES " +
+                    "(5102, 'VENDA', 'VENDA DE MERCADORIA', 'S', 'N', 'N', 'S', 'S'), (1102, 'COMPRA', 'COMPRA PARA COMERCIALIZACAO', 'E', 'N', 'N', 'S', 'S');" +
+                    "DELETE FROM CDTRIBUTACAO WHERE CODTRIB = 9701; INSERT INTO CDTRIBUTACAO (CODTRIB, SITTRIB, DESCRICAO) VALUES (9701, '000', 'TRIBUTADA');" +
+                    "DELETE FROM CDALIQUOTA WHERE CODALIQ = 9701; INSERT INTO CDALIQUOTA (CODALIQ, PERCENTUAL, INATIVO) VALUES (9701, 18, 'N');" +
+                    "DELETE FROM FIS_DOC_ICMS WHERE ID_FIS_DOC_ICMS IN (9701, 9755); INSERT INTO FIS_DOC_ICMS (ID_FIS_DOC_ICMS, COD_DOC_ICMS, DESCRICAO, MODELO) VALUES (9701, '01', 'NOTA FISCAL', '01'), (9755, '55', 'NOTA FISCAL ELETRONICA', '55');" +
+                    "DELETE FROM FIS_NF_AGRUPAMENTO WHERE ID_NF_AGRUPAMENTO = 9701; INSERT INTO FIS_NF_AGRUPAMENTO (ID_NF_AGRUPAMENTO, DESCRICAO, OBRIGATORIO_ITENS, BLOCO_EFD_PIS_COFINS) VALUES (9701, 'COMPRA', 'N', 'C');" +
+                    "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9701; INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9701, 'BOLETO');" +
+                    "DELETE FROM CDCONDPGTO WHERE CODCOND = 9701; INSERT INTO CDCONDPGTO (CODCOND, DESCRICAO, QTDPARC, INTERVALO) VALUES (9701, '30/60', 2, 30);" +
+                    "DELETE FROM CDOPERACAOFIN WHERE CODOPERACAO = 9701; INSERT INTO CDOPERACAOFIN (CODOPERACAO, DESCRICAO) VALUES (9701, 'COMPRA DE MERCADORIA');" +
+                    "DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE = 9701; INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (9701, 'LOJA', 'N');" +
+                    "UPDATE PARAM_COMPRAS SET NF_LANCA_FINANCEIRO = 'S', NF_ALTERA_PRECO_CUSTO = 'S', IDCDTIPOESTOQUE = 9701");
+        foreach (string cod in new[] { "EN001", "EN002" })
+            TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = '" + cod + "'; DELETE FROM MOV_ESTOQUE WHERE CODBARRA = '" + cod + "'; DELETE FROM CDESTOQUE WHERE CODBARRA = '" + cod + "';" +
+                        "INSERT INTO CDESTOQUE (CODBARRA, IDCDTIPOESTOQUE, QTDE, IDCDESTOQUE) VALUES ('" + cod + "', 9701, 10, " + (cod == "EN001" ? 9701 : 9702) + ");" +
+                        "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, DESCRNF, UNIDADE, ESTOATU, PRECOCUSTO, PRECOVEND, INATIVO, COMPOSICAO, EMBALAGEM, CODTRIB, CODALIQ, CODALIQNF, CODCFOP_ENTRADA, PERCICMSCR) " +
+                        "VALUES (" + (cod == "EN001" ? 9701 : 9702) + ", '" + cod + "', 'PRODUTO " + cod + "', 'PRODUTO " + cod + "', 'UN', 10, 1, 20, 'N', 'N', 'N', 9701, 9701, 9701, 1102, 18)");
+        TestDb.Exec("DELETE FROM LANC_FIN WHERE IDREF IN (SELECT IDENF FROM NFENTRADA WHERE CODFORN = 9701);" +
+                    "DELETE FROM NFENTRADAITEM WHERE IDENF IN (SELECT IDENF FROM NFENTRADA WHERE CODFORN = 9701); DELETE FROM NFENTRADA WHERE CODFORN = 9701");
+        Global.par.Compras.Open();
+        Draberix.Solus.Usr.Codigo = 1;
+        Draberix.Solus.Usr.Loja.Codigo = 1;
+    }
+
+    /// <summary>The header of invoice 4501, series 1, model 01, as the user types it.</summary>
+    static void Capa(mdfEntradaNF nf)
+    {
+        Digita(nf, "txtFornecedor", "9701", "txtFornecedor_Leave");
+        Digita(nf, "txtid_fis_doc_icms", "01", "txtid_fis_doc_icms_Leave");
+        Digita(nf, "txtSerie", "1", null);
+        Digita(nf, "txtNotaFiscal", "4501", "txtNotaFiscal_Leave");
+        Digita(nf, "txtCFOPCapa", "5102", "txtCodCFOP_Leave");
+        Digita(nf, "txtCFOPDestinoCapa", "1102", "txtCodCFOPDestino_Leave");
+        ((ComboBox)nf.Controls.Find("cmbAgrupamentoCapa", true)[0]).SelectedValue = 9701;
+        ((ComboBox)nf.Controls.Find("cmbTPFrete", true)[0]).SelectedIndex = 1;
+    }
+
+    /// <summary>One line in the item editor: packages, units per package, price of a package, % IPI.</summary>
+    static void Item(Form item, decimal qtde, decimal embal, decimal valor, decimal ipi)
+    {
+        Valor(item, "txtQtde", qtde);
+        Valor(item, "txtQtdeEmbal", embal);
+        Valor(item, "txtVlrUnEmbal", valor);
+        Valor(item, "txtPercIPI", ipi);
+        ((mdfEntradaItens)item).btnConfirmar.PerformClick();
+    }
+
+    /// <summary>The payables dialog: the whole value in one form and condition.</summary>
+    static bool Financeiro(Form f)
+    {
+        var d = f as Draberix.Solus.Financeiro.BLL.frmLancamentoFinanceiro;
+        if (d == null) return false;
+        d.cmbOperacao.SelectedValue = 9701;
+        d.cmbForma.SelectedValue = 9701;
+        d.cmbCondicao.SelectedValue = 9701;
+        d.btnAdicionar.PerformClick();
+        d.btnConfirmar.PerformClick();
+        return true;
+    }
+
+    static string Linha(string sql)
+    {
+        return Convert.ToString(TestDb.Scalar(sql));
+    }
+
+    /// <summary>
+    /// Two lines typed by hand: EN001 2 x 12 at 24.00 (48.00), EN002 5 x 1 at 10.00 with 10% IPI
+    /// (50.00 + 5.00); ICMS 18% on 98.00 = 17.64; invoice total 103.00.
+    /// </summary>
+    [Fact]
+    public void Invoice_typed_by_hand_is_saved_with_stock_costs_and_payables()
+    {
+        Cenario();
+        int passo = 0;
+        var textos = Registro((rg, f) =>
+        {
+            if (f == rg)
+            {
+                if (passo == 0) { passo = 1; rg.btnIncluir.PerformClick(); return true; }
+                if (passo == 6) { rg.Close(); return true; }
+                return false;
+            }
+            var nf = f as mdfEntradaNF;
+            if (nf != null)
+            {
+                if (passo == 1)
+                {
+                    Capa(nf);
+                    nf.txtTotalBrutoMercadoria.AsDecimal = 98m;
+                    nf.txtTotalMercadoria.AsDecimal = 98m;
+                    nf.txtTotalBaseICMS.AsDecimal = 98m;
+                    nf.txtTotalValorICMS.AsDecimal = 17.64m;
+                    nf.txtTotalIPI.AsDecimal = 5m;
+                    nf.txtTotalNota.AsDecimal = 103m;
+                    passo = 2;
+                    Digita(nf, "txtCodBarra", "EN001", null);
+                    Call(nf, "Inserir_Itens");
+                    return true;
+                }
+                if (passo == 3) { passo = 4; Digita(nf, "txtCodBarra", "EN002", null); Call(nf, "Inserir_Itens"); return true; }
+                if (passo == 5) { passo = 6; nf.btnConfirmar.PerformClick(); return true; }
+                return false;
+            }
+            if (f is mdfEntradaItens && passo == 2) { passo = 3; Item(f, 2, 12, 24, 0); return true; }
+            if (f is mdfEntradaItens && passo == 4) { passo = 5; Item(f, 5, 1, 10, 10); return true; }
+            return Financeiro(f);
+        });
+        Assert.Empty(textos);
+        int idenf = Convert.ToInt32(TestDb.Scalar("SELECT MAX(IDENF) FROM NFENTRADA WHERE CODFORN = 9701"));
+        Assert.Equal("4501 001 98.00 98.00 17.64 5.00 103.00 AB", Linha(
+            "SELECT CONCAT(CODNOTA, ' ', SERIE, ' ', TOTBRTMERC, ' ', TOTBASEICMS, ' ', TOTICMS, ' ', TOTIPI, ' ', TOTNOTA, ' ', STATUS_NF) FROM NFENTRADA WHERE IDENF = " + idenf));
+        Assert.Equal("EN001 24.000 48.00 8.64 0.00 1.6400 | EN002 5.000 50.00 9.00 5.00 9.2000", Linha(
+            "SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDETOTAL, ' ', VLRTOTAL, ' ', VLRICMS, ' ', ROUND(VLRTOTIPI, 2), ' ', PRECOCUSTO) ORDER BY CODBARRA SEPARATOR ' | ') FROM NFENTRADAITEM WHERE IDENF = " + idenf));
+        // Stock of type 9701 rises by the units entered, moved on the entry screen (CDTELAS 1).
+        Assert.Equal("EN001 34.000 1.6400 E 24.000 1 | EN002 15.000 9.2000 E 5.000 1", Linha(
+            "SELECT GROUP_CONCAT(CONCAT(P.CODBARRA, ' ', E.QTDE, ' ', P.PRECOCUSTO, ' ', M.TIPO, ' ', M.QTDE, ' ', M.IDTELAS) ORDER BY P.CODBARRA SEPARATOR ' | ') " +
+            "FROM CDPRODUTOS P JOIN CDESTOQUE E ON E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = 9701 JOIN MOV_ESTOQUE M ON M.CODBARRA = P.CODBARRA AND M.IDREF = " + idenf + " WHERE P.CODBARRA IN ('EN001', 'EN002')"));
+        // 103.00 in two instalments of the 30/60 condition.
+        Assert.Equal("E1 9701 51.50 E2 9701 51.50", Linha(
+            "SELECT GROUP_CONCAT(CONCAT(IDLANCTELAS, NRSEQPARC, ' ', CODFORMA, ' ', VLRTITULO) ORDER BY NRSEQPARC SEPARATOR ' ') FROM LANC_FIN WHERE IDREF = " + idenf));
+    }
+
+    static void Seleciona(Register rg, int id)
+    {
+        foreach (ListViewItem i in rg.lstRegistros.Items) i.Selected = Convert.ToInt32(i.Tag) == id;
+    }
+
+    [Fact]
+    public void Saved_invoice_opens_with_its_items_to_change_and_read_only_to_consult()
+    {
+        Cenario();
+        TestDb.Exec("INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, SERIE, CODLOJA, ID_FIS_DOC_ICMS, CODCFOPNF, CODCFOP, ID_NF_AGRUPAMENTO, DTEMISSAO, DTENTRADA, STATUS, STATUS_NF, TOTBRTMERC, TOTMERC, TOTNOTA) " +
+                    "VALUES (9701, 9701, 4502, '001', 1, 9701, 5102, 1102, 9701, NOW(), NOW(), 1, 'AB', 98, 98, 98);" +
+                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, DESCRNF, QTDE, QTDEEMBAL, QTDETOTAL, VLRUNEMBAL, VLRTOTAL, CFOP, CFOP_ENTRADA, CODTRIB, CODALIQ, ALIQICMS) VALUES " +
+                    "(97011, 9701, 'EN001', 'PRODUTO EN001', 2, 12, 24, 24, 48, 5102, 1102, 9701, 9701, 18), (97012, 9701, 'EN002', 'PRODUTO EN002', 5, 1, 5, 10, 50, 5102, 1102, 9701, 9701, 18)");
+        int passo = 0;
+        string alterar = null, consultar = null;
+        Registro((rg, f) =>
+        {
+            if (f == rg)
+            {
+                Seleciona(rg, 9701);
+                if (passo == 0) { passo = 1; rg.btnAlterar.PerformClick(); return true; }
+                if (passo == 2) { passo = 3; rg.btnConsultar.PerformClick(); return true; }
+                if (passo == 4) { rg.Close(); return true; }
+                return false;
+            }
+            var nf = f as mdfEntradaNF;
+            if (nf == null) return false;
+            var itens = (ListView)nf.Controls.Find("lstItens", true)[0];
+            string tela = nf.Controls.Find("txtNotaFiscal", true)[0].Text + " " + string.Join(" ", itens.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text.Trim()));
+            if (passo == 1) { passo = 2; alterar = tela + " " + nf.txtTotalNota.Enabled; nf.btnCancelar.PerformClick(); return true; }
+            if (passo == 3) { passo = 4; consultar = tela + " " + nf.txtTotalNota.Enabled + " " + nf.btnCancelar.Visible; nf.btnConfirmar.PerformClick(); return true; }
+            return false;
+        });
+        Assert.Equal("4502 EN001 EN002 True", alterar);
+        Assert.Equal("4502 EN001 EN002 False False", consultar);
     }
 
     [Fact]
