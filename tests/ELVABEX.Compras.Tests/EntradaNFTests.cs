@@ -72,11 +72,6 @@ public class EntradaNFTests : IDisposable
         return textos;
     }
 
-    static void Set(Form f, string name, string text)
-    {
-        f.Controls.Find(name, true)[0].Text = text;
-    }
-
     static void Call(object o, string method, params object[] args)
     {
         o.GetType().GetMethods(Private).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
@@ -225,6 +220,88 @@ public class EntradaNFTests : IDisposable
             "SELECT GROUP_CONCAT(CONCAT(IDLANCTELAS, NRSEQPARC, ' ', CODFORMA, ' ', VLRTITULO) ORDER BY NRSEQPARC SEPARATOR ' ') FROM LANC_FIN WHERE IDREF = " + idenf));
     }
 
+    static T Ctl<T>(Control f, string nome) where T : Control => (T)f.Controls.Find(nome, true)[0];
+
+    static IEnumerable<Button> Botoes(Control c)
+    {
+        foreach (Control k in c.Controls)
+        {
+            if (k is Button b) yield return b;
+            foreach (var d in Botoes(k)) yield return d;
+        }
+    }
+
+    /// <summary>
+    /// The NF-e of supplier 44.555.666/0001-81 (tests/ELVABEX.Compras.Tests/nfe_entrada.xml):
+    /// invoice 4601, ARROZ 10 x 20.00 and FEIJAO 5 x 8.00 with ICMS 18%, total 240.00.
+    /// </summary>
+    [Fact]
+    public void Xml_button_fills_the_invoice_from_an_nfe_and_it_is_saved()
+    {
+        Cenario();
+        string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "entradanf_tests");
+        string xml = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(EntradaNFTests).Assembly.CodeBase).LocalPath), "ELVABEX.Compras.Tests", "nfe_entrada.xml");
+        TestDb.Exec("DELETE FROM CDFORNECEDOR WHERE CODFORN = 9702; INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, FANTASIA, ESTADO, CNPJ, TIPOJURFIS, INATIVO) VALUES (9702, 'FORNECEDOR ENTRADA XML LTDA', 'FORN XML', 'SP', '44.555.666/0001-81', 'J', 'N');" +
+                    "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('7899701000013', '7899701000020'); DELETE FROM MOV_ESTOQUE WHERE CODBARRA IN ('7899701000013', '7899701000020'); DELETE FROM CDESTOQUE WHERE CODBARRA IN ('7899701000013', '7899701000020');" +
+                    "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, UNIDADE, ESTOATU, PRECOCUSTO, PRECOVEND, INATIVO, COMPOSICAO, EMBALAGEM, CODTRIB, CODALIQ, CODALIQNF, CODCFOP_ENTRADA, PERCICMSCR) VALUES " +
+                    "(9703, '7899701000013', 'ARROZ TIPO 1 5KG', 'UN', 0, 1, 30, 'N', 'N', 'N', 9701, 9701, 9701, 1102, 18), (9704, '7899701000020', 'FEIJAO CARIOCA 1KG', 'UN', 0, 1, 12, 'N', 'N', 'N', 9701, 9701, 9701, 1102, 18);" +
+                    "DELETE FROM LANC_FIN WHERE IDREF IN (SELECT IDENF FROM NFENTRADA WHERE CODFORN = 9702);" +
+                    "DELETE FROM NFENTRADAITEM WHERE IDENF IN (SELECT IDENF FROM NFENTRADA WHERE CODFORN = 9702); DELETE FROM NFENTRADA WHERE CODFORN = 9702;" +
+                    "INSERT INTO CFG_STV (PASTA_SERVER) SELECT 'x' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CFG_STV);" +
+                    "UPDATE CFG_STV SET PASTA_SERVER = '" + pasta + "'");
+        int passo = 0;
+        // The header's missing grouping and CFOPs are shown once the file is read; the user types them.
+        Registro((rg, f) =>
+        {
+            if (f == rg)
+            {
+                if (passo == 0) { passo = 1; rg.btnIncluir.PerformClick(); return true; }
+                if (passo == 5) { rg.Close(); return true; }
+                return false;
+            }
+            if (f.GetType().Name == "DialogForm")
+            {
+                f.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("(*.")).Text = xml;
+                Botoes(f).First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                return true;
+            }
+            if (f.GetType().Name == "FrmImportXmlNfe")
+            {
+                if (passo == 2) { passo = 3; Ctl<Button>(f, "btnSelecionarArquivo").PerformClick(); return true; }
+                if (passo == 3 && Ctl<Label>(f, "lblProgressInfo").Text.StartsWith("Pronto...") && Ctl<DataGridView>(f, "dtgProdutos").Rows.Count > 0)
+                {
+                    passo = 4;
+                    Ctl<Button>(f, "btnImportar").PerformClick();
+                    return true;
+                }
+                return false;
+            }
+            var nf = f as mdfEntradaNF;
+            if (nf != null && passo == 1) { passo = 2; Ctl<Button>(nf, "btnImportXML").PerformClick(); return true; }
+            if (nf != null && passo == 4 && Ctl<ListView>(nf, "lstItens").Items.Count == 2 && !Ctl<Panel>(nf, "pnlItens").Visible)
+            {
+                passo = 5;
+                Digita(nf, "txtCFOPCapa", "5102", "txtCodCFOP_Leave");
+                Digita(nf, "txtCFOPDestinoCapa", "1102", "txtCodCFOPDestino_Leave");
+                Ctl<ComboBox>(nf, "cmbAgrupamentoCapa").SelectedValue = 9701;
+                nf.btnConfirmar.PerformClick();
+                return true;
+            }
+            if (f is mdfEntradaItens) { ((mdfEntradaItens)f).btnConfirmar.PerformClick(); return true; }
+            return Financeiro(f);
+        });
+        Assert.Equal(5, passo);
+        int idenf = Convert.ToInt32(TestDb.Scalar("SELECT MAX(IDENF) FROM NFENTRADA WHERE CODFORN = 9702"));
+        Assert.Equal("4601 001 35261244555666000181550010000046011000046019 240.00 240.00 43.20 240.00", Linha(
+            "SELECT CONCAT(CODNOTA, ' ', SERIE, ' ', CHAVEACESSO, ' ', TOTBRTMERC, ' ', TOTBASEICMS, ' ', TOTICMS, ' ', TOTNOTA) FROM NFENTRADA WHERE IDENF = " + idenf));
+        Assert.Equal("7899701000013 10.000 200.00 36.00 | 7899701000020 5.000 40.00 7.20", Linha(
+            "SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDETOTAL, ' ', VLRTOTAL, ' ', VLRICMS) ORDER BY CODBARRA SEPARATOR ' | ') FROM NFENTRADAITEM WHERE IDENF = " + idenf));
+        Assert.Equal("7899701000013 10.000 E | 7899701000020 5.000 E", Linha(
+            "SELECT GROUP_CONCAT(CONCAT(E.CODBARRA, ' ', E.QTDE, ' ', M.TIPO) ORDER BY E.CODBARRA SEPARATOR ' | ') FROM CDESTOQUE E JOIN MOV_ESTOQUE M ON M.CODBARRA = E.CODBARRA AND M.IDREF = " + idenf +
+            " WHERE E.IDCDTIPOESTOQUE = 9701 AND E.CODBARRA IN ('7899701000013', '7899701000020')"));
+        Assert.Equal("240.00", Linha("SELECT CONCAT(SUM(VLRTITULO)) FROM LANC_FIN WHERE IDLANCTELAS = 'E' AND IDREF = " + idenf));
+    }
+
     static void Seleciona(Register rg, int id)
     {
         foreach (ListViewItem i in rg.lstRegistros.Items) i.Selected = Convert.ToInt32(i.Tag) == id;
@@ -265,6 +342,7 @@ public class EntradaNFTests : IDisposable
     [Fact]
     public void Saving_without_supplier_or_number_stops_at_the_missing_fields()
     {
+        Cenario();
         int passo = 0;
         var textos = Registro((rg, f) =>
         {
@@ -276,10 +354,14 @@ public class EntradaNFTests : IDisposable
             }
             var nf = f as mdfEntradaNF;
             if (nf == null) return false;
-            if (passo == 1) { passo = 2; System.Diagnostics.Process.Start("import", "-window root /tmp/nfshot/vazio.png").WaitForExit(); nf.btnConfirmar.PerformClick(); return true; }
-            if (passo == 2) { passo = 3; nf.btnCancelar.PerformClick(); return true; }
+            if (passo == 1) { passo = 2; Digita(nf, "txtNotaFiscal", "4503", null); nf.btnConfirmar.PerformClick(); return true; }
+            if (passo == 2) { passo = 3; Digita(nf, "txtNotaFiscal", "", null); Digita(nf, "txtFornecedor", "9701", "txtFornecedor_Leave"); nf.btnConfirmar.PerformClick(); return true; }
+            if (passo == 3) { passo = 4; nf.btnCancelar.PerformClick(); return true; }
             return false;
         });
-        Assert.Contains(textos, t => t.Contains("Falta preencher") && t.Contains("Código do fornecedor") && t.Contains("Número da nota fiscal"));
+        Assert.Equal(2, textos.Count);
+        Assert.True(textos[0].StartsWith("Falta preencher") && textos[0].Contains("Código do fornecedor") && !textos[0].Contains("Número da nota fiscal"), textos[0]);
+        Assert.True(textos[1].StartsWith("Falta preencher") && !textos[1].Contains("Código do fornecedor") && textos[1].Contains("Número da nota fiscal"), textos[1]);
+        Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM NFENTRADA WHERE CODFORN = 9701 OR CODNOTA = 4503")));
     }
 }
