@@ -275,6 +275,7 @@ namespace ELVABEX.Compras.EntradaNF
                              InsItem.ItemNF.QtdeEmbal =  Math.Round(ds.ToDecimal("QTDEEMBAL", I), Arredondar);
 
                             InsItem.ItemNF.QtdeTotal = Math.Round(ds.ToDecimal("QTDETOTAL", I), Arredondar);
+                            InsItem.QtdeAnterior = InsItem.ItemNF.QtdeTotal;
 
                             InsItem.ItemNF.VlrDesc = Math.Round(ds.ToDecimal("VLRDESC", I), Arredondar);
 
