@@ -278,7 +278,9 @@ public class EntradaNFTests : IDisposable
             }
             var nf = f as mdfEntradaNF;
             if (nf != null && passo == 1) { passo = 2; Ctl<Button>(nf, "btnImportXML").PerformClick(); return true; }
-            if (nf != null && passo == 4 && Ctl<ListView>(nf, "lstItens").Items.Count == 2 && !Ctl<Panel>(nf, "pnlItens").Visible)
+            // The user waits while the "Aguarde importando itens" panel shows: the load runs on its own thread.
+            var carga = nf == null ? null : (System.Threading.Thread)typeof(mdfEntradaNF).GetField("threadCarregamento", Private).GetValue(nf);
+            if (passo == 4 && carga != null && !carga.IsAlive && Ctl<ListView>(nf, "lstItens").Items.Count == 2)
             {
                 passo = 5;
                 Digita(nf, "txtCFOPCapa", "5102", "txtCodCFOP_Leave");

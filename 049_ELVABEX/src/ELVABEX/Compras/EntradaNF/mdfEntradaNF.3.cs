@@ -128,6 +128,7 @@ namespace ELVABEX.Compras.EntradaNF
                     // surrounding try, which covers only the header fill.
                     threadCarregamento = new Thread(() =>
                     {
+                        GifPanel();
                         var prod = dsNFe.Tables["prod"];
                         var produtos = new Produtos_NFE { };
                         var produtosNota = produtos.PreencheProdutos(prod);

@@ -107,11 +107,6 @@ namespace ELVABEX.Compras.EntradaNF
         /// <summary>The shared lists of transport and referenced documents must not reach the next invoice.</summary>
         private void mdfEntradaNF_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (threadCarregamento != null && threadCarregamento.IsAlive)
-            {
-                e.Cancel = true;
-                return;
-            }
             Draberix.Solus.frmCadDocTransporte.lstTransp.Clear();
             Draberix.Solus.ucDocumentoReferenciado.lstDocRef.Clear();
         }
