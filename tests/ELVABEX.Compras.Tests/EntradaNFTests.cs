@@ -85,8 +85,9 @@ public class EntradaNFTests : IDisposable
     /// <summary>Types a header field and leaves it, as the user's Tab does.</summary>
     static void Digita(mdfEntradaNF nf, string name, string text, string leave)
     {
-        Control c = nf.Controls.Find(name, true)[0];
+        var c = (TextBox)nf.Controls.Find(name, true)[0];
         c.Text = text;
+        c.Modified = true;
         if (leave != null) Call(nf, leave, c, EventArgs.Empty);
     }
 

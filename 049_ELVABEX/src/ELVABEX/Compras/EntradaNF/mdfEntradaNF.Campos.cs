@@ -87,10 +87,12 @@ namespace ELVABEX.Compras.EntradaNF
             }
         }
 
+        /// <summary>A typed model is looked up; leaving it unchanged keeps the access key already typed.</summary>
         private void txtid_fis_doc_icms_Leave(object sender, EventArgs e)
         {
-            if (txtid_fis_doc_icms.Text != "")
+            if (txtid_fis_doc_icms.Modified && txtid_fis_doc_icms.Text != "")
             {
+                txtid_fis_doc_icms.Modified = false;
                 PesquisarDocumentoFiscalICMS(txtid_fis_doc_icms.Text, false);
             }
         }
