@@ -24,7 +24,7 @@ public class CadastroTests
         Register rg = Application.OpenForms.OfType<Register>().Last();
         try
         {
-            using (new Usuario(f =>
+            using (new Ui(f =>
             {
                 if (!(f is T)) return false;
                 preencher((T)f);
@@ -73,7 +73,7 @@ public class CadastroTests
             CadProdutos.Cadastrar();
             Register rg = Application.OpenForms.OfType<Register>().Last();
             rg.txtPesquisa.Text = "7890000000902";
-            using (new Usuario(f =>
+            using (new Ui(f =>
             {
                 if (!(f is mdfCadProdutos)) return false;
                 Set(f, "txtDESCRICAO", "FEIJAO " + venda);
@@ -130,7 +130,7 @@ public class CadastroTests
             foreach (string d in new[] { a, b, b + " 2" })
             {
                 bool feito = false;
-                using (new Usuario(f =>
+                using (new Ui(f =>
                 {
                     if (!(f is T)) return false;
                     if (feito) ((T)f).btnCancelar.PerformClick();
@@ -278,11 +278,11 @@ public class CadastroTests
         CadTrocaMercadoria.Cadastrar();
         Register rg = Application.OpenForms.OfType<Register>().Last();
         int passo = 0;
-        using (new Usuario(f =>
+        using (new Ui(f =>
         {
             if (passo == 1 && Pesquisar(f, "7890000000909")) { passo = 2; return true; }
             if (!(f is mdfCadTrocaMercadoria)) return false;
-            if (passo == 0) { Set(f, "txtFornecedor", "909"); Usuario.Clicar((Button)f.Controls.Find("btnAdicionar", true)[0]); passo = 1; }
+            if (passo == 0) { Set(f, "txtFornecedor", "909"); Ui.Clicar((Button)f.Controls.Find("btnAdicionar", true)[0]); passo = 1; }
             else if (passo == 2) { ((mdlBaseEdit)f).btnConfirmar.PerformClick(); passo = 3; }
             return true;
         }))
@@ -296,11 +296,11 @@ public class CadastroTests
     {
         int passo = 0;
         using (f)
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (passo == 1 && Pesquisar(x, codigo)) { passo = 2; return true; }
             if (x != f) return false;
-            if (passo == 0) { Usuario.Clicar((Button)f.Controls.Find(pesquisa, true)[0]); passo = 1; }
+            if (passo == 0) { Ui.Clicar((Button)f.Controls.Find(pesquisa, true)[0]); passo = 1; }
             else if (passo == 2)
             {
                 foreach (ListViewItem i in ((ListView)f.Controls.Find("lstItens", true)[0]).Items) i.Checked = true;
@@ -333,7 +333,7 @@ public class CadastroTests
     private static void Itens(frmCadItensPorChave f, int chave, params string[] itens)
     {
         using (f)
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (x != f) return false;
             f.txtCodigo.Text = chave.ToString();
@@ -383,7 +383,7 @@ public class CadastroTests
         Troca(null);
         TestDb.Exec("UPDATE CDPRODUTOS SET CODGENERO = 902, CODGRUPO = 9902, PONTOS = NULL WHERE CODBARRA = '7890000000909'");
         using (var f = new FrmAtualizaPontosProduto(Global.db))
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (x != f) return false;
             f.txtCodGenero.Text = "902";
@@ -407,7 +407,7 @@ public class CadastroTests
                     "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, IDNCM, INATIVO) VALUES (910, '7890000000910', 'PRODUTO NCM DOIS CEST', 9902, 'N');" +
                     "UPDATE CDPRODUTOS SET IDNCM = 9901, ID_CEST = NULL WHERE CODBARRA = '7890000000909'");
         using (var f = new ELVABEX.Diversos.PreencheCestAuto())
-        using (new Usuario(x => { if (x != f) return false; f.btnConfirmar.PerformClick(); return true; }))
+        using (new Ui(x => { if (x != f) return false; f.btnConfirmar.PerformClick(); return true; }))
             f.ShowDialog();
         Assert.Equal("9901|-", Ler("SELECT CONCAT(IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000909'), '-'), '|', IFNULL((SELECT ID_CEST FROM CDPRODUTOS WHERE CODBARRA = '7890000000910'), '-'))"));
     }
@@ -473,7 +473,7 @@ public class CadastroTests
         {
             Set(f, "txtDescricao", d);
             if (d.EndsWith("B"))
-                using (new Usuario(q => Pesquisar(q, "9921")))
+                using (new Ui(q => Pesquisar(q, "9921")))
                     ((Button)f.Controls.Find("btnAdicionar", true)[0]).PerformClick();
         }, "GRUPO KDS TESTE A", "GRUPO KDS TESTE B");
         string b = Chave("SELECT CODGRUPOKDS FROM CDGRUPOKDS WHERE DESCRICAO = 'GRUPO KDS TESTE B 2'");

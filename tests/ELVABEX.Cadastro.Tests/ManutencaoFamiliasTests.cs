@@ -28,12 +28,12 @@ public class ManutencaoFamiliasTests
                     "DELETE FROM CDPRODUTOS WHERE CODBARRA = '7890000000911';" +
                     "INSERT INTO CDPRODUTOS (CODPROD, CODBARRA, DESCRICAO, INATIVO) VALUES (911, '7890000000911', 'PRODUTO FAMILIA B', 'N')");
         int passo = 0;
-        using (new Usuario(f =>
+        using (new Ui(f =>
         {
             if ((passo == 1 || passo == 3) && Pesquisar(f, passo == 1 ? "9901" : "7890000000911")) { passo++; return true; }
             if (!(f is ManutencaoFamilias)) return false;
             ManutencaoFamilias m = (ManutencaoFamilias)f;
-            if (passo == 0 || passo == 2) { Usuario.Clicar((Button)f.Controls.Find(passo == 0 ? "btnPesqFamilia" : "btnAdicionar", true)[0]); passo++; }
+            if (passo == 0 || passo == 2) { Ui.Clicar((Button)f.Controls.Find(passo == 0 ? "btnPesqFamilia" : "btnAdicionar", true)[0]); passo++; }
             else if (passo == 4) { m.btnConfirmar.PerformClick(); m.btnCancelar.PerformClick(); passo++; }
             return true;
         }))

@@ -56,7 +56,7 @@ public class ComprasTests
         TestDb.Exec("DELETE FROM BONIFICACOES_ITENS WHERE CODBARRA = 'TB001'; DELETE FROM BONIFICACOES WHERE CODFORN = 9601");
         bool capa = false, itemFeito = false;
         int id;
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             var f = x as mdfBonificacoes;
             if (f != null && !capa)
@@ -105,7 +105,7 @@ public class ComprasTests
                     "INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, STATUS_NF, TOTNOTA) VALUES (9602, 9602, 555, 'AB', 40);" +
                     "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDETOTAL, CFOP_ENTRADA) VALUES (9602, 9602, 'TC001', 4, 1102)");
         using (var f = new frmCancelarNF())
-        using (new Usuario(x => false))
+        using (new Ui(x => false))
         {
             f.Show();
             Call(f, "PesquisaFornecedor", 9602);
@@ -124,7 +124,7 @@ public class ComprasTests
                     "INSERT INTO RECEBMERCADORIASITEM (IDRECEBITEM, IDRECEB, CODBARRA, DESCRICAO, QTDECAIXA, QTDEEMBAL) VALUES (9603, 9603, 'TR001', 'ITEM', 5, 12)");
         bool feito = false;
         using (var f = new frmRecebimentoConferencia())
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (x != f || feito) return false;
             feito = true;
@@ -154,7 +154,7 @@ public class ComprasTests
         TestDb.Exec("UPDATE CDFORNECEDOR SET FONE = '1133334444' WHERE CODFORN = 9605; DELETE FROM RECEBMERCADORIASITEM WHERE CODBARRA = '7891000100103'; DELETE FROM RECEBMERCADORIAS WHERE CODFORN = 9605");
         int etapa = 0;
         Exception erro = null;
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (x is frmRecebimentoItem i && etapa == 1)
             {
@@ -210,7 +210,7 @@ public class ComprasTests
         StiReport.Previewing += previa;
         try
         {
-            using (new Usuario(x =>
+            using (new Ui(x =>
             {
                 if (!(x is frmRecebimentoMercadorias f)) return false;
                 numero = f.Controls.Find("txtNumNF", true)[0].Text;
@@ -244,7 +244,7 @@ public class ComprasTests
                     "INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, STATUS_NF, TOTNOTA) VALUES (9604, 9604, 556, 'AB', 40);" +
                     "INSERT INTO LANC_FIN (IDLANCFIN, IDREF, IDLANCTELAS, STATUS, VLRTITULO, VLRPAGO) VALUES (9604, 9604, 'E', 'AB', 40, 40)");
         using (var f = new frmCancelarNF())
-        using (new Usuario(x => false))
+        using (new Ui(x => false))
         {
             f.Show();
             Call(f, "PesquisaFornecedor", 9604);

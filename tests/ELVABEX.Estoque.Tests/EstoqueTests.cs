@@ -30,7 +30,7 @@ public class EstoqueTests
         bool done = false;
         Func<Form, bool> step = f => { if (f != form || done) return false; done = true; fill(); form.btnConfirmar.PerformClick(); if (!form.IsDisposed && form.Visible) form.Close(); return true; };
         using (form)
-        using (sim ? (IDisposable)new Usuario(step) : new Ui(step))
+        using (sim ? (IDisposable)new Ui(step) : new Ui(step))
             form.ShowDialog();
     }
 
@@ -224,7 +224,7 @@ public class EstoqueTests
         var f = new frmAlteracaoPreco_Nota();
         int etapa = 0;
         using (f)
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (etapa == 0 && x == f)
             {
@@ -319,7 +319,7 @@ public class EstoqueTests
         TestDb.Exec("DELETE FROM CDPRODUCAOITEM WHERE CODBARRA = 'TE015'; DELETE FROM CDPRODUCAO WHERE CODBARRA = 'TE014'");
         var f = new frmProducao();
         int etapa = 0;
-        using (new Usuario(x =>
+        using (new Ui(x =>
         {
             if (etapa == 0 && x == f)
             {

@@ -31,12 +31,6 @@ public class SolusTests
         return pasta;
     }
 
-    /// <summary>Presses the form's button after the step returns, so a modal it opens is played too.</summary>
-    private static void Clicar(Form f, Button b)
-    {
-        f.BeginInvoke((Action)(() => b.PerformClick()));
-    }
-
     [Fact]
     public void Cadastros_da_Solus_incluem_pelo_registro()
     {
@@ -87,7 +81,7 @@ public class SolusTests
         using (var d = new dlgPromocaoVencida())
         {
             Assert.True(d.PromocoesVencidas());
-            using (new Ui(f => { if (f != d) return false; Clicar(d, Db.C<Button>(d, "btnContinuar")); return true; }))
+            using (new Ui(f => { if (f != d) return false; Ui.Clicar(Db.C<Button>(d, "btnContinuar")); return true; }))
                 d.ShowDialog();
         }
         Assert.Equal("1 1", Sql("SELECT CONCAT(P.QTDEETIQ, ' ', (SELECT COUNT(*) FROM CDPROMOCAO WHERE CODPROMO = 9802 AND DATAATE >= CURDATE())) FROM CDPRODUTOS P WHERE CODBARRA = 'C9802'"));
@@ -104,7 +98,7 @@ public class SolusTests
             {
                 var item = f.lstPromocoes.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "9803");
                 if (item == null) f.Close();
-                else if (!item.Checked) { item.Checked = true; Clicar(f, f.btnConfirmar); }
+                else if (!item.Checked) { item.Checked = true; Ui.Clicar(f.btnConfirmar); }
                 else return false;
                 return true;
             }

@@ -3,13 +3,18 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 /// <summary>
-/// Plays the user while a form runs modally: every 100 ms hands each open form to the step given
-/// and answers every message box Yes (which closes the others too), keeping their titles.
+/// Plays the user while forms run modally: every 100 ms hands the open forms (topmost first) to the
+/// step given, which does one thing and returns true; answers every message box Yes (setting its
+/// result, which closes a notice too), keeping its texts. A step that throws is kept in Erro and
+/// closes the forms.
 /// </summary>
 public sealed class Ui : IDisposable
 {
     private readonly Timer timer = new Timer { Interval = 100 };
     public readonly List<string> Mensagens = new List<string>();
+    public Exception Erro;
+
+    public int MessageBoxes => Mensagens.Count;
 
     public Ui(Func<Form, bool> step)
     {
@@ -17,23 +22,33 @@ public sealed class Ui : IDisposable
         timer.Tick += (s, e) =>
         {
             var forms = new List<Form>();
-            foreach (Form f in Application.OpenForms) if (f.Visible) forms.Add(f);
+            foreach (Form f in Application.OpenForms) if (f.Visible) forms.Insert(0, f);
             foreach (Form f in forms)
                 if (f.GetType().Name.Contains("MessageBox"))
                 {
-                    Mensagens.Add(f.Text);
+                    var textos = new List<string>();
+                    foreach (Control c in f.Controls) if (!(c is Button)) textos.Add(c.Text);
+                    Mensagens.Add(string.Join(" ", textos) + f.Text);
                     f.DialogResult = DialogResult.Yes;
                     return;
                 }
             if (busy) return;
             busy = true;
+            // The step runs after the tick returns, so the message boxes it opens get ticks.
             System.Threading.SynchronizationContext.Current.Post(_ =>
             {
                 try { foreach (Form f in forms) if (!f.IsDisposed && step(f)) break; }
+                catch (Exception ex) { Erro = ex; foreach (Form f in forms) f.Close(); }
                 finally { busy = false; }
             }, null);
         };
         timer.Start();
+    }
+
+    /// <summary>Presses the button after the step returns, so the dialog it opens can be played too.</summary>
+    public static void Clicar(Button b)
+    {
+        b.BeginInvoke((Action)b.PerformClick);
     }
 
     public void Dispose()
@@ -61,6 +76,13 @@ public static class Db
         TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = '" + codBarra + "'");
         TestDb.Exec("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, PRECOVEND, PESAVEL, INATIVO, DTALTER, HRALTER) VALUES ('"
             + codBarra + "', 1, 'TESTE " + codBarra + "', " + preco.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + pesavel + "', 'N', CURDATE(), NOW())");
+    }
+
+    public static void Produto(string codBarra, string descricao, decimal preco, int qtdeEtiq = 0)
+    {
+        TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = '" + codBarra + "'");
+        TestDb.Exec("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, UNIDADE, PRECOVEND, PRECOCUSTO, QTDEETIQ, INATIVO) VALUES ('"
+            + codBarra + "', 1, '" + descricao + "', 'UN', " + preco.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 1, " + qtdeEtiq + ", 'N')");
     }
 
     /// <summary>A promotion with one item, dates as SQL expressions.</summary>
