@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace ELVABEX
@@ -13,9 +12,9 @@ namespace ELVABEX
         {
             Name = "frmAbout";
             Text = "Sobre";
-            AssemblyName a = Assembly.GetExecutingAssembly().GetName();
+            AssemblyInfo a = new AssemblyInfo();
             lblVersao = new Label { Name = "lblVersao", Location = new Point(12, 12), AutoSize = true,
-                Text = a.Name + "  versão " + a.Version + "\nBanco de dados: " + Global.db.Conn.Database };
+                Text = a.Product + "\nVersão " + a.Version + "\nBanco de dados: " + Global.db.Conn.Database };
             Controls.Add(lblVersao);
         }
     }
