@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ELVABEX;
 using ELVABEX.Estoque;
@@ -45,6 +46,34 @@ public class EstoqueTests
     }
 
     [Fact]
+    public void Transferencia_moves_stock_between_the_chosen_types()
+    {
+        Produto("TE016", 10);
+        TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972); INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (971, 'LOJA', 'N'), (972, 'DEPOSITO', 'N');" +
+                    "DELETE FROM CDESTOQUE WHERE CODBARRA = 'TE016'; INSERT INTO CDESTOQUE (CODBARRA, IDCDTIPOESTOQUE, QTDE, IDCDESTOQUE) VALUES ('TE016', 971, 10, 97016); UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 971");
+        Global.par.Compras.Open();
+        try
+        {
+            var f = new frmTransferenciaEstoque();
+            Run(f, () =>
+            {
+                f.txtCodBarra.Text = "TE016";
+                Invoke(f, "PesquisaProduto", false, "TE016");
+                Set(f, "cbDe", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 971));
+                Set(f, "cbPara", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 972));
+                Set(f, "txtQtde", c => c.Text = "4");
+            });
+        }
+        finally
+        {
+            TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0; DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972)");
+            Global.par.Compras.Open();
+        }
+        Assert.Equal("971 6.000 0|972 4.000 0", Convert.ToString(Scalar("SELECT GROUP_CONCAT(E.IDCDTIPOESTOQUE, ' ', E.QTDE, ' ', M.IDREF ORDER BY E.IDCDTIPOESTOQUE SEPARATOR '|') " +
+            "FROM CDESTOQUE E JOIN MOV_ESTOQUE M ON M.CODBARRA = E.CODBARRA AND M.IDCDTIPOESTOQUE = E.IDCDTIPOESTOQUE WHERE E.CODBARRA = 'TE016'")));
+    }
+
+    [Fact]
     public void Atribuicao_sets_only_edited_rows()
     {
         Produto("TE002", 7);
@@ -56,13 +85,15 @@ public class EstoqueTests
         Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM MOV_ESTOQUE WHERE CODBARRA = 'TE003'")));
     }
 
-    [Fact]
-    public void Coleta_is_imported_by_its_layout()
+    [Theory]
+    [InlineData("1, 2, 3, 6, 9, 5, 'N', ''", "01TE004  03,50|01TE004  01,00|")]
+    [InlineData("0, 0, 0, 0, 0, 0, 'S', ';'", "01;TE004;03,50|TE004;1,00|")] // delimited: the register zeroes the positions
+    public void Coleta_is_imported_by_its_layout(string layout, string linhas)
     {
         TestDb.Exec("DELETE FROM CDCOLETLAY WHERE IDCDCOLETLAY = 9701; INSERT INTO CDCOLETLAY (IDCDCOLETLAY, DESCRICAO, POS_CODLOJA, TAM_CODLOJA, POS_CODBARRA, TAM_CODBARRA, POS_QTDE, TAM_QTDE, DELIMITA, DELIMITADOR, INATIVO, VIRGULA) " +
-                    "VALUES (9701, 'TESTE', 1, 2, 3, 6, 9, 5, 'N', '', 'N', ',')");
+                    "VALUES (9701, 'TESTE', " + layout + ", 'N', ',')");
         string arq = Path.GetTempFileName();
-        File.WriteAllLines(arq, new[] { "01TE004  03,50", "01TE004  01,00", "" });
+        File.WriteAllLines(arq, linhas.Split('|'));
         var f = new frmColetor_Import();
         Run(f, () => { f.cmbLayout.SelectedValue = 9701; f.txtArquivo.Text = arq; });
         Assert.Equal(4.5m, Convert.ToDecimal(Scalar("SELECT SUM(QTDE) FROM COLETOR_IMPORT WHERE CODBARRA = 'TE004'")));
@@ -146,6 +177,7 @@ public class EstoqueTests
         Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE011'")));
         Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE010'")));
         Assert.Equal("AB", Scalar("SELECT STATUS FROM HISTORICO_PRODUCAO WHERE CODPRODUCAO = 9701"));
+        Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM MOV_ESTOQUE M JOIN CDTELAS T ON T.IDTELAS = M.IDTELAS WHERE T.NOME_TABELA = 'CDPRODUCAO' AND M.CODBARRA IN ('TE010', 'TE011')")));
     }
 
     [Fact]
@@ -183,11 +215,12 @@ public class EstoqueTests
     public void Alteracao_de_preco_por_nota_saves_the_changed_item()
     {
         Produto("TE009", 0);
-        TestDb.Exec("UPDATE CDPRODUTOS SET PRECOCUSTO = 5, PRECOVEND = 10, MARGBRUT = 100 WHERE CODBARRA = 'TE009';" +
+        Produto("TE017", 0);
+        TestDb.Exec("UPDATE CDPRODUTOS SET PRECOCUSTO = 5, PRECOVEND = 10, MARGBRUT = 100 WHERE CODBARRA IN ('TE009', 'TE017'); UPDATE CDPRODUTOS SET PRECOCUSTO = 7 WHERE CODBARRA = 'TE017';" +
                     "DELETE FROM CDFORNECEDOR WHERE CODFORN = 9702; INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL, FANTASIA, INATIVO) VALUES (9702, 'FORN TESTE', 'FORN', 'N');" +
-                    "DELETE FROM NFENTRADAITEM WHERE IDENF = 97021; DELETE FROM NFENTRADA WHERE IDENF = 97021;" +
-                    "INSERT INTO NFENTRADA (IDENF, CODNOTA, CODFORN, STATUS_NF) VALUES (97021, 97021, 9702, 'FE');" +
-                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDE) VALUES (97021, 97021, 'TE009', 1)");
+                    "DELETE FROM NFENTRADAITEM WHERE IDENF IN (97020, 97021); DELETE FROM NFENTRADA WHERE IDENF IN (97020, 97021);" +
+                    "INSERT INTO NFENTRADA (IDENF, CODNOTA, CODFORN, STATUS_NF) VALUES (97020, 97020, 9702, 'FE'), (97021, 97021, 9702, 'FE');" +
+                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDE) VALUES (97020, 97020, 'TE017', 1), (97021, 97021, 'TE009', 1)");
         var f = new frmAlteracaoPreco_Nota();
         int etapa = 0;
         using (f)
@@ -219,7 +252,8 @@ public class EstoqueTests
             return true;
         }))
             f.ShowDialog();
-        Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = 'TE009'")));
+        Assert.Equal("TE009 5.0000 15.0000|TE017 7.0000 10.0000", Convert.ToString(Scalar(
+            "SELECT GROUP_CONCAT(CODBARRA, ' ', PRECOCUSTO, ' ', PRECOVEND ORDER BY CODBARRA SEPARATOR '|') FROM CDPRODUTOS WHERE CODBARRA IN ('TE009', 'TE017')")));
     }
 
     private static void Inventario()
@@ -237,8 +271,10 @@ public class EstoqueTests
         Assert.Equal(3m, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012' AND DATA = '2026-05-31'")));
     }
 
-    [Fact]
-    public void Inventario_edit_saves_the_changed_cell()
+    [Theory]
+    [InlineData("5", 5)]
+    [InlineData("abc", 3)] // refused on screen: the stock stays
+    public void Inventario_edit_saves_the_changed_cell(string valor, int estoque)
     {
         Inventario();
         var f = new frmEdicaoInventario();
@@ -250,13 +286,13 @@ public class EstoqueTests
             foreach (DataGridViewRow r in dgv.Rows)
                 if ((string)r.Cells[2].Value == "TE012") dgv.CurrentCell = r.Cells[7];
             Invoke(f, "salvarDadosAnteriores");
-            dgv.CurrentCell.Value = 5m;
+            dgv.CurrentCell.Value = valor;
             Invoke(f, "salvarDadosAtuais");
             f.btnConfirmar.PerformClick();
             return true;
         }))
             Global.TelaDados(ref code, "", f);
-        Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
+        Assert.Equal(estoque, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
     }
 
     [Fact]
