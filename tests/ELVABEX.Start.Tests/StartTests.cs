@@ -175,8 +175,8 @@ public class StartTests
             Assert.True(aliquota);
             Assert.Equal(typeof(ELVABEX.Estoque.frmAnaliseDiariaEstoque), Clicar(principal, 1, "mnAnaliseDiariaEstoque"));
             string compras = null;
-            Assert.Equal(typeof(Register), Clicar(principal, 2, "mnEntradaBonif", f => compras = f.Text));
-            Assert.Equal("Notas de Bonificação", compras);
+            Assert.Equal(typeof(Register), Clicar(principal, 2, "mnEntradaNF", f => compras = f.Text));
+            Assert.Equal("Notas fiscais de entrada", compras);
             Assert.Equal(typeof(ELVABEX.Utilitarios.frmChangeBar), Clicar(principal, 3, "mnChangeBar"));
             string relatorio = null;
             Assert.Equal(typeof(Form), Clicar(principal, 4, "Promocoes Cadastradas", f => relatorio = f.Text));
