@@ -67,14 +67,13 @@ namespace ETIQ
         //Le os scripts do script
         private void LerScript(String aScript, ref ArrayList Lista)
         {
-            // The list is cleared only when the file exists, so a missing file leaves the previous
-            // script's lines in place.
+            // A missing file leaves the list empty, so the printer writes its own start and end.
             if (Lista == null) Lista = new ArrayList();
+            Lista.Clear();
             String CamArq = Directory.GetCurrentDirectory() + @"\Etiquetas\" + aScript;
             if (File.Exists(CamArq))
             {
                 StreamReader SR = new StreamReader(CamArq);
-                Lista.Clear();
                 String Linha;
                 while ((Linha = SR.ReadLine()) != null)
                 {

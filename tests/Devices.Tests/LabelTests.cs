@@ -12,9 +12,6 @@ public class LabelTests
     static string Imprimir(Etiquetas._TipoEtiqueta tipo, string codBarra)
     {
         string arq = Spool.Novo("ETQ" + (int)tipo);
-        ETIQ_MOD.clsScript.Linhas.Clear();
-        ETIQ_MOD.clsScript.LinhasIniciais.Clear();
-        ETIQ_MOD.clsScript.LinhasFinais.Clear();
         var etq = new Etiquetas(tipo) { Porta = "ETQ" + (int)tipo, Temperatura = 10 };
         etq.Script = "Padrao";
         var c = new ETIQ_MOD.CfgEtiqueta();
@@ -65,6 +62,15 @@ public class LabelTests
         Assert.Equal("SIZE 50 mm, 30 mm\r\nSPEED 4\r\nDENSITY 8\r\nGAP 0 mm, 0 mm\r\nDIRECTION 0\r\nCLS\r\n" +
             "WINDOWSFONT 20,20,30,0,0,0,\"VERDANA\",\"ARROZ TIPO 1 5KG\"\r\nWINDOWSFONT 20,60,50,0,0,0,\"ARIAL BLACK\",\"12.50\"\r\n" +
             "BARCODE 20,120,\"EAN13\",80,1,0,2,2,\"7891000100103\"\r\nPRINT 1,1\r\n", Imprimir(Etiquetas._TipoEtiqueta.TSC, "7891000100103"));
+    }
+
+    [Fact]
+    public void EachPrinterSendsItsOwnStartAfterTsc()
+    {
+        Imprimir(Etiquetas._TipoEtiqueta.TSC, "7891000100103");
+        Assert.StartsWith("^XA\r\n", Imprimir(Etiquetas._TipoEtiqueta.Zebra, "7891000100103"));
+        Imprimir(Etiquetas._TipoEtiqueta.TSC, "7891000100103");
+        Assert.StartsWith("\u0002L\r\n", Imprimir(Etiquetas._TipoEtiqueta.DataMax, "7891000100103"));
     }
 
     [Fact]

@@ -49,7 +49,13 @@ public class UtilitariosTests
         string arq = Spool("ETQLOTE");
         TestDb.Exec("UPDATE CDPRODUTOS SET QTDEETIQ = 0");
         Db.Produto("7891000100103", "SABAO EM PO", 9.9m, 2);
-        Abrir(new frmEtiquetas(), f => { Ctl<Button>(f, "btnPesquisa").PerformClick(); ((frmEtiquetas)f).btnConfirmar.PerformClick(); });
+        Abrir(new frmEtiquetas(), f =>
+        {
+            Ctl<Button>(f, "btnPesquisa").PerformClick();
+            ((frmEtiquetas)f).btnConfirmar.PerformClick();
+            File.Delete(arq);
+            ((frmEtiquetas)f).btnConfirmar.PerformClick(); // a second press prints the batch once
+        });
         string impresso = File.ReadAllText(arq);
         Assert.Equal(2, Regex.Matches(impresso, "SABAO EM PO").Count);
         Assert.Contains("1F", impresso); // EAN-13 barcode

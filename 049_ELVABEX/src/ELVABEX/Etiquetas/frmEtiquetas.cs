@@ -51,6 +51,7 @@ namespace ELVABEX.Etiquetas
         {
             if (!FaltaPreencher())
             {
+                CfgEtiq.Etiq.Limpar();
                 if (chkFamilia.Checked)
                 {
                     ListaFamilia.Clear();
