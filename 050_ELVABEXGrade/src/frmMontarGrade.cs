@@ -702,7 +702,7 @@ namespace ELVABEX.Grade
 			this.tbGeneral.ResumeLayout(false);
 			this.tbGeneral.PerformLayout();
 			this.tcEdit.ResumeLayout(false);
-			this.ResumeLayout(false);
+			this.ResumeLayout(); // lays the base tab control and buttons out by their anchors in the grown form
 		}
 		#endregion
 	}

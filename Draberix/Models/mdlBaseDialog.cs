@@ -26,6 +26,7 @@ namespace Draberix.Models
             btnConfirmar.Text = "Confirmar  F3";
             btnConfirmar.Size = new Size(90, 23);
             btnConfirmar.Location = new Point(200, 240);
+            btnConfirmar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnConfirmar.TabIndex = 98;
             btnConfirmar.Click += (s, e) => ToConfirm();
             Hints.SetToolTip(btnConfirmar, "Confirmar");
@@ -33,6 +34,7 @@ namespace Draberix.Models
             btnCancelar.Text = "Cancelar  F4";
             btnCancelar.Size = new Size(90, 23);
             btnCancelar.Location = new Point(296, 240);
+            btnCancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnCancelar.TabIndex = 99;
             btnCancelar.Click += (s, e) => ToCancel();
             Hints.SetToolTip(btnCancelar, "Cancelar");

@@ -23,6 +23,7 @@ namespace Draberix.Models
             tcEdit.Name = "tcEdit";
             tcEdit.Location = new Point(8, 8);
             tcEdit.Size = new Size(378, 226);
+            tcEdit.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             tcEdit.TabIndex = 0;
             tcEdit.Controls.Add(tbGeneral);
             tbGeneral.Name = "tbGeneral";

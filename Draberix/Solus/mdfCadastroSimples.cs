@@ -80,8 +80,8 @@ namespace Draberix.Solus
             tbGeneral.Controls.Add(c);
             campos.Add(new Campo { Nome = aNome, Titulo = aTitulo, Tipo = aTipo, Obrigatorio = aObrigatorio, Controle = c });
             y += 26;
-            tcEdit.Size = new Size(Math.Max(tcEdit.Width, 420), y + 40);
-            ClientSize = new Size(tcEdit.Right + 8, tcEdit.Bottom + 40);
+            ClientSize = new Size(Math.Max(tcEdit.Width, 420) + 16, y + 88);
+            tcEdit.Size = new Size(ClientSize.Width - 16, y + 40);
             btnCancelar.Location = new Point(tcEdit.Right - btnCancelar.Width, tcEdit.Bottom + 8);
             btnConfirmar.Location = new Point(btnCancelar.Left - btnConfirmar.Width - 6, tcEdit.Bottom + 8);
             return c;

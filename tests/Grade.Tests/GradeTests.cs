@@ -92,6 +92,7 @@ public class GradeTests : IDisposable
         TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA IN (SELECT CODBARRA FROM CDGRADE WHERE CODBARRAGRADE = 'GT100'); DELETE FROM CDGRADE WHERE CODBARRAGRADE = 'GT100';" +
                     "DELETE FROM CDDESCGRADE; INSERT INTO CDDESCGRADE (IDCDDESCGRADE, IDMASTER, DESCRICAO) VALUES (1, 0, 'COR'), (2, 1, 'AZUL'), (3, 1, 'VERDE');" +
                     "UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 651");
+        bool arvoreAbaixo = false, botoesNoCanto = false;
         try
         {
             Play(() => frmMontarGrade.Run(db, dbu), f =>
@@ -100,12 +101,17 @@ public class GradeTests : IDisposable
                 Get<TextBox>(f, "txtCodBarra").Text = "GT100";
                 Call(f, "txtCodBarra_Leave", f, EventArgs.Empty);
                 Get<Button>(f, "btnMontarGrade").PerformClick();
+                // The tree fills its tab below the search row, and the buttons sit under the tab in the form's corner.
+                var m = (frmMontarGrade)f;
+                arvoreAbaixo = Get<TreeView>(f, "Arvore").Top >= Get<Button>(f, "btnMontarGrade").Bottom;
+                botoesNoCanto = m.btnCancelar.Right == m.ClientSize.Width - 8 && m.btnCancelar.Top > m.tcEdit.Bottom && m.tcEdit.Right == m.btnCancelar.Right;
                 foreach (TreeNode n in Get<TreeView>(f, "Arvore").Nodes[0].Nodes) n.Checked = true;
                 f.BeginInvoke(new Action(((frmMontarGrade)f).btnConfirmar.PerformClick));
                 return true;
             });
         }
         finally { TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0"); }
+        Assert.True(arvoreAbaixo && botoesNoCanto);
 
         var variantes = db.AsDataset("SELECT P.CODBARRA, P.DESCRICAO, CONCAT(P.GRADE, ' ', P.PRECOVEND, ' ', E.QTDE) AS DADOS FROM CDGRADE G JOIN CDPRODUTOS P ON P.CODBARRA = G.CODBARRA " +
                                      "JOIN CDESTOQUE E ON E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = 651 WHERE G.CODBARRAGRADE = 'GT100' ORDER BY P.DESCRICAO").Tables[0].Rows;

@@ -37,8 +37,8 @@ namespace ELVABEX.Cadastro
             tbGeneral.Controls.AddRange(new Control[] { txtCodigo, lblDescricao, lstItens, btnAdicionar, btnRemover });
             lstItens.Columns.Add("Código", 110);
             lstItens.Columns.Add("Descrição", 260);
-            tcEdit.Size = new Size(510, 276);
             ClientSize = new Size(526, 322);
+            tcEdit.Size = new Size(510, 276);
             btnCancelar.Location = new Point(436, 290);
             btnConfirmar.Location = new Point(346, 290);
             txtCodigo.TextChanged += (s, e) => Carregar();
