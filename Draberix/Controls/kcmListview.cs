@@ -110,6 +110,11 @@ namespace Draberix.Controls
             }
         }
 
+        /// <summary>With OwnerDraw and no handler of the form's own, items and headers are drawn as usual.</summary>
+        protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e) { e.DrawDefault = true; base.OnDrawColumnHeader(e); }
+        protected override void OnDrawItem(DrawListViewItemEventArgs e) { e.DrawDefault = true; base.OnDrawItem(e); }
+        protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e) { e.DrawDefault = true; base.OnDrawSubItem(e); }
+
         private string Format(int aColumn, string aValue)
         {
             if (aValue == null) return string.Empty;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -152,7 +153,20 @@ public class GradeTests : IDisposable
     [Fact]
     public void Stock_moves_from_the_template_to_the_chosen_variant()
     {
-        Transferencia((f, itens) => Assert.Equal("GT201", itens.SelectedItems[0].Text));
+        var cores = new HashSet<Color>();
+        Transferencia((f, itens) =>
+        {
+            Assert.Equal("GT201", itens.SelectedItems[0].Text);
+            // What the screen shows of the chosen variant's row once the list has painted.
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Rectangle r = itens.RectangleToScreen(itens.GetItemRect(0));
+            using (var tela = new Bitmap(r.Width, r.Height))
+            {
+                using (Graphics g = Graphics.FromImage(tela)) g.CopyFromScreen(r.Location, Point.Empty, r.Size);
+                for (int x = 0; x < r.Width; x++) for (int y = 0; y < r.Height; y++) cores.Add(Color.FromArgb(tela.GetPixel(x, y).ToArgb()));
+            }
+        });
+        Assert.True(cores.Contains(Color.FromArgb(SystemColors.Highlight.ToArgb())) && cores.Count > 2); // selected, with its text
         Assert.Equal("GT200 6.000 GT201 4.000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDE) ORDER BY CODBARRA SEPARATOR ' ') FROM CDESTOQUE WHERE CODBARRA IN ('GT200', 'GT201')"));
         Assert.Equal("GT200 S GT201 E", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', TIPO) ORDER BY CODBARRA SEPARATOR ' ') FROM MOV_ESTOQUE WHERE OBS = 'Transferência de Estoque - Grade [ GT200 -> GT201 ]'"));
     }
