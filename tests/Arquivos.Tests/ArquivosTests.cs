@@ -157,19 +157,26 @@ public class ArquivosTests
     }
 
     [Fact]
-    public void PwsPublicaAsVendasDoDia()
+    public void PwsPublicaAsVendasDoDiaEPublicarDeNovoSubstituiODia()
     {
         VendasDoDia();
+        // The seeded company, found by the CNPJ that the README's example gives.
+        TestDb.Exec("DELETE FROM EMPRESA WHERE CODLOJA = '1'; " + File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "db", "seed.sql")).First(l => l.StartsWith("INSERT INTO EMPRESA")));
         TestDb.Exec("DELETE FROM PWS.empresas; DELETE FROM PWS.categorias; DELETE FROM PWS.favorecidos; DELETE FROM PWS.produtos; DELETE FROM PWS.pedidos; DELETE FROM PWS.pedidos_produtos; DELETE FROM PWS.pedidos_parcelas");
         PWSClass.SetaProgressoTotal = (passo, total, linha, msg, estilo) => { };
         PWSClass.SetaProgressoEtapa = (passo, total, etapa) => { };
-        var pws = new PWSClass(Db(TestDb.Catalog), "yyyy-MM-dd");
         DatabaseConnection web = Db("PWS");
-        int erros = 0;
-        foreach (DataSet ds in pws.ConsolidarDadosSolus(Db(TestDb.Catalog), "1", Dia))
-            pws.GravarDadosDataSetConsolidado(web, ds, (enmTipoDadosPWS)Enum.Parse(typeof(enmTipoDadosPWS), ds.DataSetName.Substring(2)), ref erros);
+        for (int vez = 0; vez < 2; vez++)
+        {
+            int idEmpresa = new PWSClass(Db(TestDb.Catalog), "yyyy-MM-dd").getIdEmpresa(web, "00.000.000/0001-91");
+            var pws = new PWSClass(Db(TestDb.Catalog), "yyyy-MM-dd", idEmpresa);
+            pws.apagarInfoPWSExistentes(web, Dia);
+            int erros = 0;
+            foreach (DataSet ds in pws.ConsolidarDadosSolus(Db(TestDb.Catalog), "1", Dia))
+                pws.GravarDadosDataSetConsolidado(web, ds, (enmTipoDadosPWS)Enum.Parse(typeof(enmTipoDadosPWS), ds.DataSetName.Substring(2)), ref erros);
+        }
         Assert.Equal("13.00;MARIA;SUCO 1L;2.000;BEBIDAS;13.00", TestDb.Scalar(
-            "SELECT CONCAT_WS(';', p.valor_total, f.nome, pr.descricao, i.quantidade, c.descricao, pa.valor) FROM PWS.pedidos p INNER JOIN PWS.favorecidos f ON f.id = p.id_favorecido " +
+            "SELECT GROUP_CONCAT(CONCAT_WS(';', p.valor_total, f.nome, pr.descricao, i.quantidade, c.descricao, pa.valor) SEPARATOR ' ') FROM PWS.pedidos p INNER JOIN PWS.favorecidos f ON f.id = p.id_favorecido " +
             "INNER JOIN PWS.pedidos_produtos i ON i.id_pedido = p.id INNER JOIN PWS.produtos pr ON pr.id = i.id_produto INNER JOIN PWS.categorias c ON c.id = pr.id_categoria " +
             "INNER JOIN PWS.pedidos_parcelas pa ON pa.id_pedido = p.id WHERE p.data = '2026-03-14'"));
     }
