@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -92,6 +93,7 @@ public class GradeTests : IDisposable
         TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA IN (SELECT CODBARRA FROM CDGRADE WHERE CODBARRAGRADE = 'GT100'); DELETE FROM CDGRADE WHERE CODBARRAGRADE = 'GT100';" +
                     "DELETE FROM CDDESCGRADE; INSERT INTO CDDESCGRADE (IDCDDESCGRADE, IDMASTER, DESCRICAO) VALUES (1, 0, 'COR'), (2, 1, 'AZUL'), (3, 1, 'VERDE');" +
                     "UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 651");
+        bool arvoreAbaixo = false, botoesNoCanto = false;
         try
         {
             Play(() => frmMontarGrade.Run(db, dbu), f =>
@@ -100,12 +102,17 @@ public class GradeTests : IDisposable
                 Get<TextBox>(f, "txtCodBarra").Text = "GT100";
                 Call(f, "txtCodBarra_Leave", f, EventArgs.Empty);
                 Get<Button>(f, "btnMontarGrade").PerformClick();
+                // The tree fills its tab below the search row, and the buttons sit under the tab in the form's corner.
+                var m = (frmMontarGrade)f;
+                arvoreAbaixo = Get<TreeView>(f, "Arvore").Top >= Get<Button>(f, "btnMontarGrade").Bottom;
+                botoesNoCanto = m.btnCancelar.Right == m.ClientSize.Width - 8 && m.btnCancelar.Top > m.tcEdit.Bottom && m.tcEdit.Right == m.btnCancelar.Right;
                 foreach (TreeNode n in Get<TreeView>(f, "Arvore").Nodes[0].Nodes) n.Checked = true;
                 f.BeginInvoke(new Action(((frmMontarGrade)f).btnConfirmar.PerformClick));
                 return true;
             });
         }
         finally { TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0"); }
+        Assert.True(arvoreAbaixo && botoesNoCanto);
 
         var variantes = db.AsDataset("SELECT P.CODBARRA, P.DESCRICAO, CONCAT(P.GRADE, ' ', P.PRECOVEND, ' ', E.QTDE) AS DADOS FROM CDGRADE G JOIN CDPRODUTOS P ON P.CODBARRA = G.CODBARRA " +
                                      "JOIN CDESTOQUE E ON E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = 651 WHERE G.CODBARRAGRADE = 'GT100' ORDER BY P.DESCRICAO").Tables[0].Rows;
@@ -146,7 +153,20 @@ public class GradeTests : IDisposable
     [Fact]
     public void Stock_moves_from_the_template_to_the_chosen_variant()
     {
-        Transferencia((f, itens) => Assert.Equal("GT201", itens.SelectedItems[0].Text));
+        var cores = new HashSet<Color>();
+        Transferencia((f, itens) =>
+        {
+            Assert.Equal("GT201", itens.SelectedItems[0].Text);
+            // What the screen shows of the chosen variant's row once the list has painted.
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Rectangle r = itens.RectangleToScreen(itens.GetItemRect(0));
+            using (var tela = new Bitmap(r.Width, r.Height))
+            {
+                using (Graphics g = Graphics.FromImage(tela)) g.CopyFromScreen(r.Location, Point.Empty, r.Size);
+                for (int x = 0; x < r.Width; x++) for (int y = 0; y < r.Height; y++) cores.Add(Color.FromArgb(tela.GetPixel(x, y).ToArgb()));
+            }
+        });
+        Assert.True(cores.Contains(Color.FromArgb(SystemColors.Highlight.ToArgb())) && cores.Count > 2); // selected, with its text
         Assert.Equal("GT200 6.000 GT201 4.000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDE) ORDER BY CODBARRA SEPARATOR ' ') FROM CDESTOQUE WHERE CODBARRA IN ('GT200', 'GT201')"));
         Assert.Equal("GT200 S GT201 E", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', TIPO) ORDER BY CODBARRA SEPARATOR ' ') FROM MOV_ESTOQUE WHERE OBS = 'Transferência de Estoque - Grade [ GT200 -> GT201 ]'"));
     }
