@@ -6,7 +6,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Draberix.Arquivos.PWS;
 using Draberix.Arquivos.PWS.DADOS;
 using Draberix.Arquivos.RMS;
@@ -48,23 +47,6 @@ public class ArquivosTests
         return path;
     }
 
-    /// <summary>Answers Yes to questions and OK to the other message boxes while the code runs.</summary>
-    private static System.Windows.Forms.Timer ResponderMensagens(List<string> mensagens)
-    {
-        var timer = new System.Windows.Forms.Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-            {
-                var botoes = f.Controls.OfType<Button>().ToList();
-                mensagens.Add(string.Join("|", f.Controls.OfType<Control>().Select(c => c.Text)));
-                (botoes.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? botoes.First()).PerformClick();
-            }
-        };
-        timer.Start();
-        return timer;
-    }
-
     [Fact]
     public void PlanilhaAtualizaPrecosETrocaCodigoDeBarras()
     {
@@ -74,9 +56,8 @@ public class ArquivosTests
                     "INSERT INTO PRODFORN (CODBARRA, CODFORN, CODPRODFORN) VALUES ('7894400000011', 944, '5001')");
         string arquivo = Planilha(new object[] { "Artigo", "Nome", "Marca", "Formato", "EAN", "Preço venda", "Custo", "Fluxo" },
                                   new object[] { "5001", "ARROZ", "TIO", "5KG", "7894400000028", 22.9, 16.35, "FLUXO" });
-        var mensagens = new List<string>();
         using (var frm = new frmImportarExcel(1, Db(TestDb.Catalog)))
-        using (ResponderMensagens(mensagens))
+        using (new Ui(f => false))
         {
             frm.Show();
             frm.txtArquivo.Text = arquivo;

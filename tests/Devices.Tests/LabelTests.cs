@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using ETIQ;
 using Xunit;
 
@@ -79,22 +77,12 @@ public class LabelTests
         string pasta = Path.Combine(Path.GetTempPath(), "etiq_sem_dll");
         Directory.CreateDirectory(pasta);
         Directory.SetCurrentDirectory(pasta);
-        string msg = null;
-        var t = new Timer { Interval = 100 };
-        t.Tick += (s, e) =>
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                msg = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
-                f.Close();
-            }
-        };
-        t.Start();
+        var ui = new Ui(f => false);
         var etq = new Etiquetas(Etiquetas._TipoEtiqueta.Zebra) { Porta = "ETQ" };
         etq.Adicionar(1, new ETIQ_MOD.CfgEtiqueta());
         etq.Imprime();
-        t.Stop();
-        Assert.Equal("Arquivo não encontrado : DraberixW32.dll", msg);
+        ui.Dispose();
+        Assert.Equal("Arquivo não encontrado : DraberixW32.dll", ui.Mensagens.LastOrDefault());
         Assert.False(File.Exists(Path.Combine(pasta, "spool", "ETQ")));
     }
 }

@@ -30,46 +30,22 @@ public class EntradaNFTests : IDisposable
     /// <summary>Opens the register as the menu does and plays the user until the register closes.</summary>
     static List<string> Registro(Func<Register, Form, bool> step)
     {
-        var textos = new List<string>();
-        FieldInfo texto = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", Private);
-        var vistos = new HashSet<Form>();
         NotaFiscal.Cadastrar();
         Register rg = Application.OpenForms.OfType<Register>().Last();
-        bool ocupado = false;
         DateTime fim = DateTime.Now.AddSeconds(40);
-        using (var timer = new Timer { Interval = 150 })
+        using (var ui = new Ui(f =>
         {
-            timer.Tick += (s, e) =>
-            {
-                // A user who got stuck: close what is open so the test ends and reports.
-                if (DateTime.Now > fim)
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) if (f.Modal) f.Close();
-                    rg.Close();
-                    return;
-                }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.Visible && f.GetType().Name == "MessageBoxForm" && vistos.Add(f))
-                    {
-                        textos.Add((string)texto.GetValue(f));
-                        f.DialogResult = DialogResult.Yes;
-                        return;
-                    }
-                if (ocupado) return;
-                ocupado = true;
-                // A step may open a modal form and stay in it: the next ticks run inside that loop.
-                rg.BeginInvoke((Action)(() =>
-                {
-                    ocupado = false;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray())
-                        if (f.Visible && !f.IsDisposed && f.GetType().Name != "MessageBoxForm" && step(rg, f)) break;
-                }));
-            };
-            timer.Start();
+            // A user who got stuck: close what is open so the test ends and reports.
+            if (DateTime.Now < fim) return step(rg, f);
+            foreach (Form m in Application.OpenForms.Cast<Form>().Reverse().ToArray()) if (m.Modal) m.Close();
+            rg.Close();
+            return true;
+        }))
+        {
             while (rg.Visible) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.True(DateTime.Now < fim, "the user got stuck: " + string.Join(" | ", ui.Mensagens));
+            return ui.Mensagens;
         }
-        Assert.True(DateTime.Now < fim, "the user got stuck: " + string.Join(" | ", textos));
-        return textos;
     }
 
     static void Call(object o, string method, params object[] args)
@@ -177,7 +153,7 @@ public class EntradaNFTests : IDisposable
         {
             if (f == rg)
             {
-                if (passo == 0) { passo = 1; rg.btnIncluir.PerformClick(); return true; }
+                if (passo == 0) { passo = 1; Ui.Clicar(rg.btnIncluir); return true; }
                 if (passo == 6) { rg.Close(); return true; }
                 return false;
             }
@@ -195,11 +171,11 @@ public class EntradaNFTests : IDisposable
                     nf.txtTotalNota.AsDecimal = 103m;
                     passo = 2;
                     Digita(nf, "txtCodBarra", "EN001", null);
-                    Call(nf, "Inserir_Itens");
+                    nf.BeginInvoke((Action)(() => Call(nf, "Inserir_Itens")));
                     return true;
                 }
-                if (passo == 3) { passo = 4; Digita(nf, "txtCodBarra", "EN002", null); Call(nf, "Inserir_Itens"); return true; }
-                if (passo == 5) { passo = 6; nf.btnConfirmar.PerformClick(); return true; }
+                if (passo == 3) { passo = 4; Digita(nf, "txtCodBarra", "EN002", null); nf.BeginInvoke((Action)(() => Call(nf, "Inserir_Itens"))); return true; }
+                if (passo == 5) { passo = 6; Ui.Clicar(nf.btnConfirmar); return true; }
                 return false;
             }
             if (f is mdfEntradaItens && passo == 2) { passo = 3; Item(f, 2, 12, 24, 0); return true; }
@@ -256,7 +232,7 @@ public class EntradaNFTests : IDisposable
         {
             if (f == rg)
             {
-                if (passo == 0) { passo = 1; rg.btnIncluir.PerformClick(); return true; }
+                if (passo == 0) { passo = 1; Ui.Clicar(rg.btnIncluir); return true; }
                 if (passo == 5) { rg.Close(); return true; }
                 return false;
             }
@@ -268,7 +244,7 @@ public class EntradaNFTests : IDisposable
             }
             if (f.GetType().Name == "FrmImportXmlNfe")
             {
-                if (passo == 2) { passo = 3; Ctl<Button>(f, "btnSelecionarArquivo").PerformClick(); return true; }
+                if (passo == 2) { passo = 3; Ui.Clicar(Ctl<Button>(f, "btnSelecionarArquivo")); return true; }
                 if (passo == 3 && Ctl<Label>(f, "lblProgressInfo").Text.StartsWith("Pronto...") && Ctl<DataGridView>(f, "dtgProdutos").Rows.Count > 0)
                 {
                     passo = 4;
@@ -278,7 +254,7 @@ public class EntradaNFTests : IDisposable
                 return false;
             }
             var nf = f as mdfEntradaNF;
-            if (nf != null && passo == 1) { passo = 2; Ctl<Button>(nf, "btnImportXML").PerformClick(); return true; }
+            if (nf != null && passo == 1) { passo = 2; Ui.Clicar(Ctl<Button>(nf, "btnImportXML")); return true; }
             // The user waits while the "Aguarde importando itens" panel shows: the load runs on its own thread.
             var carga = nf == null ? null : (System.Threading.Thread)typeof(mdfEntradaNF).GetField("threadCarregamento", Private).GetValue(nf);
             if (passo == 4 && carga != null && !carga.IsAlive && Ctl<ListView>(nf, "lstItens").Items.Count == 2)
@@ -287,7 +263,7 @@ public class EntradaNFTests : IDisposable
                 Digita(nf, "txtCFOPCapa", "5102", "txtCodCFOP_Leave");
                 Digita(nf, "txtCFOPDestinoCapa", "1102", "txtCodCFOPDestino_Leave");
                 Ctl<ComboBox>(nf, "cmbAgrupamentoCapa").SelectedValue = 9701;
-                nf.btnConfirmar.PerformClick();
+                Ui.Clicar(nf.btnConfirmar);
                 return true;
             }
             if (f is mdfEntradaItens) { ((mdfEntradaItens)f).btnConfirmar.PerformClick(); return true; }
@@ -326,8 +302,8 @@ public class EntradaNFTests : IDisposable
             if (f == rg)
             {
                 Seleciona(rg, 9701);
-                if (passo == 0) { passo = 1; rg.btnAlterar.PerformClick(); return true; }
-                if (passo == 2) { passo = 3; rg.btnConsultar.PerformClick(); return true; }
+                if (passo == 0) { passo = 1; Ui.Clicar(rg.btnAlterar); return true; }
+                if (passo == 2) { passo = 3; Ui.Clicar(rg.btnConsultar); return true; }
                 if (passo == 4) { rg.Close(); return true; }
                 return false;
             }
@@ -352,7 +328,7 @@ public class EntradaNFTests : IDisposable
         {
             if (f == rg)
             {
-                if (passo == 0) { passo = 1; rg.btnIncluir.PerformClick(); return true; }
+                if (passo == 0) { passo = 1; Ui.Clicar(rg.btnIncluir); return true; }
                 rg.Close();
                 return true;
             }

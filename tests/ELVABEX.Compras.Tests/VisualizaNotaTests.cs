@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ELVABEX.Compras.EntradaNF;
 using Xunit;
@@ -47,55 +46,33 @@ public class VisualizaNotaTests
     /// </summary>
     private static List<string> Importar(string[] arquivos, out string arvore)
     {
-        var mensagens = new List<string>();
-        var fechadas = new HashSet<Form>();
-        FieldInfo texto = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
         var frm = new frmVisualizaNota();
-        var arv = (TreeView)frm.Controls.Find("trvNota", true)[0];
+        var arv = Db.C<TreeView>(frm, "trvNota");
         int passo = 0;
         string lido = null;
-        using (var timer = new Timer { Interval = 100 })
+        Ui ui = null;
+        using (ui = new Ui(f =>
         {
-            timer.Tick += (s, e) =>
+            if (f.GetType().Name == "DialogForm")
             {
-                var abertos = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !fechadas.Contains(f)).ToList();
-                var caixa = abertos.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                var dialogo = abertos.FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (caixa != null)
-                {
-                    fechadas.Add(caixa);
-                    mensagens.Add((string)texto.GetValue(caixa));
-                    caixa.BeginInvoke(new Action(caixa.Close));
-                }
-                else if (dialogo != null)
-                {
-                    fechadas.Add(dialogo);
-                    dialogo.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("(*.")).Text = string.Join(" ", arquivos.Select(a => "\"" + a + "\""));
-                    var abrir = dialogo.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open");
-                    dialogo.BeginInvoke(new Action(abrir.PerformClick));
-                }
-                else if (frm.Visible && passo == 0)
-                {
-                    passo = 1;
-                    frm.BeginInvoke(new Action(((Button)frm.Controls.Find("btnImportarNota", true)[0]).PerformClick));
-                }
-                else if (frm.Visible && passo == 1 && arv.Nodes.Count > 0)
-                {
-                    passo = 2;
-                    lido = string.Join("\n", Nos(arv.Nodes).Select(n => n.Text.TrimEnd()));
-                    frm.BeginInvoke(new Action(frm.btnConfirmar.PerformClick));
-                }
-                else if (frm.Visible && passo == 2 && mensagens.Count > 0 && frm.DialogResult == DialogResult.None)
-                {
-                    passo = 3;
-                    frm.BeginInvoke(new Action(frm.btnCancelar.PerformClick));
-                }
-            };
-            timer.Start();
+                f.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("(*.")).Text = string.Join(" ", arquivos.Select(a => "\"" + a + "\""));
+                f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            }
+            else if (f != frm) return false;
+            else if (passo == 0) { passo = 1; Ui.Clicar(Db.C<Button>(frm, "btnImportarNota")); }
+            else if (passo == 1 && arv.Nodes.Count > 0)
+            {
+                passo = 2;
+                lido = string.Join("\n", Nos(arv.Nodes).Select(n => n.Text.TrimEnd()));
+                Ui.Clicar(frm.btnConfirmar);
+            }
+            else if (passo == 2 && ui.Mensagens.Count > 0 && frm.DialogResult == DialogResult.None) { passo = 3; Ui.Clicar(frm.btnCancelar); }
+            else return false;
+            return true;
+        }))
             frm.ShowDialog();
-        }
         arvore = lido;
-        return mensagens;
+        return ui.Mensagens;
     }
 
     private static IEnumerable<TreeNode> Nos(TreeNodeCollection nos)

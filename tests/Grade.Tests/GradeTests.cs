@@ -20,31 +20,11 @@ public class GradeTests : IDisposable
     static void Call(object form, string method, params object[] args) =>
         form.GetType().GetMethods(Private).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
 
-    /// <summary>
-    /// Plays the user while Run shows its form: every 100 ms hands each open form once to the step
-    /// (which posts what may open a modal with BeginInvoke, so the timer keeps running) and answers
-    /// every message box Yes, keeping its text.
-    /// </summary>
+    /// <summary>Plays the user while Run shows its form: each open form goes to the step until it takes it once. Gives back the message boxes' texts.</summary>
     static List<string> Play(Action run, Func<Form, bool> step)
     {
-        var texts = new List<string>();
         var done = new HashSet<Form>();
-        FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", Private);
-        using (var timer = new Timer { Interval = 100 })
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (!f.Visible || done.Contains(f)) continue;
-                    if (f.GetType().Name == "MessageBoxForm") { done.Add(f); texts.Add((string)text.GetValue(f)); f.DialogResult = DialogResult.Yes; return; }
-                    if (step(f)) { done.Add(f); return; }
-                }
-            };
-            timer.Start();
-            run();
-        }
-        return texts;
+        using (var ui = new Ui(f => !done.Contains(f) && step(f) && done.Add(f))) { run(); return ui.Mensagens; }
     }
 
     static void Produto(string cod, string grade, decimal estoque)

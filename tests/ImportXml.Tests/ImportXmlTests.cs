@@ -109,39 +109,21 @@ UPDATE CFG_STV SET PASTA_SERVER = '" + Path.Combine(Pasta, "SERVERFILES") + "';"
         var frm = new FrmImportXmlNfe(new SqlServerBaseConnection("data source=127.0.0.1;initial catalog=LanveNex;user id=sa;password=sa"));
         bool selecionado = false, entregue = false;
         var relogio = Stopwatch.StartNew();
-        var timer = new System.Windows.Forms.Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
+        using (new Ui(f =>
         {
-            var abertos = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
-            var caixa = abertos.FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-            var dialogo = abertos.FirstOrDefault(f => f.GetType().Name == "DialogForm");
-            if (caixa != null)
+            if (f.GetType().Name == "DialogForm")
             {
-                var sim = Botoes(caixa).FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                caixa.BeginInvoke(new Action(() => { if (sim != null) sim.PerformClick(); else caixa.Close(); }));
+                f.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("(*.")).Text = xml;
+                Botoes(f).First(b => b.Text.Replace("&", "") == "Open").PerformClick();
             }
-            else if (dialogo != null)
-            {
-                dialogo.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("(*.")).Text = xml;
-                var abrir = Botoes(dialogo).First(b => b.Text.Replace("&", "") == "Open");
-                dialogo.BeginInvoke(new Action(() => abrir.PerformClick()));
-            }
-            else if (!selecionado && frm.Visible)
-            {
-                selecionado = true;
-                frm.BeginInvoke(new Action(() => Ctl<Button>(frm, "btnSelecionarArquivo").PerformClick()));
-            }
-            else if (selecionado && !entregue && Ctl<Label>(frm, "lblProgressInfo").Text.StartsWith("Pronto...") && Ctl<DataGridView>(frm, "dtgProdutos").Rows.Count > 0)
-            {
-                entregue = true;
-                frm.BeginInvoke(new Action(() => pronto(frm)));
-            }
-            else if (relogio.Elapsed.TotalSeconds > 60 && frm.Visible)
-                frm.Close();
-        };
-        timer.Start();
-        try { frm.ShowDialog(); }
-        finally { timer.Stop(); timer.Dispose(); }
+            else if (f != frm) return false;
+            else if (!selecionado) { selecionado = true; Ui.Clicar(Ctl<Button>(frm, "btnSelecionarArquivo")); }
+            else if (!entregue && Ctl<Label>(frm, "lblProgressInfo").Text.StartsWith("Pronto...") && Ctl<DataGridView>(frm, "dtgProdutos").Rows.Count > 0) { entregue = true; pronto(frm); }
+            else if (relogio.Elapsed.TotalSeconds > 60) frm.Close();
+            else return false;
+            return true;
+        }))
+            frm.ShowDialog();
         Assert.True(entregue, "the load never ended");
         return frm;
     }
