@@ -147,6 +147,23 @@ public class EstoqueTests
         Assert.Equal(10m, Convert.ToDecimal(Scalar("SELECT PRECOVENDA_ANTERIOR FROM REAJUSTES_PRECOS WHERE CODBARRA = 'TE007' AND PRECOVENDA_ATUAL = 12")));
     }
 
+    [Fact]
+    public void Alteracao_de_preco_por_produto_recalculates_the_sale_price_from_the_typed_cost()
+    {
+        Produto("TE018", 0);
+        TestDb.Exec("UPDATE CDPRODUTOS SET PRECOCUSTO = 20, PRECOVEND = 40, MARGBRUT = 100, CODFAMILIA = 0 WHERE CODBARRA = 'TE018'");
+        var f = new frmAlteracaoPrecos();
+        Run(f, () =>
+        {
+            f.txtCodBarra.Text = "TE018";
+            f.PesquisaBarra();
+            f.txtPrecoCusto.Focus();
+            f.txtPrecoCusto.Text = "25,00";
+            f.btnConfirmar.Focus();
+        });
+        Assert.Equal("25.0000 50.0000", Convert.ToString(Scalar("SELECT CONCAT(PRECOCUSTO, ' ', PRECOVEND) FROM CDPRODUTOS WHERE CODBARRA = 'TE018'")));
+    }
+
     private static void Invoke(object o, string method, params object[] args)
     {
         o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(o, args.Length == 0 ? null : args);
@@ -293,6 +310,30 @@ public class EstoqueTests
         }))
             Global.TelaDados(ref code, "", f);
         Assert.Equal(estoque, Convert.ToDecimal(Scalar("SELECT ESTOQUE FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
+    }
+
+    [Fact]
+    public void Inventario_edit_typed_letters_keep_the_stock_and_save_the_other_edit()
+    {
+        Inventario();
+        var f = new frmEdicaoInventario();
+        int code = 1;
+        using (new Ui(x =>
+        {
+            if (x != f) return false;
+            var dgv = (DataGridView)f.Controls.Find("dgvInventario", true)[0];
+            var r = dgv.Rows.Cast<DataGridViewRow>().First(l => (string)l.Cells[2].Value == "TE012");
+            foreach (var t in new[] { Tuple.Create(6, "7"), Tuple.Create(7, "abc") })
+            {
+                dgv.CurrentCell = r.Cells[t.Item1];
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = t.Item2;
+            }
+            f.btnConfirmar.PerformClick();
+            return true;
+        }))
+            Global.TelaDados(ref code, "", f);
+        Assert.Equal("7.0000 3.000", Convert.ToString(Scalar("SELECT CONCAT(VLRCUSTOUNIT, ' ', ESTOQUE) FROM INVENTARIO WHERE CODBARRA = 'TE012'")));
     }
 
     [Fact]

@@ -262,9 +262,9 @@ namespace ELVABEX.Estoque
     }
 
     /// <summary>
-    /// Runs when the combo loses focus. In "Preço de Venda" mode the sale price comes from cost and
-    /// margin; in "Margem Bruta" mode the margin comes from cost and the current sale price. Any
-    /// other text does nothing.
+    /// Runs when the combo or the cost box loses focus. In "Preço de Venda" mode the sale price
+    /// comes from cost and margin; in "Margem Bruta" mode the margin comes from cost and the
+    /// current sale price. Any other text does nothing.
     /// </summary>
     private void RecalculaMargemPrecoVenda() 
     {
@@ -575,7 +575,7 @@ namespace ELVABEX.Estoque
 
     private void txtPrecoCusto_Leave(object sender, EventArgs e)
     {
-       
+      RecalculaMargemPrecoVenda();
     }
     
     private void txtMargemBruta_Leave(object sender, EventArgs e)

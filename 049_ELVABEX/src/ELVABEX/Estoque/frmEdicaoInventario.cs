@@ -301,13 +301,14 @@ namespace ELVABEX.Estoque
             try
             {
                 // Commits a cell that is still being edited, so its CellEndEdit runs and
-                // lstInventario is complete before the save.
+                // lstInventario is complete before the save. A refused entry stays in edit mode
+                // without CellEndEdit; its pending entry has no value and is not saved.
                 dgvInventario.EndEdit();
 
                 DateTime DA = DateTime.Now;
                 bool Ok = true;
 
-                foreach (CamposInventario CI in lstInventario)
+                foreach (CamposInventario CI in lstInventario.Where(P => P.vlrAtual != null))
                 {
                     SqlAssistant SA = new SqlAssistant(Global.db, "INVENTARIO");
                     if (CI.tpCampo == tpCampos.Decimal)
