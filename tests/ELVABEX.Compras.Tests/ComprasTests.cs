@@ -47,6 +47,11 @@ public class ComprasTests
         TestDb.Exec("DELETE FROM CDCFOP WHERE CODCFOP = " + cod + "; INSERT INTO CDCFOP (CODCFOP, DESCRICAO, INATIVO, BAIXAESTOQ) VALUES (" + cod + ", 'ENTRADA', 'N', 'S')");
     }
 
+    private static string CustoListado(Form f)
+    {
+        return ((ListView)f.Controls.Find("lstItens", true)[0]).Items[0].SubItems[3].Text;
+    }
+
     [Fact]
     public void Bonificacao_is_saved_with_its_item_and_enters_stock()
     {
@@ -55,6 +60,7 @@ public class ComprasTests
         Cfop(1910);
         TestDb.Exec("DELETE FROM BONIFICACOES_ITENS WHERE CODBARRA = 'TB001'; DELETE FROM BONIFICACOES WHERE CODFORN = 9601");
         bool capa = false, itemFeito = false;
+        string listado = null, carregado = null, alterado = null;
         int id;
         using (new Ui(x =>
         {
@@ -81,6 +87,7 @@ public class ComprasTests
             }
             if (f != null && itemFeito)
             {
+                listado = CustoListado(f);
                 f.btnConfirmar.PerformClick();
                 if (!f.IsDisposed && f.Visible) f.Close();
                 return true;
@@ -90,9 +97,35 @@ public class ComprasTests
             new Cad_Bonificacoes().Rg_OnInsert(out id);
 
         Assert.NotEqual(0, id);
-        Assert.Equal("777 48.00 24.000", Convert.ToString(TestDb.Scalar(
-            "SELECT CONCAT(B.CODNOTA, ' ', B.TOTNOTA, ' ', I.QTDETOTAL) FROM BONIFICACOES B JOIN BONIFICACOES_ITENS I ON I.IDBONIFICACOES = B.IDBONIFICACOES WHERE B.CODFORN = 9601")));
+        Assert.Equal("777 48.00 24.000 2.0000", Convert.ToString(TestDb.Scalar(
+            "SELECT CONCAT(B.CODNOTA, ' ', B.TOTNOTA, ' ', I.QTDETOTAL, ' ', I.CUSTOUNITARIO) FROM BONIFICACOES B JOIN BONIFICACOES_ITENS I ON I.IDBONIFICACOES = B.IDBONIFICACOES WHERE B.CODFORN = 9601")));
         Assert.Equal(34m, Estoque("TB001"));
+        Assert.Equal("2,0000", listado);
+
+        // Reopened from the register: the unit cost is loaded, and an item changed to 24 a pack costs 1 a unit.
+        using (new Ui(x =>
+        {
+            if (x is mdfItensBonificacoes item)
+            {
+                Set(item, "txtQtdeEmbalagem", "24");
+                item.btnConfirmar.PerformClick();
+                return true;
+            }
+            if (!(x is mdfBonificacoes f)) return false;
+            if (carregado == null)
+            {
+                carregado = CustoListado(f);
+                f.BeginInvoke((Action)(() => Call(f, "Alterar_Itens")));
+                return true;
+            }
+            alterado = CustoListado(f);
+            f.btnConfirmar.PerformClick();
+            if (!f.IsDisposed && f.Visible) f.Close();
+            return true;
+        }))
+            typeof(Cad_Bonificacoes).GetMethod("Rg_OnUpdate", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { id });
+        Assert.Equal("2,0000 1,0000", carregado + " " + alterado);
+        Assert.Equal(1m, Convert.ToDecimal(TestDb.Scalar("SELECT CUSTOUNITARIO FROM BONIFICACOES_ITENS WHERE CODBARRA = 'TB001'")));
     }
 
     [Fact]

@@ -1614,6 +1614,7 @@ namespace ELVABEX.Compras.EntradaNF
 						Item.QtdeEmbal = Draberix.Class.ConvertValue.ToDecimal("QTDEEMBAL", ctr, dts);
 						Item.QtdeTotal = Draberix.Class.ConvertValue.ToDecimal("QTDETOTAL", ctr, dts);
 						Item.VlrUnEmbal = Draberix.Class.ConvertValue.ToDecimal("VLRUNEMBAL", ctr, dts);
+						Item.CustoUnitario = Draberix.Class.ConvertValue.ToDecimal("CUSTOUNITARIO", ctr, dts);
 						Item.CustoTotal = Draberix.Class.ConvertValue.ToDecimal("CUSTOTOTAL", ctr, dts);
 						Item.PercICMSDeb = Draberix.Class.ConvertValue.ToDecimal("PERCICMSDEB", ctr, dts);
 						Item.PercICMSCred = Draberix.Class.ConvertValue.ToDecimal("PERCICMSCRED", ctr, dts);
@@ -1685,6 +1686,7 @@ namespace ELVABEX.Compras.EntradaNF
 					Item.Qtde = frmFrm.Qtde;
 					Item.QtdeEmbal = frmFrm.QtdeEmbal;
 					Item.QtdeTotal = frmFrm.QtdeTotal;
+					Item.CustoUnitario = frmFrm.CustoUnitario;
 					Item.CustoTotal = frmFrm.CustoTotal;
 					Item.VlrUnEmbal = frmFrm.VlrEmbal;
 					Item.QtdeAnterior = frmFrm.QtdeAnterior;
@@ -1754,6 +1756,7 @@ namespace ELVABEX.Compras.EntradaNF
 							if (base.StatusForm != Draberix.Models.enmStatusForm.sfVisualizando)
 							{
 								Editado = true;
+								Item.CustoUnitario = frmFrm.CustoUnitario;
 								Item.CustoTotal = frmFrm.CustoTotal;
 								Item.DescricaoProduto = frmFrm.DescricaoProduto;
 								Item.PercICMSCred = frmFrm.PercICMSCred;
