@@ -149,12 +149,14 @@ public class ComprasTests
         Assert.Equal(6m, Estoque("TC001"));
     }
 
-    [Fact]
-    public void Conferencia_records_the_counted_quantities_and_closes_the_receipt()
+    [Theory, InlineData(false), InlineData(true)]
+    public void Conferencia_records_the_counted_quantities_and_closes_the_receipt(bool pedido)
     {
-        TestDb.Exec("DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = 9603; DELETE FROM RECEBMERCADORIAS WHERE IDRECEB = 9603;" +
-                    "INSERT INTO RECEBMERCADORIAS (IDRECEB, NRNF, CODFORN, STATUS) VALUES (9603, 888, 9603, 'AB');" +
-                    "INSERT INTO RECEBMERCADORIASITEM (IDRECEBITEM, IDRECEB, CODBARRA, DESCRICAO, QTDECAIXA, QTDEEMBAL) VALUES (9603, 9603, 'TR001', 'ITEM', 5, 12)");
+        string itens = pedido ? "CDPEDCOMPRAITEM" : "RECEBMERCADORIASITEM", chave = pedido ? "CODPEDCOMPRA" : "IDRECEB";
+        TestDb.Exec("DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = 9603; DELETE FROM CDPEDCOMPRAITEM WHERE CODPEDCOMPRA = 9603; DELETE FROM RECEBMERCADORIAS WHERE IDRECEB = 9603;" +
+                    "INSERT INTO RECEBMERCADORIAS (IDRECEB, NRNF, CODFORN, CODPEDCOMPRA, STATUS) VALUES (9603, 888, 9603, " + (pedido ? "9603" : "NULL") + ", 'AB');" +
+                    (pedido ? "INSERT INTO CDPEDCOMPRAITEM (CODPEDCOMPRA, CODBARRA, DESCRICAO, QTDE, QTDEEMBAL) VALUES (9603, 'TR001', 'ITEM', 5, 12)"
+                            : "INSERT INTO RECEBMERCADORIASITEM (IDRECEBITEM, IDRECEB, CODBARRA, DESCRICAO, QTDECAIXA, QTDEEMBAL) VALUES (9603, 9603, 'TR001', 'ITEM', 5, 12)"));
         bool feito = false;
         using (var f = new frmRecebimentoConferencia())
         using (new Ui(x =>
@@ -171,7 +173,18 @@ public class ComprasTests
         }))
             Assert.True(f.Confirmed());
         Assert.Equal("CF 4.000 12.000", Convert.ToString(TestDb.Scalar(
-            "SELECT CONCAT(R.STATUS, ' ', I.QTDECAIXACF, ' ', I.QTDEEMBALCF) FROM RECEBMERCADORIAS R JOIN RECEBMERCADORIASITEM I ON I.IDRECEB = R.IDRECEB WHERE R.IDRECEB = 9603")));
+            "SELECT CONCAT(R.STATUS, ' ', I.QTDECAIXACF, ' ', I.QTDEEMBALCF) FROM RECEBMERCADORIAS R JOIN " + itens + " I ON I." + chave + " = R." + chave + " WHERE R.IDRECEB = 9603")));
+
+        // Reopened, it lists the counts and is only shown.
+        using (var f = new frmRecebimentoConferencia())
+        using (new Ui(x => false))
+        {
+            f.Show();
+            Set(f, "txtIDReceb", "9603");
+            Call(f, "txtNotaFiscal_Leave", f, EventArgs.Empty);
+            Assert.False(f.btnConfirmar.Enabled);
+            Assert.Equal("4,000", ((ListView)f.Controls.Find("listProdutos", true)[0]).Items[0].SubItems[3].Text);
+        }
     }
 
     private static void Recebimento(string metodo, params object[] args)

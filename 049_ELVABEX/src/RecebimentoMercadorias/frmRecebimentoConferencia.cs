@@ -160,10 +160,13 @@ namespace RecebimentoMercadorias
                 {
                     for (int u = 0; u < this.listProdutos.Items.Count; u++)
                     {
-                        // The loop runs once per listed item and passes an empty string as the
-                        // statement each time, so on this path no counts are written and the
-                        // status is left unchanged.
-                        Global.db.ToModify("");
+                        // The receipt has no items of its own here: the counts go to the order's
+                        // items, which the list shows.
+                        Global.db.ToModify("UPDATE CDPEDCOMPRAITEM SET QTDECAIXACF = @p0, QTDEEMBALCF = @p1 WHERE CODPEDCOMPRA = @p2 AND CODBARRA = @p3",
+                                QuantidadeSql(this.listProdutos.Items[u].SubItems[3].Text),
+                                QuantidadeSql(this.listProdutos.Items[u].SubItems[5].Text),
+                                cod, this.listProdutos.Items[u].SubItems[0].Text);
+                        Global.db.ToModify("UPDATE RECEBMERCADORIAS SET STATUS = 'CF' WHERE IDRECEB = @p0", this.txtIDReceb.Text);
                     }
                 }
             }
