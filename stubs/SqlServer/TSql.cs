@@ -66,6 +66,8 @@ namespace SqlServer
             // 049 clsAlteracaoPrecos: "MARGPARAM = 0WHERE CODBARRA = ..."; SQL Server ends a number at the
             // keyword that follows it, MariaDB reads "0WHERE" as one name: a space goes between them.
             s = Regex.Replace(s, @"(?<![\w.])(\d+(?:\.\d+)?)(WHERE)\b", "$1 $2", IC);
+            // 049 purchase entry: "delete MOV_ESTOQUE where ..."; FROM is optional in T-SQL's DELETE, not in MariaDB's.
+            s = Regex.Replace(s, @"\bDELETE\s+(?!FROM\b)(?=[\w.`]+\s+WHERE\b)", "DELETE FROM ", IC);
             s = SplitSelects(s);
             s = RewriteTop(s);
             s = RewriteUpdateFrom(s);

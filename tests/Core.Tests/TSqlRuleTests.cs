@@ -26,6 +26,7 @@ public class TSqlRuleTests
     [InlineData("EXEC EFD_SP_GRAVA_INVENTARIO '31/05/2026 00:00:00'", "CALL EFD_SP_GRAVA_INVENTARIO('2026-05-31 00:00:00')")]
     [InlineData("Declare @temp table ( ID int identity(1,1),DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO SELECT DATA FROM @temp WHERE ID = 2",
         "DROP TEMPORARY TABLE IF EXISTS tv_temp; CREATE TEMPORARY TABLE tv_temp (ID int AUTO_INCREMENT PRIMARY KEY,DATA datetime); INSERT INTO tv_temp (DATA) SELECT DISTINCT DATA FROM INVENTARIO; SELECT DATA FROM tv_temp WHERE ID = 2")]
+    [InlineData(" delete MOV_ESTOQUE    where IDTELAS = 1 and CODBARRA = 'EN001'", " DELETE FROM MOV_ESTOQUE    where IDTELAS = 1 and CODBARRA = 'EN001'")]
     public void Rule(string tsql, string mariadb)
     {
         Assert.Equal(mariadb, TSql.Rewrite(tsql));

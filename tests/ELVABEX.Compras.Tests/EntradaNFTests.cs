@@ -286,15 +286,22 @@ public class EntradaNFTests : IDisposable
         foreach (ListViewItem i in rg.lstRegistros.Items) i.Selected = Convert.ToInt32(i.Tag) == id;
     }
 
+    /// <summary>
+    /// Invoice 4502 as saved: EN001 10 x 5 at 24.00 with 6% IPI, its stock entry of 50; EN002 5 x 1 at 10.00.
+    /// Alterar takes EN001 to 12 packages: 60 units costing 4.80 + 0.288 IPI - 0.864 ICMS = 4.2240 each.
+    /// </summary>
     [Fact]
-    public void Saved_invoice_opens_with_its_items_to_change_and_read_only_to_consult()
+    public void Saved_invoice_changed_keeps_only_its_new_stock_entry_and_cost_and_opens_read_only_to_consult()
     {
         Cenario();
         TestDb.Exec("DELETE FROM NFENTRADAITEM WHERE IDENF = 9701; DELETE FROM NFENTRADA WHERE IDENF = 9701;" +
-                    "INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, SERIE, CODLOJA, ID_FIS_DOC_ICMS, CODCFOPNF, CODCFOP, ID_NF_AGRUPAMENTO, DTEMISSAO, DTENTRADA, STATUS, STATUS_NF, TOTBRTMERC, TOTMERC, TOTNOTA) " +
-                    "VALUES (9701, 9701, 4502, '001', 1, 9701, 5102, 1102, 9701, NOW(), NOW(), 1, 'AB', 98, 98, 98);" +
-                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, DESCRNF, QTDE, QTDEEMBAL, QTDETOTAL, VLRUNEMBAL, VLRTOTAL, CFOP, CFOP_ENTRADA, CODTRIB, CODALIQ, ALIQICMS) VALUES " +
-                    "(97011, 9701, 'EN001', 'PRODUTO EN001', 2, 12, 24, 24, 48, 5102, 1102, 9701, 9701, 18), (97012, 9701, 'EN002', 'PRODUTO EN002', 5, 1, 5, 10, 50, 5102, 1102, 9701, 9701, 18)");
+                    "INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, SERIE, CODLOJA, ID_FIS_DOC_ICMS, CODCFOPNF, CODCFOP, ID_NF_AGRUPAMENTO, DTEMISSAO, DTENTRADA, STATUS, STATUS_NF, TOTBRTMERC, TOTMERC, TOTIPI, TOTNOTA) " +
+                    "VALUES (9701, 9701, 4502, '001', 1, 9701, 5102, 1102, 9701, NOW(), NOW(), 1, 'AB', 290, 290, 14.40, 304.40);" +
+                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, DESCRNF, QTDE, QTDEEMBAL, QTDETOTAL, VLRUNEMBAL, VLRTOTAL, ALIQIPI, VLRTOTIPI, CFOP, CFOP_ENTRADA, CODTRIB, CODALIQ, ALIQICMS, PERCICMSCR) VALUES " +
+                    "(97011, 9701, 'EN001', 'PRODUTO EN001', 10, 5, 50, 24, 240, 6, 14.40, 5102, 1102, 9701, 9701, 18, 18), (97012, 9701, 'EN002', 'PRODUTO EN002', 5, 1, 5, 10, 50, 0, 0, 5102, 1102, 9701, 9701, 18, 18);" +
+                    "INSERT INTO MOV_ESTOQUE (CODMOV_ESTOQUE, CODBARRA, TIPO, QTDE, IDTELAS, IDREF, IDCDTIPOESTOQUE) VALUES (9701, 'EN001', 'E', 50, 1, 9701, 9701)");
+        string log = new Draberix.Log_Events.LogEvents().FileName;
+        long inicio = System.IO.File.Exists(log) ? new System.IO.FileInfo(log).Length : 0;
         int passo = 0;
         string alterar = null, consultar = null;
         Registro((rg, f) =>
@@ -303,20 +310,46 @@ public class EntradaNFTests : IDisposable
             {
                 Seleciona(rg, 9701);
                 if (passo == 0) { passo = 1; Ui.Clicar(rg.btnAlterar); return true; }
-                if (passo == 2) { passo = 3; Ui.Clicar(rg.btnConsultar); return true; }
-                if (passo == 4) { rg.Close(); return true; }
+                if (passo == 4) { passo = 5; Ui.Clicar(rg.btnConsultar); return true; }
+                if (passo == 6) { rg.Close(); return true; }
                 return false;
             }
+            if (f is mdfEntradaItens && passo == 2) { passo = 3; Item(f, 12, 5, 24, 6); return true; }
             var nf = f as mdfEntradaNF;
-            if (nf == null) return false;
+            if (nf == null) return Financeiro(f);
             var itens = (ListView)nf.Controls.Find("lstItens", true)[0];
             string tela = nf.Controls.Find("txtNotaFiscal", true)[0].Text + " " + string.Join(" ", itens.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text.Trim()));
-            if (passo == 1) { passo = 2; alterar = tela + " " + nf.txtTotalNota.Enabled; nf.btnCancelar.PerformClick(); return true; }
-            if (passo == 3) { passo = 4; consultar = tela + " " + nf.txtTotalNota.Enabled + " " + nf.btnCancelar.Visible; nf.btnConfirmar.PerformClick(); return true; }
+            if (passo == 1)
+            {
+                passo = 2;
+                alterar = tela + " " + nf.txtTotalNota.Enabled;
+                itens.Items[0].Selected = true;
+                nf.BeginInvoke((Action)(() => Call(nf, "Alterar_Itens")));
+                return true;
+            }
+            if (passo == 3)
+            {
+                // The user types the header's new totals: 338.00 of goods, ICMS 60.84, IPI 17.28.
+                nf.txtTotalBrutoMercadoria.AsDecimal = nf.txtTotalMercadoria.AsDecimal = nf.txtTotalBaseICMS.AsDecimal = 338m;
+                nf.txtTotalValorICMS.AsDecimal = 60.84m;
+                nf.txtTotalIPI.AsDecimal = 17.28m;
+                nf.txtTotalNota.AsDecimal = 355.28m;
+                passo = 4;
+                Ui.Clicar(nf.btnConfirmar);
+                return true;
+            }
+            if (passo == 4) return true; // the user waits while it saves
+            if (passo == 5) { passo = 6; consultar = tela + " " + nf.txtTotalNota.Enabled + " " + nf.btnCancelar.Visible; nf.btnConfirmar.PerformClick(); return true; }
             return false;
         });
         Assert.Equal("4502 EN001 EN002 True", alterar);
         Assert.Equal("4502 EN001 EN002 False False", consultar);
+        // The old entry and its reversal go; stock rises by the 10 units added; the cost keeps DIGITS_CUSTO's 4 places.
+        Assert.Equal("E 60.000 | 20.000 4.2240", Linha("SELECT CONCAT(GROUP_CONCAT(CONCAT(TIPO, ' ', QTDE) SEPARATOR ', '), ' | ', " +
+            "(SELECT QTDE FROM CDESTOQUE WHERE CODBARRA = 'EN001' AND IDCDTIPOESTOQUE = 9701), ' ', (SELECT PRECOCUSTO FROM CDPRODUTOS WHERE CODBARRA = 'EN001')) " +
+            "FROM MOV_ESTOQUE WHERE CODBARRA = 'EN001' AND IDREF = 9701"));
+        byte[] escrito = System.IO.File.Exists(log) ? System.IO.File.ReadAllBytes(log) : new byte[0];
+        Assert.DoesNotContain("Erro no comando", System.Text.Encoding.UTF8.GetString(escrito, (int)inicio, escrito.Length - (int)inicio));
     }
 
     [Fact]

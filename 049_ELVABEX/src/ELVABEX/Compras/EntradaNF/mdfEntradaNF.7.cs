@@ -515,9 +515,9 @@ namespace ELVABEX.Compras.EntradaNF
                 // Argument order: new entry, new cost, current average, new sale, new margin,
                 // margin parameter, current cost, current sale. New values come from the item and
                 // current ones from CDPRODUTOS.
-                stcItensAlteracao _itensAleteracao = new stcItensAlteracao(Math.Round(aItem.ItemNF.VlrLiquido, Global.par.Geral.DigitsValor), Math.Round(aItem.ItemNF.PrecoCusto, Global.par.Geral.DigitsValor)
+                stcItensAlteracao _itensAleteracao = new stcItensAlteracao(Math.Round(aItem.ItemNF.VlrLiquido, Global.par.Geral.DigitsValor), Math.Round(aItem.ItemNF.PrecoCusto, Global.par.Geral.DigitsPrecoCusto)
                     , Math.Round(precoProdMedio, Global.par.Geral.DigitsValor), Math.Round(aItem.ItemNF.PrecoVenda, Global.par.Geral.DigitsPrecoVenda), Math.Round(aItem.ItemNF.MargBrut, Global.par.Geral.DigitsPercentual)
-                    , Math.Round(margemParametro, Global.par.Geral.DigitsPercentual), Math.Round(PrecoProdCusto, Global.par.Geral.DigitsPercentual), Math.Round(precoProdVenda, Global.par.Geral.DigitsPrecoVenda));
+                    , Math.Round(margemParametro, Global.par.Geral.DigitsPercentual), Math.Round(PrecoProdCusto, Global.par.Geral.DigitsPrecoCusto), Math.Round(precoProdVenda, Global.par.Geral.DigitsPrecoVenda));
 
                 // Logged as type "E" against this form's ID.
                 clsAlteracaoPrecos.Gravar(aItem.ItemNF.CodBarra, _itensAleteracao, "E", base.ID.ToInt(), Global.par.Compras.NfAlteraPrecoVenda,
