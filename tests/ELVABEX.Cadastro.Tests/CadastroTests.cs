@@ -501,4 +501,20 @@ public class CadastroTests
         Assert.Equal(Esperadas(Chave("SELECT CONCAT(ID_CEST, '|9920001') FROM CDCEST WHERE DESCRICAO = 'CEST TESTE A'"),
                                Chave("SELECT CONCAT(ID_CEST, '|9920002') FROM CDCEST WHERE DESCRICAO = 'CEST TESTE B 2'"), "CEST TESTE A", "CEST TESTE B", "|N"), cest);
     }
+
+    [Fact]
+    public void Modelo_de_tributacao_guarda_vazios_os_codigos_deixados_vazios()
+    {
+        TestDb.Exec("DELETE FROM CDTEMPLATETRIB WHERE DESCRICAO LIKE 'MODELO TESTE%'");
+        string[] linhas = Registrar<Draberix.Solus.mdfCadTabela>(Draberix.Solus.CadTemplateTrib.Cadastrar, (f, d) =>
+        {
+            Set(f, "txtDESCRICAO", d);
+            Set(f, "txtCODTRIB", "40");
+            Set(f, "txtCODCFOP", "5102");
+        }, "MODELO TESTE A", "MODELO TESTE B");
+        Assert.Equal(Esperadas(Chave("SELECT IDTEMPLATETRIB FROM CDTEMPLATETRIB WHERE DESCRICAO = 'MODELO TESTE A'"),
+                               Chave("SELECT IDTEMPLATETRIB FROM CDTEMPLATETRIB WHERE DESCRICAO = 'MODELO TESTE B 2'"), "MODELO TESTE A", "MODELO TESTE B", "|40||||5102"), linhas);
+        Assert.Equal(2L, Convert.ToInt64(Ler("SELECT COUNT(*) FROM CDTEMPLATETRIB WHERE DESCRICAO LIKE 'MODELO TESTE%' AND CODALIQ IS NULL AND CODCSTPIS IS NULL AND CODCSTCOFINS IS NULL")));
+    }
+
 }

@@ -48,7 +48,7 @@ namespace Draberix.Solus
         }
     }
 
-    /// <summary>Edit form of a CadTabela register: a text field a column (the first one required), the fixed columns written on save.</summary>
+    /// <summary>Edit form of a CadTabela register: a text field a column (the first one required; one left empty is written NULL), the fixed columns written on save.</summary>
     public class mdfCadTabela : mdfCadastroSimples
     {
         private readonly CadTabela cad;
@@ -63,6 +63,7 @@ namespace Draberix.Solus
 
         protected override void AoGravar(SqlAssistant aSql)
         {
+            foreach (string[] c in cad.Campos) if (this[c[1]].Text.Trim() == "") aSql.AddField(c[1], null);
             foreach (var f in cad.Fixos) aSql.AddField(f.Key, f.Value);
         }
     }
