@@ -517,4 +517,17 @@ public class CadastroTests
         Assert.Equal(2L, Convert.ToInt64(Ler("SELECT COUNT(*) FROM CDTEMPLATETRIB WHERE DESCRICAO LIKE 'MODELO TESTE%' AND CODALIQ IS NULL AND CODCSTPIS IS NULL AND CODCSTCOFINS IS NULL")));
     }
 
+    [Fact]
+    public void Tipos_de_estoque_pelo_item_do_menu_cadastro()
+    {
+        TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE DESCRICAO LIKE 'ESTOQUE TESTE%'");
+        using (var principal = new frmPrincipal())
+        {
+            ToolStripItem item = ((ToolStripMenuItem)principal.MainMenuStrip.Items[0]).DropDownItems["mnTiposEstoque"];
+            Assert.Equal("Tipos de Estoque", item?.Text);
+            string[] linhas = Registrar<ELVABEX.Cadastro.TipoEstoque.frmTipoEstoque>(item.PerformClick, (f, d) => Set(f, "txtDescricao", d), "ESTOQUE TESTE A", "ESTOQUE TESTE B");
+            Assert.Equal(Esperadas(Chave("SELECT IDCDTIPOESTOQUE FROM CDTIPOESTOQUE WHERE DESCRICAO = 'ESTOQUE TESTE A'"),
+                                   Chave("SELECT IDCDTIPOESTOQUE FROM CDTIPOESTOQUE WHERE DESCRICAO = 'ESTOQUE TESTE B 2'"), "ESTOQUE TESTE A", "ESTOQUE TESTE B", "|N"), linhas);
+        }
+    }
 }

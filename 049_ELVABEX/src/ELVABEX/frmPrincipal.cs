@@ -142,6 +142,7 @@ namespace ELVABEX
         private ToolStripMenuItem mnuAjudaAutoColetaDados;
         private ToolStripSeparator toolStripMenuItem6;
         private ToolStripMenuItem mnCadTipoFechamento;
+        private ToolStripMenuItem mnTiposEstoque;
         private ToolStripMenuItem impressorasToolStripMenuItem;
         private ToolStripMenuItem MnuCadDestinoImpressao;
         private ToolStripSeparator toolStripSeparator1;
@@ -249,6 +250,7 @@ namespace ELVABEX
             this.mnCadGrupoKds = new System.Windows.Forms.ToolStripMenuItem();
             this.situaçõesTributáriasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnCadTipoFechamento = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnTiposEstoque = new System.Windows.Forms.ToolStripMenuItem();
             this.mnUnidades = new System.Windows.Forms.ToolStripMenuItem();
             this.mnSair = new System.Windows.Forms.ToolStripMenuItem();
             this.mnLogoff = new System.Windows.Forms.ToolStripMenuItem();
@@ -391,6 +393,7 @@ namespace ELVABEX
             this.mnCadGrupoKds,
             this.situaçõesTributáriasToolStripMenuItem,
             this.mnCadTipoFechamento,
+            this.mnTiposEstoque,
             this.mnUnidades,
             this.mnSair});
             this.mnCadastro.Name = "mnCadastro";
@@ -863,6 +866,13 @@ namespace ELVABEX
             this.mnCadTipoFechamento.Size = new System.Drawing.Size(274, 22);
             this.mnCadTipoFechamento.Text = "Tipo Fechamento";
             this.mnCadTipoFechamento.Click += new System.EventHandler(this.mnCadTipoFechamento_Click);
+            // 
+            // mnTiposEstoque
+            // 
+            this.mnTiposEstoque.Name = "mnTiposEstoque";
+            this.mnTiposEstoque.Size = new System.Drawing.Size(274, 22);
+            this.mnTiposEstoque.Text = "Tipos de Estoque";
+            this.mnTiposEstoque.Click += new System.EventHandler(this.mnTiposEstoque_Click);
             // 
             // mnUnidades
             // 
@@ -2181,9 +2191,6 @@ namespace ELVABEX
             }
         }
 
-        /// <summary>
-        /// No item created in InitializeComponent subscribes this handler.
-        /// </summary>
         private void mnTiposEstoque_Click(object sender, EventArgs e)
         {
             ELVABEX.Cadastro.TipoEstoque.CadTipoEstoque.Cadastrar();
