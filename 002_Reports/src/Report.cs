@@ -580,7 +580,7 @@ namespace Reports
             this.GroupBoxControl2.Guid = null;
             this.ButtonControl1 = new Stimulsoft.Report.Dialogs.StiButtonControl();
             this.ButtonControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(32, 400, 96, 24);
-            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.None;
             this.ButtonControl1.ForeColor = System.Drawing.Color.Black;
             this.ButtonControl1.Location = new System.Drawing.Point(32, 400);
             this.ButtonControl1.Name = "ButtonControl1";

@@ -37,7 +37,7 @@ public static class Rpt
             }
             (f.Report.GetComponentByName("btLeftAll") as StiButtonControl)?.PerformClick();
             extra?.Invoke(f);
-            f.GetComponents().OfType<StiButtonControl>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+            f.GetComponents().OfType<StiButtonControl>().First(b => b.DialogResult == DialogResult.OK || b.Text == "&OK").PerformClick();
         };
         StiReport shown = null;
         Action<StiReport> preview = r => shown = r;
