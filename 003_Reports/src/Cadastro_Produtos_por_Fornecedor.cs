@@ -499,8 +499,8 @@ namespace Reports
 			((StiSimpleText)(this.Text12)).SetText(new StiGetValue(this.Text12_GetValue_End));
 		}
 		/// <summary>
-		/// Adds one to Text1_Count for each render of the group header band, so Text1 counts header
-		/// renders, not product rows.
+		/// Adds one to Text1_Count for each data row rendered, so Text1 counts the product rows of
+		/// the current group.
 		/// </summary>
 		public void GroupHeaderBand1__Rendering(object sender, System.EventArgs e)
 		{
