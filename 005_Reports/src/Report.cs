@@ -423,7 +423,7 @@ namespace Reports
             // column off the total is 10.8, scale is about 0.568, and each remaining width grows
             // about 1.76 times.
             double scale = totalWidth / DataBand1.Width;
-            // Only Width changes here. The Left position of each component keeps its design value.
+            // Widths change here; the Left positions are packed afterwards so no gaps remain.
             foreach (StiComponent component in DataBand1.Components)
             {
                 if (component.Enabled)
@@ -431,6 +431,31 @@ namespace Reports
                     component.Width /= scale;
                 }
             }
+            // Each cell starts where the enabled cells to its left end, keeping the design order.
+            double[] lefts = new double[DataBand1.Components.Count];
+            for (int i = 0; i < DataBand1.Components.Count; i++)
+            {
+                foreach (StiComponent other in DataBand1.Components)
+                {
+                    if (other.Enabled && other.Left < DataBand1.Components[i].Left)
+                    {
+                        lefts[i] += other.Width;
+                    }
+                }
+            }
+            for (int i = 0; i < lefts.Length; i++)
+            {
+                DataBand1.Components[i].Left = lefts[i];
+            }
+            headerCodBarra.Left = textCodBarra.Left;
+            headerDescricao.Left = textDescricao.Left;
+            headerUnidade.Left = textUnidade.Left;
+            headerPrecoCusto.Left = textPrecoCusto.Left;
+            headerPrecoVenda.Left = textPrecoVenda.Left;
+            headerMargBruta.Left = textMargBruta.Left;
+            headerAliqECF.Left = textAliqECF.Left;
+            headerCodTrib.Left = textCodTrib.Left;
+            headerSetor.Left = textSetor.Left;
             // Header cells are divided by the scale taken from the data band, not by one of their
             // own. Header and data cells therefore grow by the same factor even though their
             // design widths differ, for example 1.4 against 2.2 for the barcode.
