@@ -536,7 +536,7 @@ namespace Reports
         
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
-            Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(PercCofinsCompraAte.Text, ",", ".");
+            PercCofinsCompraAte.Text = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(PercCofinsCompraAte.Text, ",", ".");
             // Connects the dictionary's data sources when ButtonControl1 is clicked.
             this.Dictionary.Connect();
         }
