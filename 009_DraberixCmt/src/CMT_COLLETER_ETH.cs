@@ -130,7 +130,11 @@ namespace Draberix.Cmt
 
                 Processa();
 
-                Colleter.AbrirPorta(ConvertValue.ToInt(aParametros));
+                if (!Colleter.AbrirPorta(ConvertValue.ToInt(aParametros)))
+                {
+                    status = enmStatusTerminal.ErroNaPortaDeConexao;
+                    return false;
+                }
 
                 // Sinal gets the list position of the terminal just added, not aNrTerminal.
                 Colleter.Sinal(Terminais.Count - 1);
