@@ -374,11 +374,11 @@ namespace Reports
 			"  PROD.CODBARRA, PROD.CODFABRIC, PROD.PRECOCUSTO, \r\n" +
 			"  PROD.ESTOATU, GE.DESCRICAO, GR.GRUPO, SUB.DESCRICAO, PROD.UNIDADE  \r\n" +
 			"HAVING\r\n" +
-			"  (SUM(COL.QTDE - PROD.ESTOATU) " + 
+			"  (SUM(COL.QTDE) - PROD.ESTOATU " + 
 			SqlOperador(this.Operador.Text) + 
 			" " + 
 			SqlNumero(this.Condicao.Text) + 
-			") OR (PROD.ESTOATU " + 
+			") OR (SUM(COL.QTDE) IS NULL AND 0 - PROD.ESTOATU " + 
 			SqlOperador(this.Operador.Text) + 
 			" " + 
 			SqlNumero(this.Condicao.Text) + 
