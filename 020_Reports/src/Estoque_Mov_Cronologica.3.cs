@@ -163,10 +163,10 @@ namespace Reports
         public void GetProdutos_SqlCommand(object sender, System.EventArgs e)
         {
             // Builds the movement query each time the Produtos source connects, so the dialog
-            // values current at that moment are the ones used. Dates are rendered as "dd/MM/yyyy
-            // HH:mm:ss" text and compared against the date plus the time column cast to DATETIME,
-            // so the server's date format setting decides how that text is read; 05/03 can be
-            // taken as 5 March or 3 May. Both ends of every range are inclusive. Code, origin,
+            // values current at that moment are the ones used. Dates are rendered as ISO 8601
+            // "yyyy-MM-ddTHH:mm:ss" text and compared against the date plus the time column cast
+            // to DATETIME, a form read the same whatever the server's date format setting.
+            // Both ends of every range are inclusive. Code, origin,
             // genre, group and subgroup bounds are compared as quoted literals, so an empty box on
             // either side narrows or empties the result rather than leaving that range open.
             this.Produtos.SqlCommand = this.ToString(@"SELECT
@@ -182,8 +182,8 @@ FROM
 
          
 WHERE
-   (CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME)) >= '") + this.ToString(this.DataInicial.Value.ToString("dd/MM/yyyy HH:mm:ss")) + @"' AND
-   (CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME)) <= '" + this.ToString(this.DataFinal.Value.ToString("dd/MM/yyyy HH:mm:ss ")) + @"' AND
+   (CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME)) >= '") + this.ToString(this.DataInicial.Value.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)) + @"' AND
+   (CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME)) <= '" + this.ToString(this.DataFinal.Value.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)) + @"' AND
    MOV.CODBARRA >= '" + EscapeSqlLiteral(this.ToString(this.CodBarraDe.Text)) + @"' AND
    MOV.CODBARRA <= '" + EscapeSqlLiteral(this.ToString(this.CodBarraAte.Text)) + @"' AND
    MOV.IDTELAS >= '" + EscapeSqlLiteral(this.ToString(this.CodOrigemDe.Text)) + @"' AND
