@@ -48,11 +48,10 @@ namespace Reports {
             this.lbAvailableColumns.Items.Clear();
             foreach (Stimulsoft.Report.Dictionary.StiDataColumn column in (System.Collections.CollectionBase)this.DBProdutos.DataSource.Columns)
                 this.lbAvailableColumns.Items.Add((object)column);
-            // Formatting the date and parsing it back drops the time part, so the range covers the
-            // whole of today. The parse reads the text with the current culture, so it only gives
-            // the same day where that culture reads day first.
-            this.DataInicial.Value = System.DateTime.Parse(System.DateTime.Now.ToString("dd/MM/yyyy") + " 00:00:00");
-            this.DataFinal.Value = System.DateTime.Parse(System.DateTime.Now.ToString("dd/MM/yyyy") + " 23:59:59");
+            // Taking today's date without its time part makes the range cover the whole of today,
+            // whatever the current culture.
+            this.DataInicial.Value = System.DateTime.Today;
+            this.DataFinal.Value = System.DateTime.Today.AddDays(1).AddSeconds(-1);
         }
 
         /// <summary>
