@@ -380,9 +380,17 @@ namespace Reports
         
         public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // This field shows the current row's prior stock and not a sum, unlike its neighbours
-            // in the totals band.
-            e.Value = Text54.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+            // This field shows the group's summed prior stock, like its neighbours in the totals
+            // band.
+            e.Value = "#%#{Sum(Produtos.estoatu)}";
+            e.StoreToPrinted = true;
+        }
+        
+        private string Text54_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            System.Decimal after = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text53_Sum.GetValue(), typeof(System.Decimal), true));
+            System.Decimal diff = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text56_Sum.GetValue(), typeof(System.Decimal), true));
+            return Text54.TextFormat.Format(CheckExcelValue(sender, after - diff));
         }
         
         public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -634,6 +642,7 @@ namespace Reports
             Text52.TextValue = "";
             Text53_Sum.Init();
             Text53.TextValue = "";
+            Text54.TextValue = "";
             Text55_Sum.Init();
             Text55.TextValue = "";
             Text56_Sum.Init();
@@ -645,6 +654,7 @@ namespace Reports
             Text50.SetText(new Stimulsoft.Report.Components.StiGetValue(Text50_GetValue_End));
             Text52.SetText(new Stimulsoft.Report.Components.StiGetValue(Text52_GetValue_End));
             Text53.SetText(new Stimulsoft.Report.Components.StiGetValue(Text53_GetValue_End));
+            Text54.SetText(new Stimulsoft.Report.Components.StiGetValue(Text54_GetValue_End));
             Text55.SetText(new Stimulsoft.Report.Components.StiGetValue(Text55_GetValue_End));
             Text56.SetText(new Stimulsoft.Report.Components.StiGetValue(Text56_GetValue_End));
         }
