@@ -279,7 +279,10 @@ namespace Reports
         {
             if (value == null)
                 return null;
-            return value.Replace("'", "''").Replace("*/", "");
+            string result = value.Replace("'", "''");
+            while (result.Contains("*/"))
+                result = result.Replace("*/", "");
+            return result;
         }
 
         /// <summary>
