@@ -509,9 +509,9 @@ namespace Reports
         }
         public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The category footer prints DESCRICAO from the current Produtos row, next to
+            // The category footer prints GENERO from the current Produtos row, next to
             // CODGENERO.
-            e.Value = ToString(sender, Produtos.DESCRICAO, true);
+            e.Value = ToString(sender, Produtos.GENERO, true);
         }
         public void Text1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
