@@ -380,7 +380,7 @@ namespace ETIQ
                             ImprimeScriptFinal();
                         }
 
-                        ExecutaComando();
+                        if (!ExecutaComando()) return false;
 
                         if (this.TimeOut != 0) Thread.Sleep(this.TimeOut);
                   
