@@ -539,7 +539,7 @@ namespace Reports
 
 		public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = this.ToString(sender, this.Produtos.DESCRICAO, true);
+			e.Value = this.ToString(sender, this.Produtos.GENERO, true);
 		}
 
 		public void Text1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
