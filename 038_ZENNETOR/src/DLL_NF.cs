@@ -103,28 +103,54 @@ namespace ZENNETOR
             Item.Chr = Chr;
             Item.Texto = Texto;
             Item.Porta = Porta;
-            ListDual.Add(Item);
+            lock (ListDual)
+            {
+                ListDual.Add(Item);
+            }
+        }
+
+        private static bool IniciaProcessamento()
+        {
+            lock (ListDual)
+            {
+                if (ThreadProcessando)
+                {
+                    return false;
+                }
+                ThreadProcessando = true;
+                return true;
+            }
+        }
+
+        private static bool ContinuaProcessamento()
+        {
+            lock (ListDual)
+            {
+                if (ListDual.Count == 0)
+                {
+                    ThreadProcessando = false;
+                }
+                return ThreadProcessando;
+            }
         }
 
         /// <summary>
-        /// Sends the queue from the front and removes an item only after its send succeeds. If a
-        /// send throws, the catch swallows the error and the loop retries the same head item, so a
-        /// printer that keeps failing keeps this loop running.
+        /// Sends the queue from the front and removes an item after its send. If a send throws,
+        /// the error is logged and that item is dropped, so the loop moves on to the next item.
         /// </summary>
         private static void ImprimirThread()
         {
-            // The flag is checked and set without synchronization, so two threads that start
-            // together can both pass this check.
-            if (!ThreadProcessando)
+            // The flag is checked and set under the list lock, so only one sender runs at a time.
+            if (IniciaProcessamento())
             {
-                ThreadProcessando = true;
-                while (ListDual.Count != 0)
+                while (ContinuaProcessamento())
                 {
+                    _ItemDual ItemAtual = ListDual[0];
                     try
                     {
-                        // Empty or newline-only items are forced to plain text, so a command item
-                        // with no text is sent as plain text and its Chr is not sent.
-                        if (ListDual[0].Texto.Equals("") || ListDual[0].Texto.Equals("\n"))
+                        // Empty or newline-only items are forced to plain text, except
+                        // single-character items, which keep their command.
+                        if (ListDual[0].TipoComando != _TipoCmdDual.Char && (ListDual[0].Texto.Equals("") || ListDual[0].Texto.Equals("\n")))
                         {
                             ListDual[0].TipoComando = _TipoCmdDual.Texto;
                         }
@@ -234,7 +260,10 @@ namespace ZENNETOR
                                 }
                                 break;
                         }
-                        ListDual.RemoveAt(0);
+                        lock (ListDual)
+                        {
+                            ListDual.RemoveAt(0);
+                        }
                         // An optional pause in milliseconds after each sent item, for printers
                         // that need pacing.
                         if (DualTimer != 0)
@@ -242,9 +271,18 @@ namespace ZENNETOR
                             System.Threading.Thread.Sleep(DualTimer);
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        DLL_Logs.AddErro("Erro ao imprimir na Dual");
+                        lock (ListDual)
+                        {
+                            if (ListDual.Count != 0 && ListDual[0] == ItemAtual)
+                            {
+                                ListDual.RemoveAt(0);
+                            }
+                        }
+                    }
                 }
-                ThreadProcessando = false;
             }
         }
 
@@ -863,6 +901,10 @@ namespace ZENNETOR
                     while (Observacao.Length > iTamanhoQuebra)
                     {
                         string textoFormatado = FormatarTextoParaNaoCortarPalavra(Observacao, iTamanhoQuebra);
+                        if (string.IsNullOrWhiteSpace(textoFormatado))
+                        {
+                            textoFormatado = Observacao.Substring(0, iTamanhoQuebra);
+                        }
                         LD(Observacao.Substring(0, textoFormatado.Length));
                         //Atualiza o texto removendo do inicio os caracteres que ja foram impressos
                         Observacao = sEspacoEsquerda + Observacao.Remove(0, textoFormatado.Length);
