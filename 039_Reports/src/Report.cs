@@ -631,8 +631,8 @@ namespace Reports
         public void GetFonteDeDados1_SqlCommand(object sender, System.EventArgs e)
         {
             // Rebuilt on every Connecting event, so the query always reflects the dialog values at
-            // the moment the source opens. Dates go in as dd/MM/yyyy text, so the server's date
-            // setting decides how they parse. The code bounds are compared as quoted strings, so
+            // the moment the source opens. Dates go in as yyyyMMdd text, which the server reads
+            // the same under any date setting. The code bounds are compared as quoted strings, so
             // the order may be textual rather than numeric: '10' sorts before '9'. Only rows with
             // inativo = 'N' are returned.
             this.FonteDeDados1.SqlCommand = string.Concat(new string[] {
@@ -657,9 +657,9 @@ namespace Reports
                     "\r\n" +
                     "where\r\n" +
                     "   prod.dtalterpreco >= '"),
-                ToString(this.DtAlterDe.Value.ToString("dd/MM/yyyy")),
+                ToString(this.DtAlterDe.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)),
                 "' and\r\n   prod.dtalterpreco <= '",
-                ToString(this.DtAlterAte.Value.ToString("dd/MM/yyyy")),
+                ToString(this.DtAlterAte.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)),
                 "' and\r\n   prod.codgenero >= '",
                 QuoteSql(ToString(this.CodGeneroDe.Text)),
                 "' and\r\n   prod.codgenero <= '",
