@@ -53,8 +53,7 @@ namespace Reports {
 
 left outer join
       cdaliquota aliq on
-	  prod.codaliq = aliq.codaliq and
-	  prod.codaliqnf = aliq.codaliq
+	  prod.codaliq = aliq.codaliq
 	  	  
 left outer join
       cdtributacao trib on
