@@ -750,7 +750,7 @@ namespace Reports
             // dialog holds at that moment. Inner joins drop products with no matching genre or
             // group row. The left join keeps products whose subgroup row is missing, though the
             // subgroup range in the where clause still applies to prod.codsubgrupo. The dates are
-            // sent as dd/MM/yyyy text, so they are read under the server's date settings. The code
+            // sent as yyyyMMdd text, read the same under any server date settings. The code
             // bounds are quoted literals, which makes this step depend on the text boxes being
             // escaped.
             this.LanveNex.SqlCommand = ToString(@"select prod.codbarra, prod.descrnf, prod.unidade, 
@@ -773,8 +773,8 @@ left outer join
       sub.codgrupo = gr.codgrupo
 
 where
-   prod.dtalterpreco >= '") + this.DtAlterDe.Value.ToString("dd/MM/yyyy") + @"' and
-   prod.dtalterpreco <= '" + this.DtAlterAte.Value.ToString("dd/MM/yyyy") + @"' and
+   prod.dtalterpreco >= '") + this.DtAlterDe.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
+   prod.dtalterpreco <= '" + this.DtAlterAte.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
    prod.codgenero >= '" + EscapeSqlText(this.CodGeneroDe.Text) + @"' and
    prod.codgenero <= '" + EscapeSqlText(this.CodGeneroAte.Text) + @"' and
    prod.codgrupo >= '" + EscapeSqlText(this.CodGrupoDe.Text) + @"' and
