@@ -59,11 +59,11 @@ namespace Draberix.Arquivos.PWS.Solus
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     var l = new LANCFIN();
-                    l.DTEMISSAO = ConvertValue.ToDateTime("DTEMISSAO", ds);
-                    l.DTVCTO = ConvertValue.ToDateTime("DTVCTO", ds);
-                    l.IDVDAPDV = ConvertValue.ToInt("IDVDAPDV", ds);
-                    l.STATUS = ConvertValue.ToString("STATUS", ds);
-                    l.VLRTITULO = ConvertValue.ToDecimal("VLRTITULO", ds);
+                    l.DTEMISSAO = ConvertValue.ToDateTime("DTEMISSAO", i, ds);
+                    l.DTVCTO = ConvertValue.ToDateTime("DTVENC", i, ds);
+                    l.IDVDAPDV = ConvertValue.ToInt("IDVDAPDV", i, ds);
+                    l.STATUS = ConvertValue.ToString("STATUS", i, ds);
+                    l.VLRTITULO = ConvertValue.ToDecimal("VLRTITULO", i, ds);
                     Tab.Add(l);
                 }
             }
