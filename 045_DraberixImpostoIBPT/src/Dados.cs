@@ -35,6 +35,7 @@ namespace Draberix.ImpostoIBPT
                         db = new DatabaseConnection();
                         break;
                 }
+                dbu = new dbUtils(db);
             }
             catch (Exception e)
             {
