@@ -399,7 +399,16 @@ namespace Draberix.ImpostoIBPT
                 Application.DoEvents();
             });
 
-            OutInstaceForm.Invoke(delegado);
+            try
+            {
+                OutInstaceForm.Invoke(delegado);
+            }
+            catch (InvalidOperationException)
+            {
+                // The form may have been closed while the worker was still running.
+                if (OutInstaceForm.IsHandleCreated && !OutInstaceForm.IsDisposed && !OutInstaceForm.Disposing)
+                    throw;
+            }
         }
 
         void definirPastaCsv()
