@@ -225,7 +225,18 @@ namespace Draberix.ImpostoIBPT
             };
             // Invoke blocks the worker until the UI thread has applied the image, so the icons
             // change in step order.
-            OutInstaceForm.Invoke(acao);
+            try
+            {
+                OutInstaceForm.Invoke(acao);
+            }
+            catch (InvalidOperationException)
+            {
+                // The dialog may have been closed while the worker was still running.
+                if (OutInstaceForm.IsHandleCreated && !OutInstaceForm.IsDisposed && !OutInstaceForm.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         #region Eventos
 
