@@ -442,6 +442,11 @@ namespace Draberix.NFe.ImportXml.Formularios
 
                             }
                         }
+
+                        // An item with no database match gets an empty entry so the pairs stay
+                        // aligned with the XML items.
+                        if (DadosBD.Count <= i)
+                            DadosBD.Add(new Produtos { origem = "Produto não localizado" });
                     }
                 }
 
@@ -457,6 +462,7 @@ namespace Draberix.NFe.ImportXml.Formularios
             catch (Exception ex)
             {
                 GravarExcecao(ex, "CarregarListaProdutos");
+                throw;
             }
         }
         private decimal ValidaTagIcms(DataSet dsNfe, int item)
