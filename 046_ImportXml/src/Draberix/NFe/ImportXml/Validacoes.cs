@@ -144,7 +144,7 @@ namespace Draberix.NFe.ImportXml
                 foreach (DataTable dt in dsNFe.Tables)
                 {
                     /*Validação do ICMS*/
-                    if (dt.TableName.Contains("ICMS") && !dt.TableName.Equals("ICMS") && !dt.TableName.Equals("ICMSPart") && !dt.TableName.Contains("ICMSTot"))
+                    if (dt.TableName.Contains("ICMS") && !dt.TableName.Equals("ICMS") && !dt.TableName.Equals("ICMSPart") && !dt.TableName.Contains("ICMSTot") && !dt.TableName.Contains("ICMSUFDest"))
                     {
                         foreach (DataRow row in dt.Rows)
                         {
