@@ -563,17 +563,17 @@ namespace Reports
             // no sales; the zero-average check also keeps the outer division from dividing by
             // zero. Example: 30 days and 60 sold gives 2 a day; 45 in stock gives 22.5, which
             // Math.Round rounds to even, so 22.
-            e.Value = this.ToString(sender, Produtos.ESTOQUEATUAL > 0 && (Produtos.VENDASQTDE / (decimal)Math.Ceiling(((DataFinal.Value - DataInicial.Value).TotalDays))) != 0 ? Math.Round(Produtos.ESTOQUEATUAL / (Produtos.VENDASQTDE / (decimal)Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays)), 0) : 0, true);
+            e.Value = this.ToString(sender, Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays) != 0 && Produtos.ESTOQUEATUAL > 0 && (Produtos.VENDASQTDE / (decimal)Math.Ceiling(((DataFinal.Value - DataInicial.Value).TotalDays))) != 0 ? Math.Round(Produtos.ESTOQUEATUAL / (Produtos.VENDASQTDE / (decimal)Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays)), 0) : 0, true);
         }
         
         public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Average daily sales is units sold divided by the day count, to 2 decimals, e.g. 100
             // sold over 30 days gives 3.33. The day count is the range's TotalDays rounded up, so
-            // a range of 2.25 days counts as 3. DataFinal must be later than DataInicial: equal
-            // values give a count of 0, and dividing a decimal by 0 throws DivideByZeroException.
+            // a range of 2.25 days counts as 3. Equal values of DataFinal and DataInicial give a
+            // count of 0, and the average then shows 0.
             // Text32 uses the same day count.
-            e.Value = this.ToString(sender, Math.Round(Produtos.VENDASQTDE / (decimal)Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays), 2), true);
+            e.Value = this.ToString(sender, Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays) != 0 ? Math.Round(Produtos.VENDASQTDE / (decimal)Math.Ceiling((DataFinal.Value - DataInicial.Value).TotalDays), 2) : 0, true);
         }
         
         public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
