@@ -82,9 +82,9 @@ namespace ELVABEX
             {
                 // Ingredient stock comes from the purchase stock type and is aliased ESTOATU so
                 // the reading code below is shared by both queries.
-                ds = db.AsDataset("Select C.CODPRODUCAOITEM, C.CODPRODUCAO, C.CODBARRA,  C.QTDE, P.DESCRICAO, P.PRECOCUSTO, E.QTDE AS ESTOATU, P.INATIVO FROM CDPRODUCAOITEM C  " +
+                ds = db.AsDataset("Select C.CODPRODUCAOITEM, C.CODPRODUCAO, C.CODBARRA,  C.QTDE, P.DESCRICAO, P.PRECOCUSTO, COALESCE(E.QTDE, 0) AS ESTOATU, P.INATIVO FROM CDPRODUCAOITEM C  " +
                                          "INNER JOIN CDPRODUTOS P ON(C.CODBARRA = P.CODBARRA) " +
-                                         "INNER JOIN CDESTOQUE E  ON (C.CODBARRA = E.CODBARRA) WHERE C.CODPRODUCAOITEM = " + id.ToString() + " AND E.IDCDTIPOESTOQUE = " + iTpCompras.ToString());
+                                         "LEFT JOIN CDESTOQUE E  ON (C.CODBARRA = E.CODBARRA AND E.IDCDTIPOESTOQUE = " + iTpCompras.ToString() + ") WHERE C.CODPRODUCAOITEM = " + id.ToString());
             }
 
             if (( ds.Tables.Count > 0 ) && (ds.Tables[0].Rows.Count > 0))
