@@ -394,8 +394,8 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
 
         /// <summary>
         /// A barcode may be added again only if its earlier entry was removed (srAntigo_Inativo).
-        /// That leaves two entries with the same CodBarra, and lookups by barcode elsewhere stop at
-        /// the first one.
+        /// That leaves two entries with the same CodBarra; lookups by barcode elsewhere skip the
+        /// removed one.
         /// </summary>
         private bool PodeIncluirProduto(string aCodBarra)
         {
@@ -445,7 +445,7 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
                     if (P.CodBarra == aCodBarra)
                     {
                         if (P.Status == cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
-                            break;
+                            continue;
 
                         // Only open items may be removed. A settled item shows a warning, and the
                         // list is not redrawn.
@@ -612,7 +612,7 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
                 {
                     foreach (cls_InfoProdutos P in arrProdutos)
                     {
-                        if (P.CodBarra == codbarra)
+                        if (P.CodBarra == codbarra && P.Status != cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
                         {
                             // Only open items can have their quantity changed. Setting Alterado
                             // makes Gravar update the row and AtualizaEstoque apply the
@@ -774,7 +774,7 @@ namespace ELVABEX.Cadastro.TrocaMercadoria
                 txtQtdeProduto.BackColor = System.Drawing.SystemColors.Window;
                 foreach (cls_InfoProdutos P in arrProdutos)
                 {
-                    if (P.CodBarra == codbarra)
+                    if (P.CodBarra == codbarra && P.Status != cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
                     {
                         txtQtdeProduto.Text = P.Qtde.ToString("#,####0.0000");
                         break;
