@@ -77,6 +77,13 @@ namespace ELVABEX.Cadastro
         /// </summary>
         public override void ToConfirm()
         {
+            DateTime tempoAtraso;
+            if (!DateTime.TryParse(txtTempoAtraso.Text, out tempoAtraso))
+            {
+                Msg.Error("Tempo limite de atraso inválido!");
+                txtTempoAtraso.Select();
+                return;
+            }
             var dtBanco = Global.db.DateTimeServer();
             bs.Tab.CODSETOR = Convert.ToInt32(lblCodigo.Text);
             bs.Tab.DESCRICAO = txtDescricao.Text;
@@ -85,7 +92,7 @@ namespace ELVABEX.Cadastro
             bs.Tab.DTALTER = dtBanco;
             // The "00:00" mask text is parsed as a date. Only the time of day is meaningful, e.g.
             // "00:15" gives today at 00:15, read back as HH:mm.
-            bs.Tab.TEMPO_ATRASO = Convert.ToDateTime(txtTempoAtraso.Text);
+            bs.Tab.TEMPO_ATRASO = tempoAtraso;
             bs.Tab.COR_SETOR = ColorToRgb();
 
             var gravou = bs.Save(CrudTipo);
