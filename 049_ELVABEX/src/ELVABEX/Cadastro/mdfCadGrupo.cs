@@ -395,14 +395,12 @@ namespace ELVABEX.Cadastro
             }
             else
             {
-                // A typed code that matched nothing is discarded and focus stays on the field.
-                // Otherwise the field and description are just reset.
+                // A typed code is checked again; one that matched nothing is discarded and focus
+                // stays on the field. Otherwise the field and description are just reset.
                 if (txtCodGenero.AsInt != 0)
                 {
-                    txtCodGenero.Clear();
-                    lblCodigo.Text = "1";
-                    Draberix.Dialog.Msg.Warning("Gênero inexistente!");
-                    txtCodGenero.Select();
+                    if (codGenero_Leave())
+                        txtDescricao.Select();
                 }
                 else
                 {
@@ -472,7 +470,7 @@ namespace ELVABEX.Cadastro
             {
                 txtCodGenero.AsInt = lCodGen;
                 lblDescrGenero.Text = PesquisarGenero(lCodGen);
-                lblCodigo.Text = "1";
+                lblCodigo.Text = Global.dbu.GeneratorID("CDGRUPOS", "CODGRUPO", Draberix.Database.enmTypeGenerator.Integer).ToString();
                 txtDescricao.Select();
             }
         }
