@@ -418,7 +418,7 @@ namespace ELVABEX.Cadastro
         /// <summary>
         /// A code of 0 opens the lookup of active genres; a non-zero code is used as it stands. If
         /// the code is still 0 afterwards, the lookup was cancelled and only a typed non-zero code
-        /// produces the warning.
+        /// whose genre was not found produces the warning.
         /// </summary>
         private void PesquisaGenero(int cod)
         {
@@ -446,7 +446,7 @@ namespace ELVABEX.Cadastro
                 txtCodGrupo.Select();
             }
             else
-                if (txtCodGenero.AsInt != 0)
+                if ((txtCodGenero.AsInt != 0) && (lblDescrGenero.Text == ""))
                 {
                     txtCodGenero.Clear();
                     // Resets the proposed code once the genre is rejected; the group handlers
@@ -603,7 +603,7 @@ namespace ELVABEX.Cadastro
                 txtDescricao.Select();
             }
             else
-                if (txtCodGrupo.AsInt != 0)
+                if ((txtCodGrupo.AsInt != 0) && (lblDescrGrupo.Text == ""))
                 {
                     txtCodGrupo.Clear();
                     lblCodigo.Text = "1";
