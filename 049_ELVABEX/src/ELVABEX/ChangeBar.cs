@@ -475,26 +475,13 @@ namespace ELVABEX
             DataSet ds = Global.db.AsDataset(sql);
             if ((ds != null) && (ds.Tables.Count > 0) && (ds.Tables[0].Rows.Count > 0))
             {
-                string codBarraComp = ConvertValue.ToString("CODBARRA_COMP", ds);
-                string codBarraProd = ConvertValue.ToString("CODBARRA_PROD", ds);
-                // Only the first returned row decides which column is updated. If the original
-                // code appears as both CODBARRA_COMP in one row and CODBARRA_PROD in another, only
-                // one of the two columns is rewritten.
-                if (codBarraComp == codBarraOriginal)
+                // Both columns are rewritten in one step, so the original code is replaced whether
+                // it is the kit, a part, or the kit in some rows and a part in others.
+                sql = "UPDATE CDCOMPOSICAO SET CODBARRA_COMP = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_COMP = " + Global.dbu.QuotedStr(codBarraOriginal) + ";" +
+                      "UPDATE CDCOMPOSICAO SET CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
+                if (!SaveChanges(sql))
                 {
-                    sql = "UPDATE CDCOMPOSICAO SET CODBARRA_COMP = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_COMP = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
-                    if (!SaveChanges(sql))
-                    {
-                        Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
-                    }
-                }
-                else if (codBarraProd == codBarraOriginal)
-                {
-                    sql = "UPDATE CDCOMPOSICAO SET CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
-                    if (!SaveChanges(sql))
-                    {
-                        Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
-                    }
+                    Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
                 }
                 // Renaming can make a product its own component when the destination was already
                 // on the other side of a link. Such self-referencing rows are removed across the
@@ -514,23 +501,14 @@ namespace ELVABEX
             DataSet ds = Global.db.AsDataset(sql);
             if ((ds != null) && (ds.Tables.Count > 0) && (ds.Tables[0].Rows.Count > 0))
             {
-                string codBarraEmbal = ConvertValue.ToString("CODBARRA_EMBAL", ds);
-                string codBarraProd = ConvertValue.ToString("CODBARRA_PROD", ds);
-                if (codBarraEmbal == codBarraOriginal)
+                // Both columns are rewritten in one step, so a package nested in another one
+                // (CODBARRA_EMBAL in its own rows, CODBARRA_PROD in the outer package's) keeps its
+                // links.
+                sql = "UPDATE CDEMBALAGEM SET CODBARRA_EMBAL = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_EMBAL = " + Global.dbu.QuotedStr(codBarraOriginal) + ";" +
+                      "UPDATE CDEMBALAGEM SET CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
+                if (!SaveChanges(sql))
                 {
-                    sql = "UPDATE CDEMBALAGEM SET CODBARRA_EMBAL = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_EMBAL = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
-                    if (!SaveChanges(sql))
-                    {
-                        Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
-                    }
-                }
-                else if (codBarraProd == codBarraOriginal)
-                {
-                    sql = "UPDATE CDEMBALAGEM SET CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraDestino) + " WHERE CODBARRA_PROD = " + Global.dbu.QuotedStr(codBarraOriginal) + ";";
-                    if (!SaveChanges(sql))
-                    {
-                        Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
-                    }
+                    Global.le.Save("Erro gravando no banco. Sql original: " + Global.db.LastSql);
                 }
                 // The same self-link cleanup as the composition table: package rows whose product
                 // and package codes have become equal are deleted table-wide.
@@ -683,7 +661,7 @@ namespace ELVABEX
                             SearchWhatDoYouDo(table);
                             // Tables whose mapped field is "VERIFICAR" hold the barcode in two
                             // columns, so a single UPDATE cannot be used. They go to the dedicated
-                            // methods below, which choose the column from the first matching row.
+                            // methods below.
                             // A new two-column table needs both a "VERIFICAR" entry and a branch
                             // here, or it is silently skipped.
                             if (sqlTable != "VERIFICAR")
