@@ -106,7 +106,7 @@ namespace ELVABEX.Classes
                             }
                         }
                         // Only these tables carry a plain ICMS rate.
-                        if (table.Equals("ICMS00") || table.Equals("ICMS10") || table.Equals("ICMS20") || table.Equals("ICMS70") || table.Equals("ICMS90") || (table).Equals("ICMSSN900"))
+                        if (table.Equals("ICMS00") || table.Equals("ICMS10") || table.Equals("ICMS20") || table.Equals("ICMS51") || table.Equals("ICMS70") || table.Equals("ICMS90") || (table).Equals("ICMSSN900"))
                         {
                             if (dsNfe.Tables[table].Columns.IndexOf("pICMS") != -1)
                             {
@@ -160,9 +160,9 @@ namespace ELVABEX.Classes
         }
 
         /// <summary>
-        /// Collects every table whose name contains "ICMS", except the container table "ICMS" and
-        /// the totals table "ICMSTot", so that only the per-situation tables such as ICMS00 or
-        /// ICMSSN101 remain.
+        /// Collects every table whose name contains "ICMS" and that has a CST or CSOSN column, except
+        /// the container table "ICMS" and the totals table "ICMSTot", so that only the per-situation
+        /// tables such as ICMS00 or ICMSSN101 remain.
         /// </summary>
         private static List<string> IdentificaIcmsNfe(DataSet dsNFe)
         {
@@ -172,7 +172,8 @@ namespace ELVABEX.Classes
             {
                 if (dsNFe.Tables[i].TableName.Contains("ICMS"))
                 {
-                    if(!dsNFe.Tables[i].TableName.Equals("ICMS") && !dsNFe.Tables[i].TableName.Equals("ICMSTot"))
+                    if(!dsNFe.Tables[i].TableName.Equals("ICMS") && !dsNFe.Tables[i].TableName.Equals("ICMSTot")
+                        && (dsNFe.Tables[i].Columns.IndexOf("CST") != -1 || dsNFe.Tables[i].Columns.IndexOf("CSOSN") != -1))
                         lst.Add(dsNFe.Tables[i].TableName);
                 }
             }
