@@ -43,7 +43,7 @@ namespace ELVABEX.Classes
         }
 
         /// <summary>
-        /// Returns one entry per row, or an empty array for an empty table.
+        /// Returns one entry per row, or an empty array for an empty table or a table that cannot be read.
         /// </summary>
         public Produtos_NFE[] PreencheProdutos(DataTable table)
         {
@@ -57,8 +57,8 @@ namespace ELVABEX.Classes
 
                     for (int i = 0; i < count; i++)
                     {
-                        // These columns are required; a missing one throws, leaving the array
-                        // slots from i onward null.
+                        // These columns are required; a missing one throws, and an empty
+                        // array is returned.
                         Produtos_NFE obj = new Produtos_NFE
                                                {
                                                    cProd = table.Rows[i]["CProd"].ToString(),
@@ -85,6 +85,7 @@ namespace ELVABEX.Classes
             {
                 LogEvents _log = new LogEvents();
                 _log.Save(ex);
+                prodNfe = new Produtos_NFE[0];
             }
             return prodNfe;
         }
