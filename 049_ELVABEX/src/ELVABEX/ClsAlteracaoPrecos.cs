@@ -38,7 +38,7 @@ namespace ELVABEX
                     vSql.Append(RetornaCorpoUpdate(aItens, aAlteraDatas, aAlteraPrecoVenda, aAlteraPrecoCusto));
                     // The update body ends without a trailing space, so the leading space of this
                     // clause is what separates it from the last SET item.
-                    vSql.Append("WHERE CODBARRA = " + Global.dbu.QuotedStr(aCodBarra) + ";");
+                    vSql.Append(" WHERE CODBARRA = " + Global.dbu.QuotedStr(aCodBarra) + ";");
                     ExecutaAlteracao(vSql.ToString());
                 }
                 else
