@@ -295,7 +295,7 @@ namespace ELVABEX.Compras.EntradaNF
                         Item.ItemNF.PercDespVariaveis = ConvertValue.ToDecimal("PERCDESPVAR", i, Ds);
                         Item.ItemNF.PercFin = ConvertValue.ToDecimal("PERCFIN", i, Ds);
                         Item.ItemNF.IcmsNota.CodAliq = ConvertValue.ToInt("CODALIQ", i, Ds);
-                        Item.ItemNF.IcmsNota.Percentual = ConvertValue.ToDecimal("PERICMSDEB", i, Ds);
+                        Item.ItemNF.IcmsNota.Percentual = ConvertValue.ToDecimal("PERCICMSDEB", i, Ds);
                         Item.ItemNF.PercICMSCr = ConvertValue.ToDecimal("PERCICMSCR", i, Ds);
                         Item.ItemNF.PercICMSDeb = ConvertValue.ToDecimal("PERCICMSDEB", i, Ds);
                         Item.ItemNF.PercCofins = ConvertValue.ToDecimal("PERCOFINS", i, Ds);
@@ -452,7 +452,7 @@ namespace ELVABEX.Compras.EntradaNF
                         Item_Bonificacoes.Qtde = ConvertValue.ToDecimal("QTDE", i, Ds);
                         // The loaded quantity becomes the baseline that AtualizaEstoqueBonificacao
                         // compares against.
-                        Item_Bonificacoes.QtdeAnterior = Item_Bonificacoes.Qtde;
+                        Item_Bonificacoes.QtdeAnterior = ConvertValue.ToDecimal("QTDETOTAL", i, Ds);
                         Item_Bonificacoes.QtdeEmbal = ConvertValue.ToDecimal("QTDEEMBAL", i, Ds);
                         Item_Bonificacoes.QtdeTotal = ConvertValue.ToDecimal("QTDETOTAL", i, Ds);
                         Item_Bonificacoes.VlrUnEmbal = ConvertValue.ToDecimal("VLRUNEMBAL", i, Ds);
