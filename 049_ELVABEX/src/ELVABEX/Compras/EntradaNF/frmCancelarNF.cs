@@ -209,14 +209,20 @@ namespace ELVABEX.Compras.EntradaNF
 		{
 			if (txtFornecedor.AsInt != 0 && txtCodNota.AsInt != 0)
 			{
+				this.NotaSelecionada = Global.db.SQL("SELECT IDENF FROM NFENTRADA WHERE CODFORN = " + txtFornecedor.AsInt.ToString() + " AND CODNOTA = " + txtCodNota.AsInt.ToString() + " AND STATUS_NF = 'AB'").ToInt();
+				if (this.NotaSelecionada == 0)
+				{
+					Draberix.Dialog.Msg.Warning("Nota fiscal inexistente para este fornecedor!");
+					return;
+				}
 				try
 				{
 					// Controls stay locked while the cancellation runs and are unlocked by finally
 					// even if it throws; LimpaControles below is then skipped, keeping the
 					// selection on screen.
 					this.DesabilitaControles(true);
-					// NotaSelecionada can still hold the id of an earlier lookup if the last typed
-					// code matched nothing, since it is set only when a lookup returns.
+					// NotaSelecionada was resolved again above from the supplier and code on
+					// screen, so it matches what is displayed.
 					CancelarNF.IDEnf = this.NotaSelecionada;
 					CancelarNF.CancelarNF();
 				}
