@@ -1602,7 +1602,7 @@ namespace ELVABEX.Compras.EntradaNF
 					for (int ctr = 0; ctr <= dts.Tables[0].Rows.Count - 1; ctr++)
 					{
 						cls_Bonificacoes_Itens Item = new cls_Bonificacoes_Itens();
-						Item.Numero_ItemArray = ctr + 1;
+						Item.Numero_ItemArray = NumItem++;
 						// Loaded rows are marked as saved and active. Saving then updates them by
 						// IDBONIFICACOES_ITENS instead of inserting them.
 						Item.Status = cls_ClassesAuxiliares.StatusRegistro.srAntigo_Ativo;
@@ -1744,8 +1744,9 @@ namespace ELVABEX.Compras.EntradaNF
 						frmFrm.VlrEmbal = Item.VlrUnEmbal;
 						frmFrm.VlrISS = Item.ISS;
 						frmFrm.QtdeAnterior = Item.QtdeAnterior;
-						// Marked as edited before the dialog opens and cleared again on cancel or
-						// in view mode. The stock update reads this flag.
+						// Marked as edited before the dialog opens. On cancel the earlier value is
+						// restored, and in view mode it is cleared. The stock update reads this flag.
+						bool AlteradoAnterior = Item.Alterado;
 						Item.Alterado = true;
 						frmFrm.iCodForn = txtFornecedor.AsInt;
 						frmFrm.blnIncluindo = false;
@@ -1778,7 +1779,7 @@ namespace ELVABEX.Compras.EntradaNF
 						else
 						{
 							Editado = false;
-							Item.Alterado = false;
+							Item.Alterado = AlteradoAnterior;
 						}
 					}
 					finally
@@ -1838,12 +1839,13 @@ namespace ELVABEX.Compras.EntradaNF
 					}
 				}
 
-				// Renumbers every entry from 1 in list order, because the grid's first column is
-				// matched against Numero_ItemArray to find the selected item.
+				// Renumbers the visible entries from 1 in list order, because the grid's first column is
+				// matched against Numero_ItemArray to find the selected item. Removed entries keep -1.
 				NumItem = 1;
 				foreach (cls_Bonificacoes_Itens Item in BoniItens)
 				{
-                    Item.Numero_ItemArray = NumItem++;
+                    if (Item.Status != cls_ClassesAuxiliares.StatusRegistro.srAntigo_Inativo)
+                        Item.Numero_ItemArray = NumItem++;
 				}
 				AtualizaItensList();
 
@@ -2434,7 +2436,7 @@ namespace ELVABEX.Compras.EntradaNF
 				{
 					Boni.IDBonificacoes = base.ID.ToInt();
 					Boni.IDEnf = 0;
-					Boni.CodLoja = Draberix.Solus.Usr.Loja.Codigo.ToString();
+					Boni.CodLoja = txtCodLoja.AsInt.ToString();
 					Boni.CodCFOP = txtCodCFOP.Text;
 					Boni.CodNota = Draberix.Class.ConvertValue.ToInt(txtNotaFiscal.Text);
 					Boni.CodForn = txtFornecedor.AsInt;
@@ -2462,7 +2464,8 @@ namespace ELVABEX.Compras.EntradaNF
 					Boni.ValorFinanceiro = Draberix.Class.ConvertValue.ToDecimal(txtDespFinanceiro.Text);
 					Boni.ValorDesconto = Draberix.Class.ConvertValue.ToDecimal(txtDesconto.Text);
 					Boni.ValorISS = Draberix.Class.ConvertValue.ToDecimal(txtISS.Text);
-					Gravar();
+					if (base.StatusForm != Draberix.Models.enmStatusForm.sfVisualizando)
+						Gravar();
 					base.ToConfirm();
 				}
 
