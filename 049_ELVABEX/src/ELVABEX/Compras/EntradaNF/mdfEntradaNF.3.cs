@@ -154,13 +154,15 @@ namespace ELVABEX.Compras.EntradaNF
                         // same products keyed by alternative barcode (BARRA). Both tables read
                         // CFOP, package quantity, description, unit and ICMS credit from columns
                         // 2, 4, 5, 7 and 8.
+                        // With no active supplier found, NULL makes both supplier queries return no rows.
+                        string codForn = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "NULL";
                         string sSQl = "select c.CODBARRA, c.CODPROD, c.CODCFOP_ENTRADA,c.CODALIQ, c.QTDEMBAL, c.DESCRICAO, p.CODPRODFORN, c.UNIDADE, c.PERCICMSCR from CDPRODUTOS c, PRODFORN p "
-                                    + "where c.CODBARRA = p.CODBARRA and p.CODFORN = " + ds.Tables[0].Rows[0][0] + " "
+                                    + "where c.CODBARRA = p.CODBARRA and p.CODFORN = " + codForn + " "
                                     + "SELECT ALTERNATIVO.BARRA, PRODUTO.CODPROD, PRODUTO.CODCFOP_ENTRADA,PRODUTO.CODALIQ, PRODUTO.QTDEMBAL, PRODUTO.DESCRICAO, PRODFORN.CODPRODFORN, PRODUTO.UNIDADE, PRODUTO.PERCICMSCR FROM CDPRODUTOS PRODUTO "
                                     + @"LEFT OUTER JOIN PRODFORN PRODFORN ON PRODFORN.CODBARRA = PRODUTO.CODBARRA "
                                     + @"LEFT OUTER JOIN CDALIQUOTA ALIQUOTA ON ALIQUOTA.CODALIQ = PRODUTO.CODALIQNF "
                                     + @"LEFT OUTER JOIN CDALTERNATIVO ALTERNATIVO ON ALTERNATIVO.CODBARRA = PRODFORN.CODBARRA "
-                                    + "WHERE ALTERNATIVO.CODBARRA = PRODUTO.CODBARRA AND PRODUTO.CODALIQNF = ALIQUOTA.CODALIQ AND PRODFORN.CODFORN = " + ds.Tables[0].Rows[0][0];
+                                    + "WHERE ALTERNATIVO.CODBARRA = PRODUTO.CODBARRA AND PRODUTO.CODALIQNF = ALIQUOTA.CODALIQ AND PRODFORN.CODFORN = " + codForn;
 
                         DataSet dsP = Global.db.AsDataset(sSQl);
                         DataSet dsTriInformado = Global.db.AsDataset("SELECT CODTRIB, SITTRIB FROM CDTRIBUTACAO");
@@ -467,7 +469,7 @@ namespace ELVABEX.Compras.EntradaNF
                             // This reads the first matched product row. When no product matched,
                             // the array is empty. The exception is then logged by the catch below
                             // and 0 is returned.
-                            codAliq = ConvertValue.ToInt(produtoBd[0].ItemArray[3]);
+                            codAliq = ConvertValue.ToInt(produtoBd[0]["CODALIQ"]);
                             break;
 
                         default:
