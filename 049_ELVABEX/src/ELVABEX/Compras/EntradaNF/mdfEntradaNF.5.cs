@@ -167,7 +167,7 @@ namespace ELVABEX.Compras.EntradaNF
                 iValidade.Add(cmbAgrupamentoCapa, " - Agrupamento da Nota", ((int)cmbAgrupamentoCapa.SelectedValue).Equals(0));
             }
             else
-                iValidade.Add(cmbAgrupamentoCapa, " - Agrupamento da Nota", cmbAgrupamentoCapa.SelectedValue != null);
+                iValidade.Add(cmbAgrupamentoCapa, " - Agrupamento da Nota", cmbAgrupamentoCapa.SelectedValue == null);
 
             #region CFOP validação
             if (txtCFOPCapa.Enabled && txtCFOPDestinoCapa.Enabled)
@@ -241,7 +241,7 @@ namespace ELVABEX.Compras.EntradaNF
             #endregion
             #region Varejo
             // Consumption class is required only for documents whose model is "29".
-            bool colunaExibida = Global.db.SQL("SELECT MODELO FROM FIS_DOC_ICMS WHERE ID_FIS_DOC_ICMS = " + Global.dbu.QuotedStr(txtid_fis_doc_icms.Text)).ToString().Equals("29");
+            bool colunaExibida = Global.db.SQL("SELECT MODELO FROM FIS_DOC_ICMS WHERE COD_DOC_ICMS = " + Global.dbu.QuotedStr(txtid_fis_doc_icms.Text)).ToString().Equals("29");
             iValidade.Add(cmbCodClasseConsumo, " - Código da classe de consumo", ((string.IsNullOrEmpty(cmbCodClasseConsumo.Text)) & colunaExibida));
             #endregion
             #endregion
