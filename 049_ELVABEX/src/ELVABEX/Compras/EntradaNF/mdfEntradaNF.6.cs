@@ -478,7 +478,7 @@ namespace ELVABEX.Compras.EntradaNF
                     item.CodCFOPCapa = txtCFOPCapa.AsInt;
                     item.EMPRESA = _EMPRESA;
                     item.VlrDescontoCapa = this.txtDesconto.AsDecimal;
-                    item.dcmPercDesc = this.txtDesconto.AsDecimal;
+                    item.dcmPercDesc = txtTotalBrutoMercadoria.AsDecimal != 0 ? this.txtDesconto.AsDecimal / txtTotalBrutoMercadoria.AsDecimal * 100 : 0;
                     // The barcode typed in the header is passed to the editor as a suggestion for
                     // the new line.
                     item.CodBarraSugestao = txtCodBarra.Text;
