@@ -119,7 +119,7 @@ namespace ELVABEX.Compras.EntradaNF
                         {
                             if (vInformacao) //Meu campo de obs está preenchido
                             {
-                                if (strObs != Global.db.SQL("SELECT INFO FROM CDINFOCOMPLEMENTAR WHERE IDINFOCOMPLEMENTAR = " + ID.ToInt().ToString()).ToString()) //Alteração na observação
+                                if (strObs != Global.db.SQL("SELECT INFO FROM CDINFOCOMPLEMENTAR WHERE IDINFOCOMPLEMENTAR = " + IDInfoComplementar.ToString()).ToString()) //Alteração na observação
                                 {
                                     //Verificar se somente essa nf está usando esta info complementar, se estiver, alteramos a mesma, caso contrario, pesquisamos se existe uma observação igual, 
                                     //se não existir ele inclui uma nova observação
