@@ -281,7 +281,7 @@ namespace ELVABEX.Compras.EntradaNF
             if (this.StatusForm == Draberix.Models.enmStatusForm.Update)
                 NotaFiscal = " AND N.IDENF <> " + this.ID.CentralObject;
             /*Valida a série da nota a ser importada*/
-            var _serie = serie.Trim() == "" ? " SERIE = '' " : "(SERIE = '" + Convert.ToInt16(serie) + "' OR SERIE = " + Global.dbu.QuotedStr(serie.PadLeft(3, '0')) + ")";
+            var _serie = serie.Trim() == "" ? " SERIE = '' " : "(SERIE = " + Global.dbu.QuotedStr(short.TryParse(serie, out short _serieNum) ? _serieNum.ToString() : serie.Trim()) + " OR SERIE = " + Global.dbu.QuotedStr(serie.PadLeft(3, '0')) + ")";
 
             string SQL = "SELECT CODNOTA, D.cod_doc_icms, N.DTEMISSAO, TOTNOTA FROM NFENTRADA N LEFT JOIN FIS_DOC_ICMS D ON N.ID_FIS_DOC_ICMS = D.ID_FIS_DOC_ICMS " +
                                             "WHERE CODNOTA = " + Global.dbu.QuotedStr(aCodNota) + " AND CODFORN = " + Global.dbu.QuotedStr(codForn) + " AND STATUS_NF <> 'CA' AND N.ID_FIS_DOC_ICMS = " + id_Mod_fis + NotaFiscal +
