@@ -317,7 +317,7 @@ namespace ELVABEX.Compras.EntradaNF
                             // invoice. The stored VLRLIQUIDO-style column is not read.
                             InsItem.ItemNF.VlrLiquido = Math.Round(RetornaValorLiquido(InsItem.ItemNF.CodBarra, Codigo), Global.par.Geral.DigitsValor);
                             InsItem.ItemNF.PercCofins = Math.Round(ds.ToDecimal("PERCOFINS", I), Global.par.Geral.DigitsPercentual);
-                            InsItem.ItemNF.VlrBaseCofins = Math.Round(ds.ToDecimal("BASEPIS", I),  Global.par.Geral.DigitsValor);
+                            InsItem.ItemNF.VlrBaseCofins = Math.Round(ds.ToDecimal("BASECOFINS", I),  Global.par.Geral.DigitsValor);
                             InsItem.ItemNF.VlrCofins = Math.Round(ds.ToDecimal("VLRCOFINS", I),  Global.par.Geral.DigitsValor);
                             InsItem.ItemNF.IdCSTCofins = ds.ToInt("CSTCOFINS", I);
                             InsItem.ItemNF.IdBaseCalculoCreditoCofins = ds.ToInt("COD_NAT_BC_CRED_COFINS", I);
