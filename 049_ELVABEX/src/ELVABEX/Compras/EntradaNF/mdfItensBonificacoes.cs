@@ -522,6 +522,11 @@ namespace ELVABEX.Compras.EntradaNF
             // Any edit to the code drops the old description, so a stale name never stays beside a
             // different code.
             lblProduto.Text = "";
+            if (blnCalculaTudo && !blnCarregando)
+            {
+                CodigoBarra = txtCodBarra.Text;
+                DescricaoProduto = "";
+            }
         }
 
         private void txtCodBarra_Leave(object sender, EventArgs e)
@@ -648,6 +653,11 @@ namespace ELVABEX.Compras.EntradaNF
                     if (desc != "")
                     {
                         lblProduto.Text = desc;
+                        if (blnCalculaTudo && !blnCarregando)
+                        {
+                            CodigoBarra = txtCodBarra.Text;
+                            DescricaoProduto = desc;
+                        }
                         if (UsaFocus)
                         {
                             txtQtde.Select();
