@@ -333,13 +333,13 @@ namespace ELVABEX
                 DataSet dsPesq = new DataSet();
                 
                 dsPesq = Global.db.AsDataset("SELECT IDENFITENS, CODBARRA, QTDETOTAL FROM NFENTRADAITEM WHERE IDENF = " + intIDEnf.ToString());
+                // The list is cleared before any rows are read, so items from an earlier run
+                // never stay in the list.
+                arrItensNota.Clear();
                 if (dsPesq.Tables.Count > 0)
                 {
                     if (dsPesq.Tables[0].Rows.Count > 0)
                     {
-                        // The list is cleared only when the invoice has items. With no rows, items
-                        // from an earlier run stay in the list.
-                        arrItensNota.Clear();
 
                         for (int i = 0; i <= dsPesq.Tables[0].Rows.Count - 1; i++)
                         {
@@ -422,8 +422,9 @@ namespace ELVABEX
             }
             catch(System.Exception ex)
             {
-                // On an error the exception is logged and blnTemPrecos stays true, so the zeroed
-                // prices could still be written later.
+                // On an error the exception is logged and the item is marked as having no prices
+                // to restore.
+                aItem.blnTemPrecos = false;
                 Global.le.Save(ex);
             }
         }
