@@ -149,7 +149,8 @@ namespace ELVABEX.Estoque.Inventario
             bs.Tab.INATIVO = chkInativo.Checked;
             bs.Tab.VIRGULA = txtVirgula.Text;
                 var salvar = bs.Save(crudTipo);
-                // Records the saved record's key in ID once the save call returns.
+                if (!Convert.ToBoolean(salvar)) return;
+                // Records the saved record's key in ID once the save succeeds.
                 ID.CentralObject = bs.Tab.IDCDCOLETLAY;
 
             base.ToConfirm();
