@@ -424,7 +424,7 @@ namespace ELVABEX.Estoque
                     AdvancedQuery frm = new AdvancedQuery(Global.db, "Nota", "NFENTRADA");
                     frm.Sql = SqlNota;
                     frm.AddColumn("Cód.Nota", "CODNOTA", 90);
-                    frm.AddColumn("Obs", "OBSERVACAO", 360);
+                    frm.AddColumn("Obs", "OBS", 360);
                     frm.AddColumn("STATUS", "STATUS_NF", 120);
                     if (frm.Confirmed())
                     {
@@ -453,10 +453,9 @@ namespace ELVABEX.Estoque
                     }
                     else
                     {
-                        // SqlNota already holds the supplier filter in this case, so it only
-                        // checks that the supplier has some invoice. It does not check that
-                        // invoice Cod exists.
-                        DataSet dsN = Global.db.AsDataset(SqlNota);
+                        // SqlNota already holds the supplier filter in this case, so only the
+                        // invoice number is added to find invoice Cod of this supplier.
+                        DataSet dsN = Global.db.AsDataset(SqlNota + " AND N.CODNOTA = " + Cod.ToString());
 
                         if (dsN.Tables[0].Rows.Count > 0)
                         {
