@@ -121,6 +121,7 @@ namespace ELVABEX.Estoque
       txtPrecoCusto.Enabled      = Valor;
       txtMargemBruta.Enabled     = Valor;
       txtPrecoVenda.Enabled      = Valor;
+      txtMargemParam.Enabled     = Valor;
       txtPrecoMedio.Enabled      = Valor;
       cbRecalcula.Enabled        = Valor;
     }
@@ -418,7 +419,8 @@ namespace ELVABEX.Estoque
           var SQLModDesc = "UPDATE CDPROMOCAOITEM SET PRECOVEND = " + 
                   PrecoVenda.ToString("#.##0.00").Replace(",",".") + 
                    ", PERCENTUAL = " + aux.ToString()
-                  .Replace(",",".") + " WHERE CODBARRA = " + Global.dbu.QuotedStr(CodigoDeBarras)+ ";";
+                  .Replace(",",".") + " WHERE CODBARRA = " + Global.dbu.QuotedStr(CodigoDeBarras) +
+                  " AND CODPROMO NOT IN (SELECT CODPROMO FROM CDPROMOCAO WHERE DATAATE < " + dataAte + ");";
           Global.db.ToModify(SQLModDesc);
         }
       }//if vTemPromocao
