@@ -116,11 +116,11 @@ namespace ELVABEX.Estoque
         /// </summary>
         void carregaGrid(int Code)
         {
-            string gerado = Global.db.SQL("Declare @temp table ( ID int identity(1,1),DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO SELECT DATA FROM @temp WHERE ID = " + Code).ToString();
+            string gerado = Global.db.SQL("Declare @temp table ( ID int identity(1,1),DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO SELECT CONVERT(varchar(23), DATA, 126) FROM @temp WHERE ID = " + Code).ToString();
 
-            // Only the first ten characters of the date text are used, so the filter matches the
-            // day and ignores the time part.
-            DataSet ds = Global.db.AsDataset("SELECT I.*, P.DESCRICAO FROM INVENTARIO I INNER JOIN CDPRODUTOS P ON I.CODBARRA = P.CODBARRA WHERE DATA = " + Global.dbu.QuotedStr(gerado.Substring(0,10)));
+            // The date text is in ISO format with its time part, so the filter matches the exact
+            // stored value regardless of culture.
+            DataSet ds = Global.db.AsDataset("SELECT I.*, P.DESCRICAO FROM INVENTARIO I INNER JOIN CDPRODUTOS P ON I.CODBARRA = P.CODBARRA WHERE DATA = " + Global.dbu.QuotedStr(gerado));
             HashSet<decimal> aliquotasNaoCadastradas = new HashSet<decimal>();
 
             if (ds.HasItems())
