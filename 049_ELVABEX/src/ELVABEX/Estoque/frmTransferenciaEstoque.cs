@@ -192,8 +192,8 @@ namespace ELVABEX.Estoque
         #region Códigos de Barras dos Produtos
 
         /// <summary>
-        /// Enter on an empty barcode opens the search. Otherwise it marks the text modified and
-        /// moves focus, and the Leave handler then runs the lookup.
+        /// Enter on an empty barcode opens the search. Otherwise it marks the text modified, runs
+        /// the lookup through the Leave handler and then moves focus.
         /// </summary>
         private void txtCodBarra_KeyDown(object sender, KeyEventArgs e)
         {
@@ -207,6 +207,7 @@ namespace ELVABEX.Estoque
                 }
                 else
                 {
+                    txtCodBarra_Leave(sender, new EventArgs());
                     cbDe.Select();
                 }
             }
@@ -294,8 +295,7 @@ namespace ELVABEX.Estoque
 
         /// <summary>
         /// Runs a transfer only when a product is loaded, both types are chosen and differ, and the
-        /// quantity is nonzero and not above the source balance. A negative quantity passes these
-        /// checks.
+        /// quantity is positive and not above the source balance.
         /// </summary>
         public override void ToConfirm()
         {
@@ -317,7 +317,7 @@ namespace ELVABEX.Estoque
                 }
                 else
                 {
-                    if (txtQtde.AsDecimal == 0)
+                    if (txtQtde.AsDecimal <= 0)
                     {
                         Msg.Warning("A QUANTIDADE ESTÁ COM VALOR IGUAL A ZERO. FAVOR VERIFICAR!");
                         txtQtde.Select();
