@@ -493,6 +493,7 @@ namespace ELVABEX.Etiquetas
                     item.ForeColor = Color.Blue;
                 }
 
+                item.Tag = i;
                 lstLote.Items.Add(item);
             }
 
@@ -540,7 +541,7 @@ namespace ELVABEX.Etiquetas
                 {
                     ListaLote.Add(new _LoteEtiq());
                     ListaLote[ListaLote.Count - 1].CodBarra = lstLote.SelectedItems[0].SubItems[0].Text;
-                    ListaLote[ListaLote.Count - 1].Familia = ConvertValue.ToString("FAMILIA", lstLote.SelectedIndices[0], this.dsLote);
+                    ListaLote[ListaLote.Count - 1].Familia = ConvertValue.ToString("FAMILIA", (int)lstLote.SelectedItems[0].Tag, this.dsLote);
                     ListaLote[ListaLote.Count - 1].Qtde = ConvertValue.ToInt(lstLote.SelectedItems[0].SubItems[3].Text);
                     ListaLote[ListaLote.Count - 1].Preco = ConvertValue.ToDecimal(lstLote.SelectedItems[0].SubItems[2].Text);
                     ListaLote[ListaLote.Count - 1].PrecoPorUnidadeMedida = ConvertValue.ToDecimal(lstLote.SelectedItems[0].SubItems[4].Text);
