@@ -155,15 +155,16 @@ namespace ELVABEX
                                      (Math.Abs(vlrDespFin) >= 1.00m) ||
                                      (Math.Abs(vlrSeguro) >= 1.00m);
 
-                            // If every gap is under 1.00, result keeps its initial
-                            // rtNaoHaVariacoes even though the user confirmed differences in the
-                            // dialog.
+                            // If every gap is under 1.00, the differences the user confirmed in
+                            // the dialog are returned as rtHaVariacoes.
                             if (mostra)
                             {
                                 Draberix.Dialog.Msg.Warning("Devido a escrituração do EFD de ICMS e IPI, não é permitida a existência de diferença superior a R$ 0,99.\n\nFavor corrigir o preenchimento da nota.");
 
                                 result = Ret_Variacoes.rtCancelou;
                             } //if
+                            else
+                                result = Ret_Variacoes.rtHaVariacoes;
                         }
                         else
                             result = Ret_Variacoes.rtHaVariacoes;
