@@ -63,9 +63,8 @@ namespace ELVABEX.Produtos
                 ColumnHeader col = new ColumnHeader();
                 col.Name = ds.Tables[0].Columns[i].Caption;
                 col.Text = ds.Tables[0].Columns[i].Caption;
-                // Width is the caption's character count used as pixels, so a 6-letter caption
-                // gets a 6-pixel column.
-                col.Width = ds.Tables[0].Columns[i].Caption.Length;
+                // Width is the caption's rendered width in pixels with the list's font.
+                col.Width = TextRenderer.MeasureText(ds.Tables[0].Columns[i].Caption, lstProdutos.Font).Width;
                 lstProdutos.Columns.Add(col);
             }
         }
