@@ -148,12 +148,11 @@ namespace ELVABEX.Utilitarios
                 {
                     if (itens[iItens].IsEmbalagem)
                     {
-                        // The nested package's totals are added once, whatever its Qtde in this
-                        // package. A nested package with quantity 3 counts the same as one with
-                        // quantity 1.
+                        // The nested package's totals are multiplied by its Qtde in this
+                        // package.
                         stcSomaItens itemEmbal = SomaItensEmbalagem(itens[iItens].CodBarra);
-                        r.TotalVenda += itemEmbal.TotalVenda;
-                        r.TotalCusto += itemEmbal.TotalCusto;
+                        r.TotalVenda += itens[iItens].Qtde * itemEmbal.TotalVenda;
+                        r.TotalCusto += itens[iItens].Qtde * itemEmbal.TotalCusto;
                     }
                     else
                     {
@@ -279,10 +278,11 @@ namespace ELVABEX.Utilitarios
                     // The base confirm runs only after every package has been saved and sent.
                     base.ToConfirm();
                 }
-                catch
+                catch (Exception ex)
                 {
                     this.btnConfirmar.Enabled = true;
                     this.btnCancelar.Enabled = true;
+                    Msg.Warning(ex.Message);
                 }
 
             }
