@@ -206,8 +206,14 @@ namespace ELVABEX.Utilitarios
                 lblInfo.Update();
                 pbPercent.Value = 0;
                 InativarProduto(changebar.CodBarraOriginal, true);
-                EnviarCargaPDV();
-                InativarProduto(changebar.CodBarraOriginal, false);
+                try
+                {
+                    EnviarCargaPDV();
+                }
+                finally
+                {
+                    InativarProduto(changebar.CodBarraOriginal, false);
+                }
                 pbPercent.Value = 0;
                 // DoEvents pumps queued messages here, so Confirm or Cancel can fire mid-run;
                 // blnEmAndamento makes both return early.
