@@ -229,10 +229,11 @@ namespace ELVABEX
                     // Movement values are derived from the component stock before this run.
                     vEstoAtua = Itens[x].EstoAtu;
 
-                    // ea is recomputed here as a consumption whatever the operation, so the logged
-                    // type and quantity always describe a consumption, even though the stored
-                    // stock may have followed the reversal branch.
-                    ea = Itens[x].EstoAtu - (Itens[x].Tab.QTDE * Tab.QTDE);
+                    // ea is recomputed here in the direction of the operation, so the logged
+                    // type and quantity match the stock that was stored.
+                    ea = operacao == TipoOperacaoEstoque.Producao
+                        ? Itens[x].EstoAtu - (Itens[x].Tab.QTDE * Tab.QTDE)
+                        : Itens[x].EstoAtu + (Itens[x].Tab.QTDE * Tab.QTDE);
 
                     tipo = ea < vEstoAtua ? "S" : "E";
                     qtde = Math.Abs(ea - vEstoAtua);
@@ -388,7 +389,7 @@ namespace ELVABEX
                     
                     vEstoAtua = Itens[x].EstoAtu;
 
-                    // Unlike the insert branch, the type and quantity here come from the ea
+                    // As in the insert branch, the type and quantity here come from the ea
                     // actually written, so reversal movements follow the real direction.
                     tipo = ea < vEstoAtua ? "S" : "E";
                     qtde = Math.Abs(ea - vEstoAtua);
