@@ -68,12 +68,12 @@ namespace ELVABEX
             DateTime dti = Global.db.DateTimeServer();
             if (!FaltaPreencher())
             {
-                if (StatusForm == Draberix.Models.enmStatusForm.Insert)
+                if (StatusForm == Draberix.Models.enmStatusForm.Insert || StatusForm == Draberix.Models.enmStatusForm.Update)
                 {
-                    // The duplicate check runs only on insert, so editing the code of an existing
-                    // record can still produce a repeated code. Single quotes are doubled to keep
+                    // The duplicate check runs on insert and update, ignoring the record being
+                    // edited. Single quotes are doubled to keep
                     // the value inside the SQL literal.
-                    int qtd = Global.db.SQL("select count(*) from cdncm where codncm = '" + txtCod.Text.Replace("'", "''") + "'").ToInt();
+                    int qtd = Global.db.SQL("select count(*) from cdncm where codncm = '" + txtCod.Text.Replace("'", "''") + "' and idncm <> " + bs.Tab.IDNCM).ToInt();
                     if (qtd >= 1)
                     {
                         Msg.Warning("Já existe um NCM cadastrado com o código " + txtCod.Text);
