@@ -279,9 +279,10 @@ namespace ELVABEX
             }
             catch(Exception ex)
             {                
-                // Errors are only logged here and not rethrown, so the catch in ToConfirm around
-                // this call never sees them and no error message is added.
+                // Errors are logged here and rethrown, so the catch in ToConfirm around this call
+                // adds an error message.
                 Global.le.Save(ex);
+                throw;
             }    
         }
 
