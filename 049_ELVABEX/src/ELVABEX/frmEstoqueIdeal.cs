@@ -498,7 +498,7 @@ namespace ELVABEX
             f.AditionalFilter = "CODGENERO = " + txtCodGenero.AsInt.ToString();
             f.AddColumn("ID", "IDGRUPO", 60, HorizontalAlignment.Right);
             f.AddColumn("Código", "CODGRUPO", 60, HorizontalAlignment.Right);
-            f.AddColumn("Descrição", "DESCRICAO", 443, HorizontalAlignment.Left);
+            f.AddColumn("Descrição", "GRUPO", 443, HorizontalAlignment.Left);
 
             if (f.Confirmed())
             {
