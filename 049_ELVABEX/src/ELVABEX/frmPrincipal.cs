@@ -1610,44 +1610,19 @@ namespace ELVABEX
         }
 
         /// <summary>
-        /// Hides each toolbar button whose matching menu item is not Available. Buttons are only
-        /// ever hidden here and never shown again. If availability later changes, such as after a
-        /// logoff with a different user, the buttons keep their earlier state.
+        /// Shows or hides each toolbar button to match whether its menu item is Available. It is
+        /// called again after a logoff, so the buttons follow the rights of the new user.
         /// </summary>
         private void habilitaBotoes()
         {
             // Available, unlike Visible, reports the item's own setting even when the drop-down
             // holding it is closed. That is why it is the property checked here.
-            if (!this.mnCadastroDeProdutos.Available)
-            {
-                this.btnCadProdutos.Visible = false;
-            }
-
-            if (!this.mnConsultaPrecos.Available)
-            {
-                this.btnConsultaPreco.Visible = false;
-
-            }
-
-            if (!this.mnEntradaNF.Available)
-            {
-                this.btnEntradaNF.Visible = false;
-            }
-
-            if (!this.mnSairSistema.Available)
-            {
-                this.btnSair.Visible = false;
-            }
-
-            if (!this.mnEtiquetaLote.Available)
-            {
-                this.btnImpressaoEtiq.Visible = false;
-            }
-
-            if (!this.mnuAtualizaProdPDV.Available)
-            {
-                this.btnCargaPDV.Visible = false;
-            }
+            this.btnCadProdutos.Visible = this.mnCadastroDeProdutos.Available;
+            this.btnConsultaPreco.Visible = this.mnConsultaPrecos.Available;
+            this.btnEntradaNF.Visible = this.mnEntradaNF.Available;
+            this.btnSair.Visible = this.mnSairSistema.Available;
+            this.btnImpressaoEtiq.Visible = this.mnEtiquetaLote.Available;
+            this.btnCargaPDV.Visible = this.mnuAtualizaProdPDV.Available;
         }
 
         /// <summary>
@@ -1961,6 +1936,7 @@ namespace ELVABEX
             {
                 UserLogged(Usr.LoginUsuario);
                 draberixACMain.ShowLogin();
+                habilitaBotoes();
             }
             else
             {
