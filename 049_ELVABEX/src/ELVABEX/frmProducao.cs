@@ -49,8 +49,8 @@ namespace ELVABEX
             try
             {
                 // On insert, a product that is already the main product of a recipe is rejected
-                // here, before any lookup.
-                if (ValidarProducao(Cod))
+                // here, before any lookup, or right after it is picked in the search dialog.
+                if ((Cod == "") || ValidarProducao(Cod))
                 {
                     string sql = "Select CODBARRA, DESCRICAO, PRECOCUSTO, ESTOATU, EMBALAGEM, COMPOSICAO, INATIVO FROM CDPRODUTOS";
                     if (Cod == "")
@@ -68,6 +68,8 @@ namespace ELVABEX
                         if (frm.Confirmed())
                         {
                             Cod = frm.ID.ToString();
+                            if (!ValidarProducao(Cod))
+                                Cod = "";
                         }
                     }
                     // Still empty when the search dialog was cancelled, and then nothing changes.
@@ -600,13 +602,14 @@ namespace ELVABEX
         }
 
         /// <summary>
-        /// Writes the record only when the items or notes differ from the load snapshot. The base
+        /// Writes the record only when the items, notes or inactive status differ from the loaded values. The base
         /// confirm still runs when nothing changed.
         /// </summary>
         public override void ToConfirm()
         {
             if (!FaltaPreencher())
             {
+                string inativoAnterior = bs.Tab.INATIVO;
                 if (this.chkInativo.Checked == true)
                 {
                     bs.Tab.INATIVO = "S";
@@ -624,8 +627,8 @@ namespace ELVABEX
                             }).ToList();
                 string json = new JavaScriptSerializer().Serialize(listaItensPedido);
 
-                // A change made only to the Inactive box is not detected by this comparison.
-                if ((!json.Equals(this.jsonBsItens)) || (this.txtObs.Text != this.bs.Tab.OBS))
+                // A change to the Inactive box is detected against the value held before this call.
+                if ((!json.Equals(this.jsonBsItens)) || (this.txtObs.Text != this.bs.Tab.OBS) || (this.bs.Tab.INATIVO != inativoAnterior))
                 {
                     this.bs.Tab.OBS = this.txtObs.Text;
                     this.bs.Tab.CODBARRA = this.txtCodBarra.Text;
