@@ -319,7 +319,7 @@ namespace ELVABEX
             {
                 //Verificar se o produto permite francionar.
                 String qtdeStr      = null;
-                String decimaisStr  = null;
+                String decimaisStr  = "";
               
                 for (int i = 0; i < decimaisPermitidos; i++)
                 {
@@ -401,7 +401,7 @@ namespace ELVABEX
             FormataQuantidade();
             Int32 decimaisPermitidos = Global.par.Geral.DigitsQtde;
             String qtdeStr      = null;
-            String decimaisStr  = null;
+            String decimaisStr  = "";
 
             for (int i = 0; i < decimaisPermitidos; i++)
             {
@@ -430,7 +430,7 @@ namespace ELVABEX
                 FormataQuantidade();
                 Int32 decimaisPermitidos = Global.par.Geral.DigitsQtde;
                 String qtdeStr = null;
-                String decimaisStr = null;
+                String decimaisStr = "";
 
                 for (int i = 0; i < decimaisPermitidos; i++)
                 {
