@@ -118,6 +118,7 @@ namespace RecebimentoMercadorias
                     // Clearing the list also drops its columns, so CarregaListView must run again
                     // before the order items are added.
                     listItensNF.Clear();
+                    Recebimentos.Itens.Clear();
                     CarregaListView();
                     txtNumPed.Text = ConvertValue.ToString("CODPEDCOMPRA", Dados);
                     // Once order items are loaded, the supplier is fixed and items can no longer
@@ -174,7 +175,14 @@ namespace RecebimentoMercadorias
             
             if (txtNumPed.AsInt != 0)
             {
-                PesquisaPedido(txtNumPed.AsInt);
+                listItensNF.Clear();
+                CarregaListView();
+                ListaPedido();
+                txtCodForn.Enabled = false;
+                btnAdicionar.Enabled = false;
+                btnEditar.Enabled = false;
+                btnRemover.Enabled = false;
+                btnPesquisaForn.Enabled = false;
                 // With a linked order, the status is looked up by supplier and order; otherwise by
                 // supplier and invoice number.
                 lblStatus.Text = Global.db.SQL("SELECT STATUS FROM RECEBMERCADORIAS WHERE CODFORN = " + txtCodForn.AsInt.ToString() + " AND CODPEDCOMPRA = " + txtNumPed.AsInt.ToString()).ToString();
@@ -392,7 +400,7 @@ namespace RecebimentoMercadorias
                 if (txtNumPed.AsInt == 0 || txtNumPed.Text == "")
                 {
                     txtNumPed.Clear();
-                    listItensNF.Clear();
+                    CarregaItem();
                     txtCodForn.Enabled = true;
                     btnAdicionar.Enabled = true;
                     btnEditar.Enabled = true;
@@ -481,18 +489,21 @@ namespace RecebimentoMercadorias
             {
                 case Keys.F9:
                     #region Botão de Adicionar/ F9
-                    AdicionaItem();
+                    if (btnAdicionar.Enabled)
+                        AdicionaItem();
                     // Returning true marks the key as handled so it is not processed further.
                     return true;
                 #endregion
                 case Keys.F10:
                     #region Botão de Remover/ F10
-                    RemoveItem();
+                    if (btnRemover.Enabled)
+                        RemoveItem();
                     return true;
                 #endregion
                 case Keys.F11:
                     #region Botão para Editar/ F11
-                    AlteraItem();
+                    if (btnEditar.Enabled)
+                        AlteraItem();
                     return true;
                 #endregion
                 case Keys.F12:
