@@ -43,7 +43,7 @@ public class bsCDPRODUTOS : mdlCrud
     public override void Open(int id)
     {
 
-        DataSet ds = db.AsDataset(" Select * from CDPRODUTOS where CODBARRA = " + id.ToString());
+        DataSet ds = db.AsDataset(" Select * from CDPRODUTOS where CODBARRA = " + Global.dbu.QuotedStr(id.ToString()));
 
         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
@@ -84,7 +84,7 @@ public class bsCDPRODUTOS : mdlCrud
         
 
         bool ret = false;
-        // The bar code is quoted here as text, while Open puts the id into the query unquoted.
+        // The bar code is quoted here as text, as Open also does with the id.
         ret = sa.Update(" where CODBARRA = " + Global.dbu.QuotedStr(_Tab.CODBARRA.ToString()));
         return ret;
     }
