@@ -134,6 +134,7 @@ public class bsCDPROMOCAO : mdlCrud
             // All stored items of the promotion are deleted and then inserted again from the list.
             // Items removed from the list are therefore removed from the table.
             db.ToModify("DELETE FROM CDPROMOCAOITEM WHERE CODPROMO = " + Tab.CODPROMO.ToString());
+            bool itensOk = true;
             
             for (int i = 0; i < promocaoItem.Count; i++)
             {
@@ -146,11 +147,11 @@ public class bsCDPROMOCAO : mdlCrud
                 promocaoItem[i].Tab.PROMO_SEM_VENC = Tab.PROMO_SEM_VENC;
 
 
-                // The item results are not checked. Once the header is saved, the method returns
-                // true.
-                promocaoItem[i].Save(enmCrud.Insert);
+                // The item results are checked. The method returns true only when the header and
+                // every item are saved.
+                if (!promocaoItem[i].Save(enmCrud.Insert)) itensOk = false;
             }
-            return true;
+            return itensOk;
         }
         else return false;
     }
