@@ -129,8 +129,9 @@ public class bsRECEBMERCADORIAS : mdlCrud
         else
         { 
             // Items are deleted and inserted again from Itens, so the table ends up matching the
-            // list. This branch always returns true.
-            sa.Update(" where IDRECEB = " + _Tab.IDRECEB.ToString());
+            // list. Returns false if the header update fails, before items are touched.
+            if (!sa.Update(" where IDRECEB = " + _Tab.IDRECEB.ToString()))
+                return false;
             db.ToModify("DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = "+Tab.IDRECEB.ToString()); 
             for (int i = 0; i < Itens.Count; i++)
             {
