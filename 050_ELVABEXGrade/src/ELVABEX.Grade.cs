@@ -318,13 +318,14 @@ namespace ELVABEX.Grade
           // For a composite or packaged product the whole component list is posted once per unit
           // of aQtde, so each part moves its own QTDE per unit. Example: aQtde 3 with parts A (2)
           // and B (1) gives three Start calls for A with 2 and three for B with 1. A fractional
-          // aQtde rounds up, since 2.5 runs the loop three times.
+          // aQtde posts its last pass scaled by the remaining fraction, so 2.5 posts 2 + 0.5 sets.
           for(decimal i = 0; i < aQtde; i++)
           {
+            decimal aFator = Math.Min(1, aQtde - i);
             for (int j = 0; j <= (dsIsComposto.Tables[0].Rows.Count - 1); j++)
             {
               alterarEstoque.Start(ConvertValue.ToString("CODBARRA_PROD", j, dsIsComposto),
-                                   ConvertValue.ToDecimal("QTDE", j, dsIsComposto),
+                                   ConvertValue.ToDecimal("QTDE", j, dsIsComposto) * aFator,
                                    aObs,
                                    aTipoMovimentacao,
                                    RetornaIdTelas(aNomeTabela),
@@ -417,7 +418,6 @@ namespace ELVABEX.Grade
       {
         this.MultiEstoque.Clear();
         this.lstItens.Clear();
-        this.txtCodBarra.Clear();
       }
     }
     
