@@ -56,12 +56,12 @@ namespace ELVABEX.Grade
         }
 
         /// <summary>
-        /// Builds the tree from CDDESCGRADE in row order; a child whose parent row has not yet been
-        /// added finds no node and is left out of the tree.
+        /// Builds the tree from CDDESCGRADE in id order, so a parent, inserted before its children,
+        /// is added first; a child whose parent row is missing finds no node and is left out.
         /// </summary>
         private void CarregaValoresAlteracao()
         {
-            DataSet _d = db.AsDataset("SELECT * FROM CDDESCGRADE"); 
+            DataSet _d = db.AsDataset("SELECT * FROM CDDESCGRADE ORDER BY IDCDDESCGRADE"); 
             if ((_d != null) && _d.Tables.Count > 0 && _d.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i <= _d.Tables[0].Rows.Count - 1; i++)
