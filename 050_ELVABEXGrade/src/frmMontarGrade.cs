@@ -362,7 +362,7 @@ namespace ELVABEX.Grade
 				//Antes de montar a arvore, limpa o nó inteiro
 				Arvore.Nodes.Clear();
 				//Monta o dataset da arvore de grade
-				DataSet ds = db.AsDataset("SELECT * FROM CDDESCGRADE");
+				DataSet ds = db.AsDataset("SELECT * FROM CDDESCGRADE ORDER BY IDCDDESCGRADE");
 				//verifica se existe resultado no dataset
 				if(ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
