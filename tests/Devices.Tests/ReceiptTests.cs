@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading;
 using Xunit;
 using ZENNETOR;
@@ -33,8 +32,8 @@ public class ReceiptTests
         Assert.Contains(esc + "W1Total :         R$ 25.80" + esc + "W0", s);
         Assert.Contains(esc + "@" + "Dinheiro".PadRight(24) + "R$ 30.00".PadLeft(24), s);
         Assert.Contains(esc + "@" + "Troco".PadRight(24) + "R$  4.20".PadLeft(24), s);
-        // the seven line feeds (empty Char items) go as bare ESC @, then the cut GS V 1
-        Assert.EndsWith(string.Concat(Enumerable.Repeat(esc + "@", 8)) + "\u001dV\u0001", s);
+        // the seven line advances go as their control character 19, then the cut GS V 1
+        Assert.EndsWith(new string('\u0013', 7) + esc + "@" + "\u001dV\u0001", s);
     }
 
     [Fact]
