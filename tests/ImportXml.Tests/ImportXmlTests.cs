@@ -51,6 +51,21 @@ UPDATE CFG_STV SET PASTA_SERVER = '" + Path.Combine(Pasta, "SERVERFILES") + "';"
         Assert.True(File.Exists(Path.Combine(Pasta, "NFe_Entrada", "2026", "12", "NFe_1234_10-12-2026_FORN XML.xml")));
     }
 
+    [Fact]
+    public void ItemLinkedOnlyBySupplierCode_WithNoDatabaseMatch_KeepsThePairsAligned()
+    {
+        // A1 passes validation by its supplier code, but the grid lookups need a rate (CODALIQNF) or the barcode.
+        TestDb.Exec("UPDATE CDPRODUTOS SET CODALIQNF = NULL WHERE CODBARRA = '7890460000013'");
+        string[] origens = null;
+        Importar(Xml("<cEAN>7890460000013</cEAN>", "<cEAN>SEM GTIN</cEAN>"), f =>
+        {
+            origens = Ctl<DataGridView>(f, "dtgProdutos").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value as string).ToArray();
+            f.Close();
+        });
+
+        Assert.Equal(new[] { "Produto do xml", "Produto não localizado", "Produto do xml", "Produto localizado" }, origens);
+    }
+
     [Theory]
     [InlineData("<CNPJ>11222333000181</CNPJ>", "<CNPJ>99888777000166</CNPJ>", "", "Fornecedor FORNECEDOR XML LTDA - CNPJ = 99.888.777/0001-66 não cadastrado ou inativo.")]
     [InlineData("<CNPJ>00000000000191</CNPJ>", "<CNPJ>55666777000188</CNPJ>", "", "O CNPJ do destinatário não coincide com o CNPJ desta empresa.")]
