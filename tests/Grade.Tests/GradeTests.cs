@@ -40,8 +40,9 @@ public class GradeTests : IDisposable
         TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE = 651; INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (651, 'LOJA GRADE', 'N')");
     }
 
-    // The stock type leaves with the test, so other tests' stock lists do not see it.
-    public void Dispose() => TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE = 651");
+    // The stock type leaves with the test, so other tests' stock lists do not see it; so do the part's
+    // movements, which carry the same transfer text as the template's.
+    public void Dispose() => TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE = 651; DELETE FROM MOV_ESTOQUE WHERE CODBARRA = 'GT209'");
 
     [Fact]
     public void A_description_and_its_child_are_saved_in_CDDESCGRADE()
@@ -107,12 +108,13 @@ public class GradeTests : IDisposable
         }
     }
 
-    /// <summary>Opens the transfer form on template GT200 (10 in stock type 651) with variant GT201, and lets act play the user.</summary>
-    static List<string> Transferencia(Action<Form, ListView> act)
+    /// <summary>Opens the transfer form on template GT200 (10 in stock type 651) with variant GT201, runs sql after the rows are written, and lets act play the user.</summary>
+    static List<string> Transferencia(Action<Form, ListView> act, string qtde = "4", string sql = null)
     {
         Produto("GT200", "S", 10);
         Produto("GT201", "N", 0);
         TestDb.Exec("DELETE FROM CDGRADE WHERE CODBARRAGRADE = 'GT200'; INSERT INTO CDGRADE (IDCDGRADE, CODBARRAGRADE, CODBARRA) VALUES (9200, 'GT200', 'GT201')");
+        if (sql != null) TestDb.Exec(sql);
         return Play(() => frmTransferenciaEstoqueGrade.Run(db, dbu), f =>
         {
             if (!(f is frmTransferenciaEstoqueGrade)) return false;
@@ -123,7 +125,7 @@ public class GradeTests : IDisposable
                 ComboBox c = Get<ComboBox>(f, cb);
                 c.SelectedItem = c.Items.Cast<cls_Estoque>().First(e => e.IdCdTipoEstoque == 651);
             }
-            Get<TextBox>(f, "txtQtde").Text = "4";
+            Get<TextBox>(f, "txtQtde").Text = qtde;
             act(f, Get<ListView>(f, "lstItens"));
             f.BeginInvoke(new Action(() => { Get<Button>(f, "btnEfetuarTransferencia").PerformClick(); f.Close(); }));
             return true;
@@ -149,6 +151,17 @@ public class GradeTests : IDisposable
         Assert.True(cores.Contains(Color.FromArgb(SystemColors.Highlight.ToArgb())) && cores.Count > 2); // selected, with its text
         Assert.Equal("GT200 6.000 GT201 4.000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDE) ORDER BY CODBARRA SEPARATOR ' ') FROM CDESTOQUE WHERE CODBARRA IN ('GT200', 'GT201')"));
         Assert.Equal("GT200 S GT201 E", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', TIPO) ORDER BY CODBARRA SEPARATOR ' ') FROM MOV_ESTOQUE WHERE OBS = 'Transferência de Estoque - Grade [ GT200 -> GT201 ]'"));
+    }
+
+    [Fact]
+    public void A_fractional_transfer_to_a_packaged_variant_moves_its_part_by_that_fraction()
+    {
+        Produto("GT209", "N", 0);
+        Transferencia((f, itens) => { }, "2,5",
+            "DELETE FROM CDUNIDADES WHERE UNIDADE = 'GKG'; INSERT INTO CDUNIDADES (UNIDADE, PERMFRACIONAR) VALUES ('GKG', 'S'); UPDATE CDPRODUTOS SET UNIDADE = 'GKG' WHERE CODBARRA = 'GT200';" +
+            "UPDATE CDPRODUTOS SET EMBALAGEM = 'S' WHERE CODBARRA = 'GT201'; DELETE FROM CDEMBALAGEM WHERE CODBARRA_EMBAL = 'GT201'; INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, CODBARRA_PROD, QTDE) VALUES ('GT201', 'GT209', 6)");
+        // A pack of 6 moves 2.5 x 6 of its part, not three whole packs.
+        Assert.Equal("GT200 7.500 GT209 15.000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(CODBARRA, ' ', QTDE) ORDER BY CODBARRA SEPARATOR ' ') FROM CDESTOQUE WHERE CODBARRA IN ('GT200', 'GT209')"));
     }
 
     [Fact]
