@@ -170,7 +170,7 @@ namespace ELVABEX.Compras.EntradaNF
 
                         Itens.Clear();
 
-                        for (int j = 0; j <= dsNFe.Tables["prod"].Rows.Count - 1; j++)
+                        for (int j = 0; j < produtosNota.Length; j++)
                         {
                             cls_ItensEntrada itemR = new cls_ItensEntrada { };
                             itemR.ItemNF.Numero_ItemArray = NumItem++;
@@ -178,8 +178,8 @@ namespace ELVABEX.Compras.EntradaNF
                             // Matching tries, in order: the supplier's own product code, then the
                             // EAN (or cProd when the EAN is empty) against the main barcode, then
                             // against the alternative barcode, and finally against all products.
-                            // The loop assumes produtosNota has one entry per row of the prod
-                            // table, in the same order.
+                            // produtosNota has one entry per row of the prod table, in the
+                            // same order, or none when the table could not be read.
                             var rows = dsP.Tables[0].Select("CODPRODFORN = '" + EscapaValorFiltro(produtosNota[j].cProd) + "'");
                             if (rows.Any())
                             {
