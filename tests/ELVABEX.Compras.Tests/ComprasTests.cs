@@ -236,6 +236,56 @@ public class ComprasTests
     }
 
     [Fact]
+    public void Recebimento_that_takes_an_order_keeps_none_of_the_items_typed_before()
+    {
+        Fornecedor(9607);
+        Produto("7891000100110", 0);
+        TestDb.Exec("DELETE FROM RECEBMERCADORIASITEM WHERE CODBARRA = '7891000100110'; DELETE FROM RECEBMERCADORIAS WHERE CODFORN = 9607;" +
+                    "DELETE FROM CDPEDCOMPRAITEM WHERE CODPEDCOMPRA = 9607; DELETE FROM CDPEDCOMPRA WHERE CODPEDCOMPRA = 9607;" +
+                    "INSERT INTO CDPEDCOMPRA (CODPEDCOMPRA, CODFORN, STATUS) VALUES (9607, 9607, 'AB');" +
+                    "INSERT INTO CDPEDCOMPRAITEM (CODPEDCOMPRA, CODBARRA, DESCRICAO, QTDE, QTDEEMBAL) VALUES (9607, 'TR003', 'ITEM DO PEDIDO', 5, 12)");
+        int etapa = 0;
+        string listado = null;
+        using (new Ui(x =>
+        {
+            if (x is frmRecebimentoItem i && etapa == 1)
+            {
+                etapa = 2;
+                i.txtCodBarra.Text = "7891000100110";
+                Call(i, "txtCodBarra_Leave", i, EventArgs.Empty);
+                i.txtQtdeCaixa.Text = "5";
+                i.txtQtdeEmbal.Text = "12";
+                Set(i, "txtValorCaixa", "30");
+                Call(i, "txtValorCaixa_Leave", i, EventArgs.Empty);
+                i.btnConfirmar.PerformClick();
+                return true;
+            }
+            var f = x as frmRecebimentoMercadorias;
+            if (f == null || etapa == 1) return false;
+            var lista = (ListView)f.Controls.Find("listItensNF", true)[0];
+            if (etapa++ == 0)
+            {
+                Set(f, "txtCodForn", "9607");
+                Call(f, "txtCodForn_Leave", f, EventArgs.Empty);
+                Set(f, "txtNumNF", "990");
+                f.BeginInvoke((Action)(() => Call(f, "AdicionaItem")));
+                return true;
+            }
+            // The order is typed and accepted: its items replace the one typed by hand.
+            Set(f, "txtNumPed", "9607");
+            Call(f, "txtNumPed_Leave", f, EventArgs.Empty);
+            listado = lista.Items.Count + " " + lista.Items[0].Text;
+            f.btnConfirmar.PerformClick();
+            if (!f.IsDisposed && f.Visible) f.Close();
+            return true;
+        }))
+            Recebimento("Rg_OnInsert", 0);
+        Assert.Equal("1 TR003", listado);
+        Assert.Equal("990 9607 0", Convert.ToString(TestDb.Scalar(
+            "SELECT CONCAT(R.NRNF, ' ', R.CODPEDCOMPRA, ' ', (SELECT COUNT(*) FROM RECEBMERCADORIASITEM I WHERE I.IDRECEB = R.IDRECEB)) FROM RECEBMERCADORIAS R WHERE R.CODFORN = 9607")));
+    }
+
+    [Fact]
     public void Recebimento_prints_the_receipt_with_its_items()
     {
         Fornecedor(9606);
