@@ -136,7 +136,8 @@ public class ComprasTests
         Cfop(1102);
         TestDb.Exec("DELETE FROM NFENTRADAITEM WHERE IDENF = 9602; DELETE FROM NFENTRADA WHERE IDENF = 9602; DELETE FROM LANC_FIN WHERE IDREF = 9602;" +
                     "INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, STATUS_NF, TOTNOTA) VALUES (9602, 9602, 555, 'AB', 40);" +
-                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDETOTAL, CFOP_ENTRADA) VALUES (9602, 9602, 'TC001', 4, 1102)");
+                    "INSERT INTO NFENTRADAITEM (IDENFITENS, IDENF, CODBARRA, QTDETOTAL, CFOP_ENTRADA) VALUES (9602, 9602, 'TC001', 4, 1102);" +
+                    "DELETE FROM NFENTRADA WHERE IDENF = 9612; INSERT INTO NFENTRADA (IDENF, CODFORN, CODNOTA, STATUS_NF, TOTNOTA) VALUES (9612, 9602, 557, 'AB', 0)");
         using (var f = new frmCancelarNF())
         using (new Ui(x => false))
         {
@@ -144,8 +145,13 @@ public class ComprasTests
             Call(f, "PesquisaFornecedor", 9602);
             Call(f, "PesquisaNota", 555);
             f.btnConfirmar.PerformClick();
+            Assert.Equal(6m, Estoque("TC001"));
+            // A second invoice of the same screen, without items, takes back nothing of the first.
+            Call(f, "PesquisaFornecedor", 9602);
+            Call(f, "PesquisaNota", 557);
+            f.btnConfirmar.PerformClick();
         }
-        Assert.Equal("CA", TestDb.Scalar("SELECT STATUS_NF FROM NFENTRADA WHERE IDENF = 9602"));
+        Assert.Equal("CA CA", TestDb.Scalar("SELECT GROUP_CONCAT(STATUS_NF SEPARATOR ' ') FROM NFENTRADA WHERE IDENF IN (9602, 9612)"));
         Assert.Equal(6m, Estoque("TC001"));
     }
 
