@@ -352,6 +352,50 @@ public class EntradaNFTests : IDisposable
         Assert.DoesNotContain("Erro no comando", System.Text.Encoding.UTF8.GetString(escrito, (int)inicio, escrito.Length - (int)inicio));
     }
 
+    /// <summary>A header discount of 10.00 on 200.00 of goods comes to a new line of 200.00 as 5%, 10.00.</summary>
+    [Fact]
+    public void Header_discount_comes_to_a_new_line_as_its_share_of_the_gross_goods()
+    {
+        Cenario();
+        int passo = 0;
+        string desconto = null;
+        Registro((rg, f) =>
+        {
+            if (f == rg)
+            {
+                if (passo == 0) { passo = 1; Ui.Clicar(rg.btnIncluir); return true; }
+                rg.Close();
+                return true;
+            }
+            var nf = f as mdfEntradaNF;
+            if (nf != null && passo == 1)
+            {
+                Capa(nf);
+                nf.txtTotalBrutoMercadoria.AsDecimal = 200m;
+                nf.txtDesconto.AsDecimal = 10m;
+                nf.txtTotalMercadoria.AsDecimal = nf.txtTotalNota.AsDecimal = 190m;
+                passo = 2;
+                Digita(nf, "txtCodBarra", "EN001", null);
+                nf.BeginInvoke((Action)(() => Call(nf, "Inserir_Itens")));
+                return true;
+            }
+            if (f is mdfEntradaItens item && passo == 2)
+            {
+                passo = 3;
+                Valor(item, "txtQtde", 1);
+                Valor(item, "txtQtdeEmbal", 1);
+                Valor(item, "txtVlrUnEmbal", 200);
+                desconto = Ctl<Draberix.Controls.kcmTextBox>(item, "txtPercDesc").AsDecimal.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " +
+                           Ctl<Draberix.Controls.kcmTextBox>(item, "txtVlrDesc").AsDecimal.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                item.btnCancelar.PerformClick();
+                return true;
+            }
+            if (nf != null && passo == 3) { passo = 4; nf.btnCancelar.PerformClick(); return true; }
+            return false;
+        });
+        Assert.Equal("5.00 10.00", desconto);
+    }
+
     [Fact]
     public void Saving_without_supplier_or_number_stops_at_the_missing_fields()
     {
