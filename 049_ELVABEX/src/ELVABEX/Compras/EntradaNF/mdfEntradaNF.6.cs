@@ -62,8 +62,9 @@ namespace ELVABEX.Compras.EntradaNF
                 // deleted earlier may still be held in Itens.
                 if (_Item.ItemNF.Numero_ItemArray == NroItem)
                 {
-                    // The line is marked as changed before the editor opens. It is reset to false
-                    // below if the editor returns without confirmation.
+                    // The line is marked as changed before the editor opens. It gets its earlier
+                    // value back below if the editor returns without confirmation.
+                    bool AlteradoAnterior = _Item.Alterado;
                     _Item.Alterado = true;
 
                     //Ao alterar o item é perdida a referência a lista de produtos do fornecedor
@@ -388,9 +389,9 @@ namespace ELVABEX.Compras.EntradaNF
                         else
                         {
                             // When the editor is not confirmed, the changed flag set above is
-                            // undone, so a cancelled edit leaves the line unmarked.
+                            // undone, so a cancelled edit leaves the line as it was.
                             CancelouItem = false;
-                            _Item.Alterado = false;
+                            _Item.Alterado = AlteradoAnterior;
                         }
                     }
                     // Only the first line whose number matches is handled.
