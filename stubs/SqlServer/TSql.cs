@@ -52,6 +52,9 @@ namespace SqlServer
             s = Regex.Replace(s, @"(?<!-)--(?!\s)", "-- ");
             s = RewriteCalls(s, "ROUND", a => a.Count == 3 && a[2].Trim() != "0" ? "TRUNCATE(" + a[0] + "," + a[1] + ")" : null);
             s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "108" ? "DATE_FORMAT(" + a[1].Trim() + ", '%H:%i:%s')" : null);
+            // 049 frmEdicaoInventario: CONVERT(varchar(23), DATA, 126) is the ISO 8601 text of a date
+            // (yyyy-mm-ddThh:mi:ss; the columns here hold whole seconds, so no fraction follows).
+            s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "126" ? "DATE_FORMAT(" + a[1].Trim() + ", '%Y-%m-%dT%H:%i:%s')" : null);
             // '%'+'text'+'%': literals joined by + (string concatenation in T-SQL) become CONCAT(...).
             s = Regex.Replace(s, Mark + @"\d+" + Mark + @"(\s*\+\s*" + Mark + @"\d+" + Mark + ")+",
                 m => "CONCAT(" + Regex.Replace(m.Value, @"\s*\+\s*", ", ") + ")");
