@@ -45,8 +45,10 @@ public class EstoqueTests
         Assert.Equal(5, Convert.ToInt32(Scalar("SELECT IDTELAS FROM MOV_ESTOQUE WHERE CODBARRA = 'TE001' AND TIPO = 'E'")));
     }
 
-    [Fact]
-    public void Transferencia_moves_stock_between_the_chosen_types()
+    [Theory]
+    [InlineData("4", "971 6.000 0|972 4.000 0")]
+    [InlineData("-4", "")] // refused: nothing moves
+    public void Transferencia_moves_stock_between_the_chosen_types(string qtde, string movido)
     {
         Produto("TE016", 10);
         TestDb.Exec("DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972); INSERT INTO CDTIPOESTOQUE (IDCDTIPOESTOQUE, DESCRICAO, INATIVO) VALUES (971, 'LOJA', 'N'), (972, 'DEPOSITO', 'N');" +
@@ -61,7 +63,7 @@ public class EstoqueTests
                 Invoke(f, "PesquisaProduto", false, "TE016");
                 Set(f, "cbDe", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 971));
                 Set(f, "cbPara", c => ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<Draberix.Solus.dbControls.cls_Estoque>().First(e => e.IdCdTipoEstoque == 972));
-                Set(f, "txtQtde", c => c.Text = "4");
+                Set(f, "txtQtde", c => c.Text = qtde);
             });
         }
         finally
@@ -69,7 +71,7 @@ public class EstoqueTests
             TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0; DELETE FROM CDTIPOESTOQUE WHERE IDCDTIPOESTOQUE IN (971, 972)");
             Global.par.Compras.Open();
         }
-        Assert.Equal("971 6.000 0|972 4.000 0", Convert.ToString(Scalar("SELECT GROUP_CONCAT(E.IDCDTIPOESTOQUE, ' ', E.QTDE, ' ', M.IDREF ORDER BY E.IDCDTIPOESTOQUE SEPARATOR '|') " +
+        Assert.Equal(movido, Convert.ToString(Scalar("SELECT GROUP_CONCAT(E.IDCDTIPOESTOQUE, ' ', E.QTDE, ' ', M.IDREF ORDER BY E.IDCDTIPOESTOQUE SEPARATOR '|') " +
             "FROM CDESTOQUE E JOIN MOV_ESTOQUE M ON M.CODBARRA = E.CODBARRA AND M.IDCDTIPOESTOQUE = E.IDCDTIPOESTOQUE WHERE E.CODBARRA = 'TE016'")));
     }
 
