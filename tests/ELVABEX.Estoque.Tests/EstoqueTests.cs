@@ -392,4 +392,34 @@ public class EstoqueTests
             Global.Run(f);
         Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT I.QTDE FROM CDPRODUCAO P INNER JOIN CDPRODUCAOITEM I ON I.CODPRODUCAO = P.CODPRODUCAO WHERE P.CODBARRA = 'TE014' AND I.CODBARRA = 'TE015'")));
     }
+
+    [Fact]
+    public void Cadastro_de_producao_keeps_an_item_without_stock_of_the_purchase_type()
+    {
+        Producao();
+        Produto("TE019", 5);
+        TestDb.Exec("INSERT INTO CDESTOQUE (CODBARRA, IDCDTIPOESTOQUE, QTDE, IDCDESTOQUE) VALUES ('TE011', 971, 10, 97012);" +
+                    "INSERT INTO CDPRODUCAOITEM (CODPRODUCAOITEM, CODPRODUCAO, CODBARRA, QTDE) VALUES (97019, 9701, 'TE019', 1); UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 971");
+        Global.par.Compras.Open();
+        try
+        {
+            var f = new frmProducao();
+            int code = 9701;
+            using (new Ui(x =>
+            {
+                if (x != f) return false;
+                Set(f, "txtObs", c => c.Text = "RECEITA ALTERADA");
+                f.btnConfirmar.PerformClick();
+                return true;
+            }))
+                Global.TelaDados(ref code, "", f);
+        }
+        finally
+        {
+            TestDb.Exec("UPDATE PARAM_COMPRAS SET IDCDTIPOESTOQUE = 0");
+            Global.par.Compras.Open();
+        }
+        Assert.Equal("RECEITA ALTERADA TE011|TE019", Convert.ToString(Scalar("SELECT CONCAT(P.OBS, ' ', GROUP_CONCAT(I.CODBARRA ORDER BY I.CODBARRA SEPARATOR '|')) " +
+            "FROM CDPRODUCAO P JOIN CDPRODUCAOITEM I ON I.CODPRODUCAO = P.CODPRODUCAO WHERE P.CODPRODUCAO = 9701 GROUP BY P.OBS")));
+    }
 }
