@@ -108,7 +108,8 @@ namespace ELVABEX.Estoque
                     strSql = "UPDATE CDPROMOCAOITEM SET " +
                     "PRECOVEND = " + Prod.dcmPrecoVenda.ToString("0.00", CultureInfo.InvariantCulture) + ", " +
                     "PERCENTUAL = " + dcmPerPromo.ToString().Replace(",", ".") +
-                    " WHERE CODBARRA = " + Global.dbu.QuotedStr(strCodBarra) + ";";
+                    " WHERE CODBARRA = " + Global.dbu.QuotedStr(strCodBarra) +
+                    " AND CODPROMO NOT IN (SELECT CODPROMO FROM CDPROMOCAO WHERE DATAATE < " + strDtMovIni + ");";
 
                     Global.db.ToModify(strSql);
                 }
