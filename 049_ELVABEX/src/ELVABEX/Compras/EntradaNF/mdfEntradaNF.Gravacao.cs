@@ -746,7 +746,8 @@ namespace ELVABEX.Compras.EntradaNF
                 if (PrecoVendaProd != PrecoVenda)
                 {
                     string strSql2 = "UPDATE CDPROMOCAOITEM SET PRECOVEND = " + PrecoVenda.ToString("#.##0.00").Replace(",", ".") + ", " +
-                       "PERCENTUAL = " + nPerc.ToString().Replace(",", ".") + " WHERE CODBARRA = " + Global.dbu.QuotedStr(CodigoDeBarras) + ";";
+                       "PERCENTUAL = " + nPerc.ToString().Replace(",", ".") + " WHERE CODBARRA = " + Global.dbu.QuotedStr(CodigoDeBarras) +
+                       " AND CODPROMO NOT IN (SELECT CODPROMO FROM CDPROMOCAO WHERE DATAATE < " + sData + ");";
                     Global.db.ToModify(strSql2);
                 }
             }
