@@ -89,6 +89,10 @@ public class UtilitariosTests
         TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = 'TB0002'");
         TestDb.Exec("DELETE FROM CDALTERNATIVO WHERE BARRA = 'TB0001' OR CODBARRA = 'TB0002'");
         TestDb.Exec("DELETE FROM HISTORICO WHERE OBS LIKE '%TB0001 - Código Novo: TB0002%'");
+        // TB0001 is a kit's part and a kit itself, a package and a package's content
+        TestDb.Exec("DELETE FROM CDCOMPOSICAO WHERE CODCOMPOSICAO IN (9911, 9912); DELETE FROM CDEMBALAGEM WHERE 'TB0001' IN (CODBARRA_EMBAL, CODBARRA_PROD) OR 'TB0002' IN (CODBARRA_EMBAL, CODBARRA_PROD);" +
+                    "INSERT INTO CDCOMPOSICAO (CODCOMPOSICAO, CODBARRA_COMP, CODBARRA_PROD, QTDE) VALUES (9911, 'TB0001', 'TB0009', 1), (9912, 'TB0008', 'TB0001', 1);" +
+                    "INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, CODBARRA_PROD, QTDE) VALUES ('TB0001', 'TB0009', 6), ('TB0007', 'TB0001', 2)");
         if (Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM CFG_STV")) == 0) TestDb.Exec("INSERT INTO CFG_STV (PASTA_SERVER) VALUES (NULL)");
         TestDb.Exec("UPDATE CFG_STV SET DH_ALTER_PROD = NOW()"); // the PDV loads around the change start from it
         string pasta = PastaDasCargas("trocabarra");
@@ -101,6 +105,8 @@ public class UtilitariosTests
         Assert.Equal("PRODUTO TROCA", TestDb.Scalar("SELECT DESCRICAO FROM CDPRODUTOS WHERE CODBARRA = 'TB0002'"));
         Assert.Equal("TB0002", TestDb.Scalar("SELECT CODBARRA FROM CDALTERNATIVO WHERE BARRA = 'TB0001'"));
         Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM HISTORICO WHERE OBS LIKE '%Código antigo: TB0001 - Código Novo: TB0002%'")));
+        Assert.Equal("TB0002 TB0009|TB0008 TB0002", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', CODBARRA_COMP, CODBARRA_PROD) ORDER BY CODCOMPOSICAO SEPARATOR '|') FROM CDCOMPOSICAO WHERE CODCOMPOSICAO IN (9911, 9912)"));
+        Assert.Equal("TB0002 TB0009|TB0007 TB0002", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', CODBARRA_EMBAL, CODBARRA_PROD) ORDER BY QTDE DESC SEPARATOR '|') FROM CDEMBALAGEM WHERE 'TB0001' IN (CODBARRA_EMBAL, CODBARRA_PROD) OR 'TB0002' IN (CODBARRA_EMBAL, CODBARRA_PROD)"));
         // the PDV loads: the old code removed, then the new one added, each in its own file
         string[] cargas = Directory.GetFiles(pasta).OrderBy(a => a, StringComparer.Ordinal).Select(File.ReadAllText).ToArray();
         Assert.Equal(2, cargas.Length);
@@ -272,12 +278,14 @@ public class UtilitariosTests
         Db.Connect();
         Db.Produto("EM0001", "FARDO 6", 1m);
         Db.Produto("EM0002", "UNIDADE", 2.5m);
-        TestDb.Exec("UPDATE CDPRODUTOS SET EMBALAGEM = 'S' WHERE CODBARRA = 'EM0001'");
-        TestDb.Exec("DELETE FROM CDEMBALAGEM WHERE CODBARRA_EMBAL = 'EM0001'");
-        TestDb.Exec("INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, CODBARRA_PROD, QTDE) VALUES ('EM0001', 'EM0002', 6)");
+        Db.Produto("EM0003", "CAIXA COM 4 FARDOS", 1m); // a package holding a package
+        TestDb.Exec("UPDATE CDPRODUTOS SET EMBALAGEM = 'S' WHERE CODBARRA IN ('EM0001', 'EM0003')");
+        TestDb.Exec("DELETE FROM CDEMBALAGEM WHERE CODBARRA_EMBAL IN ('EM0001', 'EM0003')");
+        TestDb.Exec("INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, CODBARRA_PROD, QTDE) VALUES ('EM0001', 'EM0002', 6), ('EM0003', 'EM0001', 4)");
         Abrir(new AtualizaEmbalagens(), f => ((AtualizaEmbalagens)f).btnConfirmar.PerformClick());
         Assert.Equal(15m, Convert.ToDecimal(TestDb.Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = 'EM0001'")));
         Assert.Equal(6m, Convert.ToDecimal(TestDb.Scalar("SELECT PRECOCUSTO FROM CDPRODUTOS WHERE CODBARRA = 'EM0001'")));
+        Assert.Equal("60.0000 24.0000", TestDb.Scalar("SELECT CONCAT_WS(' ', PRECOVEND, PRECOCUSTO) FROM CDPRODUTOS WHERE CODBARRA = 'EM0003'"));
     }
 
     [Fact]
