@@ -172,6 +172,20 @@ public class CadastroTests
     }
 
     [Fact]
+    public void Grupo_do_genero_criado_no_cadastro_recebe_um_codigo_livre()
+    {
+        TestDb.Exec("DELETE FROM CDGRUPOS WHERE IDGRUPO = 9903 OR GRUPO = 'GRUPO DO GENERO B'; DELETE FROM CDGENEROS WHERE DESCRICAO = 'GENERO CRIADO B';" +
+                    "INSERT INTO CDGRUPOS (IDGRUPO, CODGENERO, CODGRUPO, GRUPO, INATIVO) VALUES (9903, 901, 1, 'GRUPO UM', 'N')");
+        Incluir<mdfCadGrupo>(CadGrupo.Cadastrar, f =>
+        {
+            using (new Ui(g => { if (!(g is mdfCadGenero)) return false; Set(g, "txtDESCRICAO", "GENERO CRIADO B"); ((mdfCadGenero)g).btnConfirmar.PerformClick(); return true; }))
+                ((Button)f.Controls.Find("btnCriaGenero", true)[0]).PerformClick();
+            Set(f, "txtDescricao", "GRUPO DO GENERO B");
+        });
+        Assert.Equal("GENERO CRIADO B|1", Ler("SELECT CONCAT(E.DESCRICAO, '|', (SELECT COUNT(*) FROM CDGRUPOS O WHERE O.CODGRUPO = G.CODGRUPO)) FROM CDGRUPOS G JOIN CDGENEROS E ON E.CODGENERO = G.CODGENERO WHERE G.GRUPO = 'GRUPO DO GENERO B'"));
+    }
+
+    [Fact]
     public void SubGrupos_listados_com_grupo_e_genero()
     {
         Genero901();
