@@ -10,7 +10,21 @@ public class ReportsTests
     public void CardapioCodigoBarras_ListaOsProdutosAtivosDoGenero()
     {
         Rpt.Produtos(902, "'902001','CAFE 902','UN',1,10.5,3,'N';'902002','ACUCAR 902','KG',1,4.25,3,'N';'902003','VELHO 902','UN',1,1,1,'S'");
-        string text = Rpt.Run("Cardapio_Codigo_Barras_Colunas.dll", 902);
+        // OK with the sort list empty shows a message and keeps the dialog open; the second OK renders.
+        var resultado = DialogResult.Abort;
+        string text;
+        using (var ui = new Ui(f => false))
+        {
+            text = Rpt.Run("Cardapio_Codigo_Barras_Colunas.dll", 902, f =>
+            {
+                ((StiButtonControl)f.Report.GetComponentByName("btRightAll")).PerformClick();
+                ((StiButtonControl)f.Report.GetComponentByName("ButtonControl1")).PerformClick();
+                resultado = f.Form.DialogResult;
+                ((StiButtonControl)f.Report.GetComponentByName("btLeftAll")).PerformClick();
+            });
+            Assert.Equal(new[] { "Selecione a ordenação dos campos!" }, ui.Mensagens);
+        }
+        Assert.Equal(DialogResult.None, resultado);
         Assert.Contains("CAFE 902", text);
         Assert.Contains("902002", text);
         Assert.DoesNotContain("VELHO 902", text);
