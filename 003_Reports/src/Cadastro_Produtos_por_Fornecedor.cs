@@ -1207,7 +1207,7 @@ namespace Reports
 			this.GroupBoxControl2.Guid = null;
 			this.ButtonControl3 = new Stimulsoft.Report.Dialogs.StiButtonControl();
 			this.ButtonControl3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(32, 336, 96, 24);
-			this.ButtonControl3.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.ButtonControl3.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.ButtonControl3.ForeColor = System.Drawing.Color.Black;
 			this.ButtonControl3.Location = new System.Drawing.Point(32, 336);
 			this.ButtonControl3.Name = "ButtonControl3";
