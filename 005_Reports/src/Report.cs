@@ -1221,7 +1221,7 @@ namespace Reports
             // 
             ButtonControl1 = new StiButtonControl();
             ButtonControl1.ClientRectangle = new RectangleD(32d, 432d, 96d, 24d);
-            ButtonControl1.DialogResult = DialogResult.OK;
+            ButtonControl1.DialogResult = DialogResult.None;
             ButtonControl1.ForeColor = Color.Black;
             ButtonControl1.Location = new Point(32, 432);
             ButtonControl1.Name = "ButtonControl1";
