@@ -118,7 +118,7 @@ namespace Reports
             this.ButtonControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(167, 456, 96, 24);
             // DialogResult OK closes the form as accepted. The Click handler below runs as well,
             // so any work it does happens before the form closes.
-            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.None;
             this.ButtonControl1.ForeColor = System.Drawing.Color.Black;
             this.ButtonControl1.Location = new System.Drawing.Point(167, 456);
             this.ButtonControl1.Name = "ButtonControl1";
