@@ -957,7 +957,7 @@ namespace Reports
             // 
             this.rdRelatCompleto = new Stimulsoft.Report.Dialogs.StiRadioButtonControl();
             this.rdRelatCompleto.Name = "rdRelatCompleto";
-            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.None;
             this.ButtonControl1.Text = "&OK";
             this.TipoMov1.Text = "E";
             this.TipoMov2.Text = "S";
