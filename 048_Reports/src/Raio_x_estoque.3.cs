@@ -784,7 +784,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiComponent)(this.ButtonControl1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(56, 496, 96, 24);
             // DialogResult OK closes the dialog as accepted. The Click handler bound below runs
             // too, and can read the criteria before the report builds.
-            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.ButtonControl1.DialogResult = System.Windows.Forms.DialogResult.None;
             ((Stimulsoft.Report.Dialogs.StiReportControl)(this.ButtonControl1)).ForeColor = System.Drawing.Color.Black;
             ((Stimulsoft.Report.Dialogs.StiReportControl)(this.ButtonControl1)).Location = new System.Drawing.Point(56, 496);
             ((Stimulsoft.Report.StiBase)(this.ButtonControl1)).Name = "ButtonControl1";
