@@ -151,6 +151,9 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
     {
         string text = Exibir("Estoque_Raio_X_Estoque.dll", With("DataInicial", "2026-01-01", "DataFinal", "2026-01-31", "btLeftAll", "click", "ButtonControl1", "click"));
         Assert.Contains("7001 | PRODUTO NEGATIVO | 5,000 | 10,000 | 4,000 | 11,000 | 11,000", text);
+        // One and the same day gives a day count of 0: stock days and daily average show 0.
+        text = Exibir("Estoque_Raio_X_Estoque.dll", With("DataInicial", "2026-01-06", "DataFinal", "2026-01-06", "btLeftAll", "click", "ButtonControl1", "click"));
+        Assert.Contains("7002 | PRODUTO POSITIVO | 10,000 | 0,000 | 2,000 | 8,000 | 8,000 | 0,000 | 0 | 0", text);
     }
 
     [Fact]
