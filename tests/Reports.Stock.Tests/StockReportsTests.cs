@@ -237,8 +237,9 @@ public class StockReportsTests
     [Fact]
     public void DivergenciaInventarioComparesCountWithStock()
     {
-        TestDb.Exec(Cadastro + Produto("T6I", "CONTADO I", 5, 1) + Produto("T6J", "NAO CONTADO J", 0, 1) +
-            "DELETE FROM COLETOR_IMPORT WHERE CODBARRA LIKE 'T6%'; INSERT INTO COLETOR_IMPORT (CODBARRA, QTDE) VALUES ('T6I', 3), ('T6I', 5); ");
+        // T6K is scanned twice and its count (1 + 3) equals its stock: no divergence.
+        TestDb.Exec(Cadastro + Produto("T6I", "CONTADO I", 5, 1) + Produto("T6J", "NAO CONTADO J", 0, 1) + Produto("T6K", "IGUAL K", 4, 1) +
+            "DELETE FROM COLETOR_IMPORT WHERE CODBARRA LIKE 'T6%'; INSERT INTO COLETOR_IMPORT (CODBARRA, QTDE) VALUES ('T6I', 3), ('T6I', 5), ('T6K', 1), ('T6K', 3); ");
         string text = Run("Divergencia_Inventario_Itens_Coletados.dll", r =>
         {
             Faixas(r);
@@ -247,5 +248,6 @@ public class StockReportsTests
         });
         Assert.Contains("CONTADO I", text);
         Assert.DoesNotContain("NAO CONTADO J", text);
+        Assert.DoesNotContain("IGUAL K", text);
     }
 }
