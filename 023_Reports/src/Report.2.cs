@@ -446,7 +446,16 @@ namespace Reports
         
         public void Text60__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text60.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+            // This field shows the day's summed prior stock, like its neighbours in the totals band.
+            e.Value = "#%#{Sum(Produtos.estoatu)}";
+            e.StoreToPrinted = true;
+        }
+        
+        public string Text60_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            System.Decimal after = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text59_Sum.GetValue(), typeof(System.Decimal), true));
+            System.Decimal diff = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text63_Sum.GetValue(), typeof(System.Decimal), true));
+            return Text60.TextFormat.Format(CheckExcelValue(sender, after - diff));
         }
         
         public void Text61__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -513,7 +522,16 @@ namespace Reports
         
         public void Text67__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text67.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+            // This field shows the report's summed prior stock, like its neighbours in the totals band.
+            e.Value = "#%#{Sum(Produtos.estoatu)}";
+            e.StoreToPrinted = true;
+        }
+        
+        public string Text67_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            System.Decimal after = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text66_Sum.GetValue(), typeof(System.Decimal), true));
+            System.Decimal diff = (System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text70_Sum.GetValue(), typeof(System.Decimal), true));
+            return Text67.TextFormat.Format(CheckExcelValue(sender, after - diff));
         }
         
         public void Text68__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -561,6 +579,7 @@ namespace Reports
             txtTotEvCusto.TextValue = "";
             txtTotEvQtde_Sum.Init();
             txtTotEvQtde.TextValue = "";
+            txtTotEvEstoAnt.TextValue = "";
             txtTotEvCustoAnt_Sum.Init();
             txtTotEvCustoAnt.TextValue = "";
             Text14_Sum2.Init();
@@ -576,6 +595,7 @@ namespace Reports
             Text22.SetText(new Stimulsoft.Report.Components.StiGetValue(Text22_GetValue_End));
             txtTotEvCusto.SetText(new Stimulsoft.Report.Components.StiGetValue(txtTotEvCusto_GetValue_End));
             txtTotEvQtde.SetText(new Stimulsoft.Report.Components.StiGetValue(txtTotEvQtde_GetValue_End));
+            txtTotEvEstoAnt.SetText(new Stimulsoft.Report.Components.StiGetValue(txtTotEvEstoAnt_GetValue_End));
             txtTotEvCustoAnt.SetText(new Stimulsoft.Report.Components.StiGetValue(txtTotEvCustoAnt_GetValue_End));
             Text14.SetText(new Stimulsoft.Report.Components.StiGetValue(Text14_GetValue_End));
         }
@@ -586,6 +606,7 @@ namespace Reports
             Text39.TextValue = "";
             Text2_Sum.Init();
             Text2.TextValue = "";
+            Text3.TextValue = "";
             Text1_Sum.Init();
             Text1.TextValue = "";
             Text4_Sum.Init();
@@ -598,6 +619,7 @@ namespace Reports
         {
             Text39.SetText(new Stimulsoft.Report.Components.StiGetValue(Text39_GetValue_End));
             Text2.SetText(new Stimulsoft.Report.Components.StiGetValue(Text2_GetValue_End));
+            Text3.SetText(new Stimulsoft.Report.Components.StiGetValue(Text3_GetValue_End));
             Text1.SetText(new Stimulsoft.Report.Components.StiGetValue(Text1_GetValue_End));
             Text4.SetText(new Stimulsoft.Report.Components.StiGetValue(Text4_GetValue_End));
             Text15.SetText(new Stimulsoft.Report.Components.StiGetValue(Text15_GetValue_End));
@@ -609,6 +631,7 @@ namespace Reports
             Text12.TextValue = "";
             Text9_Sum.Init();
             Text9.TextValue = "";
+            Text10.TextValue = "";
             Text8_Sum.Init();
             Text8.TextValue = "";
             Text11_Sum.Init();
@@ -625,6 +648,7 @@ namespace Reports
         {
             Text12.SetText(new Stimulsoft.Report.Components.StiGetValue(Text12_GetValue_End));
             Text9.SetText(new Stimulsoft.Report.Components.StiGetValue(Text9_GetValue_End));
+            Text10.SetText(new Stimulsoft.Report.Components.StiGetValue(Text10_GetValue_End));
             Text8.SetText(new Stimulsoft.Report.Components.StiGetValue(Text8_GetValue_End));
             Text11.SetText(new Stimulsoft.Report.Components.StiGetValue(Text11_GetValue_End));
             Text17.SetText(new Stimulsoft.Report.Components.StiGetValue(Text17_GetValue_End));
@@ -669,6 +693,7 @@ namespace Reports
             Text57.TextValue = "";
             Text59_Sum.Init();
             Text59.TextValue = "";
+            Text60.TextValue = "";
             Text61_Sum.Init();
             Text61.TextValue = "";
             Text62_Sum.Init();

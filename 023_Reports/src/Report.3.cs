@@ -26,6 +26,7 @@ namespace Reports
         {
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text57)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text57_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text59)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text59_GetValue_End));
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text60)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text60_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text61)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text61_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text62)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text62_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text63)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text63_GetValue_End));
@@ -42,6 +43,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text64)).TextValue = "";
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text66_Sum)).Init();
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text66)).TextValue = "";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text67)).TextValue = "";
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text68_Sum)).Init();
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text68)).TextValue = "";
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text69_Sum)).Init();
@@ -59,6 +61,7 @@ namespace Reports
         {
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text64)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text64_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text66)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text66_GetValue_End));
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text67)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text67_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text68)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text68_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text69)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text69_GetValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text70)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text70_GetValue_End));

@@ -534,8 +534,17 @@ Anterior";
 		#region txtTotEvEstoAnt
 		public void txtTotEvEstoAnt__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = txtTotEvEstoAnt.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+			// This is the type group's summed prior stock, like its neighbours in the totals band.
+			e.Value = @"#%#{Sum(Produtos.estoatu)}";
+			e.StoreToPrinted = true;
 		}
+		
+		#region txtTotEvEstoAnt_GetValue_End
+		public string txtTotEvEstoAnt_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+		{
+			return txtTotEvEstoAnt.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(txtTotEvQtde_Sum.GetValue(), typeof(decimal), true) - (decimal)ChangeType(Text14_Sum2.GetValue(), typeof(decimal), true)));
+		}
+		#endregion
 		#endregion
 		#region txtTotEvCustoAnt
 		public void txtTotEvCustoAnt__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -620,8 +629,17 @@ Anterior";
 		#region Text3
 		public void Text3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = Text3.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+			// This is the day's summed prior stock, like its neighbours in the totals band.
+			e.Value = @"#%#{Sum(Produtos.estoatu)}";
+			e.StoreToPrinted = true;
 		}
+		
+		#region Text3_GetValue_End
+		public string Text3_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+		{
+			return Text3.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text2_Sum.GetValue(), typeof(decimal), true) - (decimal)ChangeType(Text15_Sum2.GetValue(), typeof(decimal), true)));
+		}
+		#endregion
 		#endregion
 		#region Text1
 		public void Text1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -719,8 +737,17 @@ Anterior";
 		#region Text10
 		public void Text10__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = Text10.TextFormat.Format(CheckExcelValue(sender, Produtos.estoatu));
+			// This is the report's summed prior stock, like its neighbours in the totals band.
+			e.Value = @"#%#{Sum(Produtos.estoatu)}";
+			e.StoreToPrinted = true;
 		}
+		
+		#region Text10_GetValue_End
+		public string Text10_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+		{
+			return Text10.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text9_Sum.GetValue(), typeof(decimal), true) - (decimal)ChangeType(Text17_Sum2.GetValue(), typeof(decimal), true)));
+		}
+		#endregion
 		#endregion
 		#region Text8
 		public void Text8__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
