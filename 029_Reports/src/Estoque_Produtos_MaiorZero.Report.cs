@@ -564,12 +564,11 @@ namespace Reports
         }
     
         /// <summary>
-        /// The gênero footer shows DESCRICAO here, taken from whichever row is current when the
-        /// footer prints.
+        /// The gênero footer shows the gênero name (GENERO) here, beside its code.
         /// </summary>
         public void Text17__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, Produtos.DESCRICAO, true);
+            e.Value = ToString(sender, Produtos.GENERO, true);
         }
     
         public void Text19__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
