@@ -49,7 +49,7 @@ namespace Reports
                 " I.VLRSEGUR ELSE 0 END)) AS VLRCONTABIL,\r\n\t\'ENTRADAS\' AS TIPO_OPERACAO,\r\n\t\'ENTRADA " +
                 "DE NOTA\' AS ORIGEM\r\n\tFROM\r\n\tNFENTRADAITEM I\r\n\tINNER JOIN NFENTRADA C ON (I.IDENF =" +
                 " C.IDENF)\r\n\tINNER JOIN CDFORNECEDOR F ON C.CODFORN = F.CODFORN\r\nWHERE\r\n\tC.DTENTRAD" +
-                "A BETWEEN \'" + this.ToString(this.DataEntradaDe.Value.ToString("dd/MM/yyyy")) + "\' AND \'" + this.ToString(this.DataEntradaAte.Value.ToString("dd/MM/yyyy")) + "\'" +
+                "A BETWEEN \'" + this.ToString(this.DataEntradaDe.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + "\' AND \'" + this.ToString(this.DataEntradaAte.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + "\'" +
                 " AND\r\n\tC.STATUS_NF != \'CA\' AND\r\n    C.CODFORN >=\'" + this.ToString(this.EscapeSql(this.CodFornDe.Text)) + "\' AND\r\n    C.CODFORN <=\'" + this.ToString(this.EscapeSql(this.CodFornAte.Text)) + "\' AND" +
                 "\r\n\tI.CFOP_ENTRADA >=\'" + this.ToString(this.EscapeSql(this.CfopDe.Text)) + "\' AND\r\n    I.CFOP_ENTRADA <=\'" + this.ToString(this.EscapeSql(this.CfopAte.Text)) + "\'" +
                 "\r\nGROUP BY\r\n\tC.IDENF, C.DTENTRADA, C.DTEMISSAO,C.CODNOTA, C.SERIE, C.SUBSERIE, F" +
