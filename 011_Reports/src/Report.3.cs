@@ -296,8 +296,8 @@ namespace Reports
             // TOTALCUSTO and TOTALQTDE add up only the items that share all the grouped columns.
             // For example, two lines of the same barcode on one invoice at cost 2.50 with
             // qtdetotal 12 and 8 give totalqtde 20 and totalcusto 50.00. All six bounds are
-            // inclusive. Dates go in as dd/MM/yyyy text, so the server has to read them with the
-            // day first. Barcodes are compared as text, so "10" sorts before "9". Only invoices
+            // inclusive. Dates go in as yyyyMMdd text, which the server reads the same under any
+            // date setting. Barcodes are compared as text, so "10" sorts before "9". Only invoices
             // with status 1 and status_nf 'AB' are taken.
             this.Produtos.SqlCommand = @"select
      nf.codforn, item.codbarra,
@@ -320,8 +320,8 @@ inner join nfentradaitem item on
            item.idenf = nf.idenf
 
 where
-   nf.dtentrada >= '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' and
-   nf.dtentrada <= '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"' and
+   nf.dtentrada >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
+   nf.dtentrada <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
    nf.codforn >= '" + EscapeSql(CodFornDe.Text) + @"' and
    nf.codforn <= '" + EscapeSql(CodFornAte.Text) + @"' and
    item.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
