@@ -42,9 +42,9 @@ namespace Reports
                 "on\t\tforn.CODFORN = nota.CODFORN\r\n" +
                 "\r\n" +
                 "WHERE\tnota.dtentrada\t>= '")
-                + this.ToString(this.DataInicial.Value.ToString("dd/MM/yyyy"))
+                + this.ToString(this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture))
                 + "' \r\nand\t\tnota.dtentrada\t<= '"
-                + this.ToString(this.DataFinal.Value.ToString("dd/MM/yyyy"))
+                + this.ToString(this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture))
                 + "' \r\nand\t\tnota.codforn\t>= '"
                 + this.ToString(EscapeSqlLiteral(this.CodFornDe.Text))
                 + "' \r\nand\t\tnota.codforn\t<= '"
