@@ -66,14 +66,14 @@ inner join
 select I.CODBARRA, /*QTDETOTAL, PRECOCUSTO, PRECOVENDA,*/ SUM(QTDETOTAL * PRECOCUSTO) TOTALCUSTO from NFENTRADAITEM I
 INNER JOIN NFENTRADA N ON I.IDENF = N.IDENF
 where /*I.CODBARRA = '10' AND*/ N.STATUS_NF <> 'CA' AND 
-   N.DTENTRADA >= '") + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   N.DTENTRADA <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' 
+   N.DTENTRADA >= '") + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   N.DTENTRADA <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' 
 GROUP BY I.CODBARRA
 	) AS NFI ON P.CODBARRA = NFI.CODBARRA
     
 WHERE
-   MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' AND
+   MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
    MOV.CODBARRA >= '" + EscapeSql(this.CodBarraDe.Text) + @"' AND
    MOV.CODBARRA <= '" + EscapeSql(this.CodBarraAte.Text) + @"' AND
    P.CODGENERO >= '" + EscapeSql(this.CodGeneroDe.Text) + @"' AND
