@@ -32,8 +32,8 @@ namespace Reports
             // PRECOCUSTO 2.5 gives 7.5. Both values are cast to DECIMAL(15,4) before multiplying.
             // The INNER JOINs drop any movement whose product or origin has no matching row.
             // CDTELAS.DESCRICAO repeats the DESCRICAO column name and is read back as DESCRICAO1.
-            // Dates are written as dd/MM/yy text, so the server must read them day first with a
-            // two-digit year. All four range bounds are inclusive. CODBARRA is compared as text,
+            // Dates are written as yyyyMMdd text, which the server reads the same under any date
+            // setting. All four range bounds are inclusive. CODBARRA is compared as text,
             // so "10" sorts before "9". If this filter changes, ENTRADA, totEntrada and totSaida
             // must change with it, or the totals will not match the detail rows.
             Estoque.SqlCommand = @"SELECT MOV_ESTOQUEDIARIO.CODBARRA, MOV_ESTOQUEDIARIO.DTMOVIMENTO,
@@ -48,9 +48,9 @@ namespace Reports
 
        INNER JOIN CDTELAS ON (CDTELAS.IDTELAS = MOV_ESTOQUEDIARIO.IDTELAS)
 where
-   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
-   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
    MOV_ESTOQUEDIARIO.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
    MOV_ESTOQUEDIARIO.codbarra <= '" + EscapeSql(CodBarraAte.Text) + @"' and
@@ -103,9 +103,9 @@ CDTELAS.DESCRICAO
 
 	where
 	MOV_ESTOQUEDIARIO.TIPO = 'E' AND
-	MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("dd/MM/yy")
+	MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
-	MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("dd/MM/yy")
+	MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
 	MOV_ESTOQUEDIARIO.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
 	MOV_ESTOQUEDIARIO.codbarra <= '" + EscapeSql(CodBarraAte.Text) + @"' and
@@ -132,9 +132,9 @@ CDTELAS.DESCRICAO
 
        INNER JOIN CDTELAS ON (CDTELAS.IDTELAS = MOV_ESTOQUEDIARIO.IDTELAS)
 where
-   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
-   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
    MOV_ESTOQUEDIARIO.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
    MOV_ESTOQUEDIARIO.codbarra <= '" + EscapeSql(CodBarraAte.Text) + @"' and
@@ -155,9 +155,9 @@ where
 
        INNER JOIN CDTELAS ON (CDTELAS.IDTELAS = MOV_ESTOQUEDIARIO.IDTELAS)
 where
-   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
-   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("dd/MM/yy")
+   MOV_ESTOQUEDIARIO.dtmovimento <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
  + @"' and
    MOV_ESTOQUEDIARIO.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
    MOV_ESTOQUEDIARIO.codbarra <= '" + EscapeSql(CodBarraAte.Text) + @"' and
