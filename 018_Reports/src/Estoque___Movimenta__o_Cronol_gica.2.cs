@@ -59,8 +59,8 @@ FROM
 	LEFT JOIN CDTELAS T ON MOV.IDTELAS = T.IDTELAS
    
 WHERE
-  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' AND
+  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
    MOV.CODBARRA >= '" + EscapeSql(this.CodBarraDe.Text) + @"' AND
    MOV.CODBARRA <= '" + EscapeSql(this.CodBarraAte.Text) + @"' AND
    P.CODGENERO >= '" + EscapeSql(this.CodGeneroDe.Text) + @"' AND
@@ -98,8 +98,8 @@ FROM
 	LEFT JOIN CDTELAS T ON MOV.IDTELAS = T.IDTELAS
      
 WHERE
-  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' AND
+  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
    MOV.CODBARRA >= '" + EscapeSql(this.CodBarraDe.Text) + @"' AND
    MOV.CODBARRA <= '" + EscapeSql(this.CodBarraAte.Text) + @"' AND
    P.CODGENERO >= '" + EscapeSql(this.CodGeneroDe.Text) + @"' AND
@@ -146,8 +146,8 @@ FROM
 	LEFT JOIN CDTELAS T ON MOV.IDTELAS = T.IDTELAS
      
 WHERE
-  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' AND
+  MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
    MOV.CODBARRA >= '" + EscapeSql(this.CodBarraDe.Text) + @"' AND
    MOV.CODBARRA <= '" + EscapeSql(this.CodBarraAte.Text) + @"' AND
    P.CODGENERO >= '" + EscapeSql(this.CodGeneroDe.Text) + @"' AND
