@@ -26,8 +26,8 @@ namespace Reports
         public void GetProdutos_SqlCommand(object sender, EventArgs e)
         {
             // Every filter is an inclusive range, with both bounds taken from the form. The date
-            // bounds are written as dd/MM/yy text, so the database has to read that two-digit-year
-            // order when it compares against dtmovimento.
+            // bounds are written as yyyyMMdd text, which the database reads the same under any
+            // date setting when it compares against dtmovimento.
             Produtos.SqlCommand = @"select mov.dtmovimento, mov.tipo, p.descricao, mov.codbarra, mov.qtde,
        mov.estoatu, mov.idtelas, mov.loginusuario, mov.obs, mov.hrmovimento,
 	   p.unidade, p.precocusto
@@ -38,8 +38,8 @@ inner join cdprodutos p on
            mov.codbarra = p.codbarra
          
 where
-   mov.dtmovimento >= '" + DataInicial.Value.ToString("dd/MM/yy") + @"' and
-   mov.dtmovimento <= '" + DataFinal.Value.ToString("dd/MM/yy") + @"' and
+   mov.dtmovimento >= '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
+   mov.dtmovimento <= '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' and
    mov.codbarra >= '" + EscapeSql(CodBarraDe.Text) + @"' and
    mov.codbarra <= '" + EscapeSql(CodBarraAte.Text) + @"' and
    mov.idtelas >= '" + EscapeSql(CodOrigemDe.Text) + @"' and
