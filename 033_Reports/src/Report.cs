@@ -1704,7 +1704,7 @@ namespace Reports
 
         /// <summary>
         /// Rebuilds the SQL text just before the data source connects, so the dialog values entered
-        /// before OK are the ones used. Dates are written as day/month/year text, and code bounds
+        /// before OK are the ones used. Dates are written as yyyyMMdd text, and code bounds
         /// are quoted with single quotes doubled. Empty text boxes give empty bounds.
         /// </summary>
         public void GetProdutos_SqlCommand(object sender, System.EventArgs e)
@@ -1744,8 +1744,8 @@ inner join cdsubgrupos sub on
            sub.codgrupo = gr.codgrupo
 
 where
-   nf.dtentrada>='"+DataInicial.Value.ToString("dd/MM/yyyy")+@"' and
-   nf.dtentrada<='"+DataFinal.Value.ToString("dd/MM/yyyy")+@"' and
+   nf.dtentrada>='"+DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)+@"' and
+   nf.dtentrada<='"+DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)+@"' and
    prod.codgenero>='"+(CodGeneroDe.Text ?? "").Replace("'", "''")+@"' and
    prod.codgenero<='"+(CodGeneroAte.Text ?? "").Replace("'", "''")+@"'  and
    prod.codgrupo>='"+(CodGrupoDe.Text ?? "").Replace("'", "''")+@"' and
