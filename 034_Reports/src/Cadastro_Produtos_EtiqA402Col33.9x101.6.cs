@@ -534,7 +534,7 @@ namespace Reports
         public void GetLanveNex_SqlCommand(object sender, System.EventArgs e)
         {
             // Rebuilt on every Connecting event, so the query always uses the dialog values
-            // current at connect time. Dates go in as dd/MM/yyyy text, code bounds are inclusive,
+            // current at connect time. Dates go in as yyyyMMdd text, code bounds are inclusive,
             // and inactive products are left out.
             this.LanveNex.SqlCommand = this.ToString(@"select prod.codbarra, prod.descrnf, prod.unidade, 
 	   prod.precovend
@@ -556,7 +556,7 @@ left outer join
       sub.codgrupo = gr.codgrupo
 
 where
-   prod.dtalterpreco >= '") + this.ToString(this.DtAlterDe.Value.ToString("dd/MM/yyyy")) + "\' and\r\n   prod.dtalterpreco <= \'" + this.ToString(this.DtAlterAte.Value.ToString("dd/MM/yyyy")) + @"' and
+   prod.dtalterpreco >= '") + this.ToString(this.DtAlterDe.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + "\' and\r\n   prod.dtalterpreco <= \'" + this.ToString(this.DtAlterAte.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + @"' and
    prod.codgenero >= '" + this.ToString(SqlText(this.CodGeneroDe.Text)) + @"' and
    prod.codgenero <= '" + this.ToString(SqlText(this.CodGeneroAte.Text)) + @"' and
    prod.codgrupo >= '" + this.ToString(SqlText(this.CodGrupoDe.Text)) + @"' and
