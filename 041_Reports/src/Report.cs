@@ -39,9 +39,8 @@ namespace Reports {
         /// </summary>
         public void GetProdutos_SqlCommand(object sender, System.EventArgs e) {
     Report.ProdutosDataSource sqlDataSource = this.Produtos;
-    // The date bounds are spliced in as dd/MM/yyyy text, so the comparison only matches if the
-    // database accepts that day-first format for dtalterpreco; a month-first setting would swap
-    // day and month or reject days above 12.
+    // The date bounds are spliced in as yyyyMMdd text, which the database reads the same under
+    // any date setting.
     sqlDataSource.SqlCommand = @"select 
      prod.codgenero, prod.codgrupo, prod.codsubgrupo, prod.descricao, 
 	 prod.codbarra, prod.codaliq, prod.codaliqnf, prod.codfabric, 
@@ -75,8 +74,8 @@ left outer join
       sub.codgrupo = gr.codgrupo
 	  
 where
-  prod.dtalterpreco >='" + this.ToString(DataInicial.Value.ToString("dd/MM/yyyy")) + @"' and
-  prod.dtalterpreco <='" + this.ToString(DataFinal.Value.ToString("dd/MM/yyyy")) + @"' and
+  prod.dtalterpreco >='" + this.ToString(DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + @"' and
+  prod.dtalterpreco <='" + this.ToString(DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)) + @"' and
   prod.codgenero >= '" + this.ToString(GeneroDe.Text).Replace("'", "''") + @"' and
   prod.codgenero <= '" + this.ToString(GeneroAte.Text).Replace("'", "''") + @"' and
   prod.codgrupo >= '" + this.ToString(GrupoDe.Text).Replace("'", "''") + @"' and
