@@ -19,10 +19,8 @@ namespace Reports
         /// </summary>
         public void GetPromocoes_SqlCommand(object sender, System.EventArgs e)
         {
-            // The dates are spliced into the SQL as dd/MM/yyyy text, so the result depends on the
-            // database reading that day-first format. The ToString format pattern also follows the
-            // current culture's date separator, so a culture whose separator is not a slash
-            // changes the text sent.
+            // The dates are spliced into the SQL as yyyyMMdd text in the invariant culture, which
+            // the database reads the same under any date setting.
             Promocoes.SqlCommand=this.ToString(@"select a.codpromo, a.datade, a.dataate, a.obs,
        i.codbarra, p.precovend, i.precopromo, p.descricao
   from
@@ -33,8 +31,8 @@ inner join cdprodutos p on
 
 where
    a.codpromo=i.codpromo and
-   a.datade>='"+this.DataInicial.Value.ToString("dd/MM/yyyy")+@"' and
-   (a.dataate<='"+this.DataFinal.Value.ToString("dd/MM/yyyy")+@"' or a.dataate is null)
+   a.datade>='"+this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)+@"' and
+   (a.dataate<='"+this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)+@"' or a.dataate is null)
 
 order by
    a.dataate, p.descricao")
@@ -89,7 +87,7 @@ inner join cdprodutos p on
 
 where
    a.codpromo=i.codpromo and
-   a.datade>='"+this.DataInicial.Value.ToString("dd/MM/yyyy")+@"' and
+   a.datade>='"+this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)+@"' and
    a.dataate is null
  	
   
