@@ -488,7 +488,7 @@ namespace Reports {
 select	top 1 ESTOATU
 			from	MOV_ESTOQUE as ME
 			where	ME.CODBARRA = PROD.CODBARRA
-			and		(DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' AND '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"')
+			and		(DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"')
 			group	by CODMOV_ESTOQUE, CODBARRA, ESTOATU
 			having	CODMOV_ESTOQUE = min(CODMOV_ESTOQUE)
 			order	by CODMOV_ESTOQUE
@@ -497,7 +497,7 @@ select	top 1 ESTOATU
 select	top 1 ESTOQUE_APOS_MOVIMENTO
 			from	MOV_ESTOQUE as ME
 			where	ME.CODBARRA = PROD.CODBARRA
-			and		(DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' AND '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"')
+			and		(DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"')
 			group	by CODMOV_ESTOQUE, CODBARRA, ESTOQUE_APOS_MOVIMENTO
 			having	CODMOV_ESTOQUE = max(CODMOV_ESTOQUE)
 			order	by CODMOV_ESTOQUE desc
@@ -530,7 +530,7 @@ where
    prod.codsubgrupo>='" + EscapeSqlLiteral(SubgrupoDe.Text) + @"' and
    prod.codsubgrupo<='" + EscapeSqlLiteral(SubgrupoAte.Text) + @"' and
    prod.inativo = 'N' and
-   (DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' AND '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"')
+   (DTMOVIMENTO BETWEEN '" + DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND '" + DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"')
    
 GROUP BY
    PROD.CODGENERO, PROD.CODGRUPO, PROD.CODSUBGRUPO, 
