@@ -61,8 +61,8 @@ inner join
 	LEFT JOIN CDTELAS T ON MOV.IDTELAS = T.IDTELAS
     
 WHERE
-   MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + @"' AND
-   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + @"' AND
+   MOV.DTMOVIMENTO >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
+   MOV.DTMOVIMENTO <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"' AND
 
    MOV.CODBARRA >= '" + EscapeSql(this.CodBarraDe.Text) + @"' AND
    MOV.CODBARRA <= '" + EscapeSql(this.CodBarraAte.Text) + @"' AND
