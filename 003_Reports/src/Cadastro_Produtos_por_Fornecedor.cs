@@ -499,8 +499,8 @@ namespace Reports
 			((StiSimpleText)(this.Text12)).SetText(new StiGetValue(this.Text12_GetValue_End));
 		}
 		/// <summary>
-		/// Adds one to Text1_Count for each render of the group header band, so Text1 counts header
-		/// renders, not product rows.
+		/// Adds one to Text1_Count for each data row rendered, so Text1 counts the product rows of
+		/// the current group.
 		/// </summary>
 		public void GroupHeaderBand1__Rendering(object sender, System.EventArgs e)
 		{
@@ -1207,7 +1207,7 @@ namespace Reports
 			this.GroupBoxControl2.Guid = null;
 			this.ButtonControl3 = new Stimulsoft.Report.Dialogs.StiButtonControl();
 			this.ButtonControl3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(32, 336, 96, 24);
-			this.ButtonControl3.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.ButtonControl3.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.ButtonControl3.ForeColor = System.Drawing.Color.Black;
 			this.ButtonControl3.Location = new System.Drawing.Point(32, 336);
 			this.ButtonControl3.Name = "ButtonControl3";

@@ -257,7 +257,7 @@ namespace Reports
             Report.ProdutosDataSource sqlced = this.Produtos;
             // Exits ('S') are negated and entries ('E') kept positive, so sums over qtde net out:
             // 10 in and 4 out total 6. Any other tipo yields NULL qtde.
-            sqlced.SqlCommand = this.ToString("select mov.dtmovimento, mov.tipo, p.descricao, mov.codbarra, mov.obs, \r\n\t   case mov.tipo when 'S' then -1*mov.qtde when 'E' then mov.qtde end as qtde,\r\n       mov.loginusuario, p.unidade, p.precocusto, mov.estoatu, mov.estoque_apos_movimento\r\n     from\r\n     mov_estoque mov\r\n\r\ninner join cdprodutos p on\r\n           mov.codbarra = p.codbarra\r\n\r\n/* left outer join prodforn pf on\r\n           mov.codbarra = pf.codbarra */\r\n         \r\nwhere\r\n   mov.dtmovimento >= '" + this.DataInicial.Value.ToString("dd/MM/yy") + "' and\r\n   mov.dtmovimento <= '" + this.DataFinal.Value.ToString("dd/MM/yy") + "' and\r\n   mov.codbarra >= '" + EscapeSql(this.CodBarraDe.Text) + "' and\r\n   mov.codbarra <= '" + EscapeSql(this.CodBarraAte.Text) + "' and\r\n   mov.idtelas = 5 and\r\n   /*pf.codforn " + EscapeSql(this.Operando.Text) + " '" + EscapeSql(this.CodFornDe.Text) + "' and*/\r\n   p.codgenero >= '" + EscapeSql(this.CodGeneroDe.Text) + "' and\r\n   p.codgenero <= '" + EscapeSql(this.CodGeneroAte.Text) + "' and\r\n   p.codgrupo >= '" + EscapeSql(this.CodGrupoDe.Text) + "' and\r\n   p.codgrupo <= '" + EscapeSql(this.CodGrupoAte.Text) + "' and\r\n   p.codsubgrupo >= '" + EscapeSql(this.CodSubGrupoDe.Text) + "' and\r\n   p.codsubgrupo <= '" + EscapeSql(this.CodSubGrupoAte.Text) + "' and\r\n  (mov.tipo = '" + EscapeSql(this.TipoMov1.Text) + "' or mov.tipo = '" + EscapeSql(this.TipoMov2.Text) + "')\r\n\r\ngroup by\r\n   mov.dtmovimento, mov.tipo, mov.obs, p.descricao, mov.codbarra, \r\n   mov.loginusuario, mov.qtde, p.unidade, p.precocusto,  mov.estoatu, mov.estoque_apos_movimento");
+            sqlced.SqlCommand = this.ToString("select mov.dtmovimento, mov.tipo, p.descricao, mov.codbarra, mov.obs, \r\n\t   case mov.tipo when 'S' then -1*mov.qtde when 'E' then mov.qtde end as qtde,\r\n       mov.loginusuario, p.unidade, p.precocusto, mov.estoatu, mov.estoque_apos_movimento\r\n     from\r\n     mov_estoque mov\r\n\r\ninner join cdprodutos p on\r\n           mov.codbarra = p.codbarra\r\n\r\n/* left outer join prodforn pf on\r\n           mov.codbarra = pf.codbarra */\r\n         \r\nwhere\r\n   mov.dtmovimento >= '" + this.DataInicial.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' and\r\n   mov.dtmovimento <= '" + this.DataFinal.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' and\r\n   mov.codbarra >= '" + EscapeSql(this.CodBarraDe.Text) + "' and\r\n   mov.codbarra <= '" + EscapeSql(this.CodBarraAte.Text) + "' and\r\n   mov.idtelas = 5 and\r\n   /*pf.codforn " + EscapeSql(this.Operando.Text) + " '" + EscapeSql(this.CodFornDe.Text) + "' and*/\r\n   p.codgenero >= '" + EscapeSql(this.CodGeneroDe.Text) + "' and\r\n   p.codgenero <= '" + EscapeSql(this.CodGeneroAte.Text) + "' and\r\n   p.codgrupo >= '" + EscapeSql(this.CodGrupoDe.Text) + "' and\r\n   p.codgrupo <= '" + EscapeSql(this.CodGrupoAte.Text) + "' and\r\n   p.codsubgrupo >= '" + EscapeSql(this.CodSubGrupoDe.Text) + "' and\r\n   p.codsubgrupo <= '" + EscapeSql(this.CodSubGrupoAte.Text) + "' and\r\n  (mov.tipo = '" + EscapeSql(this.TipoMov1.Text) + "' or mov.tipo = '" + EscapeSql(this.TipoMov2.Text) + "')\r\n\r\ngroup by\r\n   mov.dtmovimento, mov.tipo, mov.obs, p.descricao, mov.codbarra, \r\n   mov.loginusuario, mov.qtde, p.unidade, p.precocusto,  mov.estoatu, mov.estoque_apos_movimento");
         }
 
         public void GetLstProd_SqlCommand(object sender, System.EventArgs e)
@@ -279,7 +279,10 @@ namespace Reports
         {
             if (value == null)
                 return null;
-            return value.Replace("'", "''").Replace("*/", "");
+            string result = value.Replace("'", "''");
+            while (result.Contains("*/"))
+                result = result.Replace("*/", "");
+            return result;
         }
 
         /// <summary>

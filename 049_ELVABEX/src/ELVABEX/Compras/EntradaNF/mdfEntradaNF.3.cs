@@ -154,13 +154,15 @@ namespace ELVABEX.Compras.EntradaNF
                         // same products keyed by alternative barcode (BARRA). Both tables read
                         // CFOP, package quantity, description, unit and ICMS credit from columns
                         // 2, 4, 5, 7 and 8.
+                        // With no active supplier found, NULL makes both supplier queries return no rows.
+                        string codForn = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "NULL";
                         string sSQl = "select c.CODBARRA, c.CODPROD, c.CODCFOP_ENTRADA,c.CODALIQ, c.QTDEMBAL, c.DESCRICAO, p.CODPRODFORN, c.UNIDADE, c.PERCICMSCR from CDPRODUTOS c, PRODFORN p "
-                                    + "where c.CODBARRA = p.CODBARRA and p.CODFORN = " + ds.Tables[0].Rows[0][0] + " "
+                                    + "where c.CODBARRA = p.CODBARRA and p.CODFORN = " + codForn + " "
                                     + "SELECT ALTERNATIVO.BARRA, PRODUTO.CODPROD, PRODUTO.CODCFOP_ENTRADA,PRODUTO.CODALIQ, PRODUTO.QTDEMBAL, PRODUTO.DESCRICAO, PRODFORN.CODPRODFORN, PRODUTO.UNIDADE, PRODUTO.PERCICMSCR FROM CDPRODUTOS PRODUTO "
                                     + @"LEFT OUTER JOIN PRODFORN PRODFORN ON PRODFORN.CODBARRA = PRODUTO.CODBARRA "
                                     + @"LEFT OUTER JOIN CDALIQUOTA ALIQUOTA ON ALIQUOTA.CODALIQ = PRODUTO.CODALIQNF "
                                     + @"LEFT OUTER JOIN CDALTERNATIVO ALTERNATIVO ON ALTERNATIVO.CODBARRA = PRODFORN.CODBARRA "
-                                    + "WHERE ALTERNATIVO.CODBARRA = PRODUTO.CODBARRA AND PRODUTO.CODALIQNF = ALIQUOTA.CODALIQ AND PRODFORN.CODFORN = " + ds.Tables[0].Rows[0][0];
+                                    + "WHERE ALTERNATIVO.CODBARRA = PRODUTO.CODBARRA AND PRODUTO.CODALIQNF = ALIQUOTA.CODALIQ AND PRODFORN.CODFORN = " + codForn;
 
                         DataSet dsP = Global.db.AsDataset(sSQl);
                         DataSet dsTriInformado = Global.db.AsDataset("SELECT CODTRIB, SITTRIB FROM CDTRIBUTACAO");
@@ -168,7 +170,7 @@ namespace ELVABEX.Compras.EntradaNF
 
                         Itens.Clear();
 
-                        for (int j = 0; j <= dsNFe.Tables["prod"].Rows.Count - 1; j++)
+                        for (int j = 0; j < produtosNota.Length; j++)
                         {
                             cls_ItensEntrada itemR = new cls_ItensEntrada { };
                             itemR.ItemNF.Numero_ItemArray = NumItem++;
@@ -176,8 +178,8 @@ namespace ELVABEX.Compras.EntradaNF
                             // Matching tries, in order: the supplier's own product code, then the
                             // EAN (or cProd when the EAN is empty) against the main barcode, then
                             // against the alternative barcode, and finally against all products.
-                            // The loop assumes produtosNota has one entry per row of the prod
-                            // table, in the same order.
+                            // produtosNota has one entry per row of the prod table, in the
+                            // same order, or none when the table could not be read.
                             var rows = dsP.Tables[0].Select("CODPRODFORN = '" + EscapaValorFiltro(produtosNota[j].cProd) + "'");
                             if (rows.Any())
                             {
@@ -467,7 +469,7 @@ namespace ELVABEX.Compras.EntradaNF
                             // This reads the first matched product row. When no product matched,
                             // the array is empty. The exception is then logged by the catch below
                             // and 0 is returned.
-                            codAliq = ConvertValue.ToInt(produtoBd[0].ItemArray[3]);
+                            codAliq = ConvertValue.ToInt(produtoBd[0]["CODALIQ"]);
                             break;
 
                         default:
