@@ -10,7 +10,7 @@ using ELVABEX;
 using Xunit;
 
 /// <summary>
-/// The program's start as Program.cs runs it (it stops at the licence refusal, DESIGN.md 6), and
+/// The program's start as Program.cs runs it (it stops at the licence refusal), and
 /// behind it the main window opened as Program.cs would open it.
 /// </summary>
 public class StartTests

@@ -86,7 +86,7 @@ INSERT INTO CDPROMOCAOITEM (CODPROMO,CODBARRA,PRECOPROMO) VALUES (701,'7001',12.
         Assert.Contains("FORNECEDOR TESTE", text);
         Assert.Contains("7001 | PRODUTO NEGATIVO | 10,00 | 15,00 | -3,000 | UN | -30,00 | 1,000 | -45,00", text);
         Assert.Contains("Nr. de Registros: 2 | Total Geral..:", text);
-        Assert.DoesNotContain(",0000", text);   // prices and totals in the report's formats (issue 23)
+        Assert.DoesNotContain(",0000", text);   // prices and totals in the report's formats
     }
 
     [Fact]

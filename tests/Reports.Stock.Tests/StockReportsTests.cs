@@ -111,7 +111,7 @@ public class StockReportsTests
     {
         TestDb.Exec(Cadastro + Produto("T6C", "ABAIXO C", 2, 10) + Produto("T6D", "ACIMA D", 20, 10));
         string text = Run("Estoque_Abaixo_do_Minimo.dll", Faixas);
-        Assert.Contains("2,50 | 4,00 | 5,00 | UN | 8,00 | 10,000", text);   // in the report's formats (issue 23)
+        Assert.Contains("2,50 | 4,00 | 5,00 | UN | 8,00 | 10,000", text);   // in the report's formats
         Assert.DoesNotContain("ACIMA D", text);
         Assert.DoesNotContain(",0000", text);
     }
@@ -217,7 +217,7 @@ public class StockReportsTests
         Assert.DoesNotContain("EDU", text);
     }
 
-    // Issue 23: the seeded screens keep their accents where 017, 020 and 021 print a movement's origin.
+    // The seeded screens keep their accents where 017, 020 and 021 print a movement's origin.
     [Fact]
     public void OrigemSemeadaSaiComAcentos()
     {
