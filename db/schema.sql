@@ -29,7 +29,7 @@ CREATE TABLE IF NOT EXISTS CFG_STV (
   DH_ALTER_PROD DATETIME,
   DTULTIMOENVIOPROD DATETIME
 );
--- the master database that 052 serves from (052_wsImpostoIBPT/web.config)
+-- the master database that wsImpostoIBPT serves from (wsImpostoIBPT/web.config)
 CREATE DATABASE IF NOT EXISTS LanveNexMaster;
 CREATE TABLE IF NOT EXISTS LanveNexMaster.IMPOSTO_IBPT (
   IDIMPOSTO_IBPT INT NOT NULL PRIMARY KEY,

@@ -22,5 +22,5 @@ INSERT INTO CDTELAS (IDTELAS, DESCRICAO, NOME_TABELA) VALUES
 -- ibpt
 UPDATE PARAM_GERAL SET URLWEBSERVICE_IMPOSTOS_IBPT = 'http://127.0.0.1:18080/ServiceIBPT.asmx';
 
--- 049: the store's server settings row (Utilitários > Enviar produtos and the PDV load read it)
+-- the store's server settings row (Utilitários > Enviar produtos and the PDV load read it)
 INSERT INTO CFG_STV (PASTA_SERVER, DH_ALTER_PROD) VALUES (NULL, NOW());

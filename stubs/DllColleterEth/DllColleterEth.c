@@ -1,5 +1,5 @@
 /* Stand-in for DllColleterEth.dll, the DLL of the networked order/collector terminals called by
-   009_DraberixCmt. Terminal t (its position in the program's list) on port p shows prompts (one line
+   Draberix/Draberix.Cmt. Terminal t (its position in the program's list) on port p shows prompts (one line
    each) and prints what it is sent on spool/<p>-<t>; its keyed answers are read line by line from
    spool/<p>-<t>.in, each line taken off the file when read. */
 #include <stdlib.h>

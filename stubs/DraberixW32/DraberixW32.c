@@ -1,4 +1,4 @@
-/* Stand-in for DraberixW32.dll, the Windows printer DLL: TextoDual (called by 032_ETIQ) sends the
+/* Stand-in for DraberixW32.dll, the Windows printer DLL: TextoDual (called by ETIQ) sends the
    command text to the port; here it is appended to spool/<port>. Returns 1 when written. */
 #include "../spool.h"
 

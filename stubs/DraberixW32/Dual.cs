@@ -1,4 +1,4 @@
-// Stand-in for the managed wrappers over the Windows printer DLL DraberixW32.dll that 038_ZENNETOR
+// Stand-in for the managed wrappers over the Windows printer DLL DraberixW32.dll that ZENNETOR
 // calls: DraberixW32.Dual, DraberixW32_ElginI9.Dual, DraberixW32_Epson.Dual and
 // DraberixW32_Bematech4200.Dual (Texto, Char, Extendido, Negrito). What each call sends is appended,
 // byte for byte (Latin-1), to spool/<port> under the current folder; Extendido and Negrito wrap the

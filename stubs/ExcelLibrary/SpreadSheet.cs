@@ -1,5 +1,5 @@
 // Stand-in for ExcelLibrary.SpreadSheet (outside code, not served): Workbook.Load, Worksheet, Row and
-// Cell as 044's Excel import calls them. The file is read by the served package ExcelDataReader
+// Cell as Draberix.Arquivos' Excel import calls them. The file is read by the served package ExcelDataReader
 // (.xls and .xlsx); rows and columns are 0-based as in ExcelLibrary.
 using System;
 using System.Collections.Generic;

@@ -23,9 +23,9 @@ namespace SqlServer
             s = Regex.Replace(s, @"\[([^\[\]\r\n]+)\]", "`$1`");
             s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", IC);
             s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "NOW()", IC);
-            // 049 inventory: "EXEC EFD_SP_GRAVA_INVENTARIO '...'" runs a procedure: CALL name(args).
+            // Inventory: "EXEC EFD_SP_GRAVA_INVENTARIO '...'" runs a procedure: CALL name(args).
             s = Regex.Replace(s, @"^\s*EXEC\s+(\w+)\s*(.*?)\s*;?\s*$", "CALL $1($2)", IC | RegexOptions.Singleline);
-            // 049 inventory: "Declare @temp table (ID int identity(1,1), DATA datetime) insert into @temp SELECT ...
+            // Inventory: "Declare @temp table (ID int identity(1,1), DATA datetime) insert into @temp SELECT ...
             // SELECT ... FROM @temp": the table variable is a temporary table, the identity column numbers the
             // rows inserted (the INSERT names the other columns) and the last SELECT is its own statement.
             s = Regex.Replace(s, @"DECLARE\s+@(?<t>\w+)\s+TABLE\s*\((?<c>.*?)\)\s*INSERT\s+INTO\s+@\k<t>\s+(?<i>SELECT\b.*?)\s+(?<s>SELECT\b.*)$", m =>
@@ -37,7 +37,7 @@ namespace SqlServer
                 return "DROP TEMPORARY TABLE IF EXISTS " + t + "; CREATE TEMPORARY TABLE " + t + " (" + Regex.Replace(m.Groups["c"].Value, @"identity\s*\(\s*1\s*,\s*1\s*\)", "AUTO_INCREMENT PRIMARY KEY", IC).Trim()
                     + "); INSERT INTO " + t + " (" + string.Join(", ", cols) + ") " + m.Groups["i"].Value + "; " + Regex.Replace(m.Groups["s"].Value, "@" + m.Groups["t"].Value + @"\b", t);
             }, IC | RegexOptions.Singleline);
-            // Reports 007/008: "declare @a bit, @b int, ..." (several variables, MariaDB user variables need
+            // Reports Cadastro_de_Produtos_Tributacao_de_icms(_por_classificacao_mercadologica): "declare @a bit, @b int, ..." (several variables, MariaDB user variables need
             // none) is dropped; "if(cond) set @v = x else set @v = y" becomes one SET with CASE; a SET line
             // of such a batch gets the ';' that ends it in MariaDB.
             s = Regex.Replace(s, @"^[ \t]*DECLARE\s+@\w+\s+\w+(\s*\([\d\s,]*\))?(\s*,\s*@\w+\s+\w+(\s*\([\d\s,]*\))?)+[ \t]*;?", "", IC | RegexOptions.Multiline);
@@ -46,13 +46,13 @@ namespace SqlServer
             s = Regex.Replace(s, @"^([ \t]*SET\s+@\w+\s*=\s*[^\r\n;]*[^\r\n;\s])[ \t]*(?=\r?$)", "$1;", IC | RegexOptions.Multiline);
             s = Regex.Replace(s, @"^[ \t]*DECLARE\s+(@\w+)\s+[\w]+(\s*\([\d\s,]*\))?\s*(=\s*(?<v>[^\r\n;]+))?;?", m =>
                 m.Groups["v"].Success ? "SET " + m.Groups[1].Value + " = " + m.Groups["v"].Value + ";" : "", IC | RegexOptions.Multiline);
-            // Reports 010/013: LEN(x) is CHAR_LENGTH(x); "--comment" needs a space after "--" in MariaDB.
+            // Reports Notas_Fiscais_para_Escrituracao_Sintetico and EFD_ICMS_IPI_Consolidacao_das_Operacoes_por_CFOP_CST_e_Aliquota: LEN(x) is CHAR_LENGTH(x); "--comment" needs a space after "--" in MariaDB.
             s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", IC);
-            // A rule of dashes ("-----", report 018) is a comment too: the space goes after its first two.
+            // A rule of dashes ("-----", report Estoque_Atribuicao_Cronologica) is a comment too: the space goes after its first two.
             s = Regex.Replace(s, @"(?<!-)--(?!\s)", "-- ");
             s = RewriteCalls(s, "ROUND", a => a.Count == 3 && a[2].Trim() != "0" ? "TRUNCATE(" + a[0] + "," + a[1] + ")" : null);
             s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "108" ? "DATE_FORMAT(" + a[1].Trim() + ", '%H:%i:%s')" : null);
-            // 049 frmEdicaoInventario: CONVERT(varchar(23), DATA, 126) is the ISO 8601 text of a date
+            // frmEdicaoInventario: CONVERT(varchar(23), DATA, 126) is the ISO 8601 text of a date
             // (yyyy-mm-ddThh:mi:ss; the columns here hold whole seconds, so no fraction follows).
             s = RewriteCalls(s, "CONVERT", a => a.Count == 3 && a[2].Trim() == "126" ? "DATE_FORMAT(" + a[1].Trim() + ", '%Y-%m-%dT%H:%i:%s')" : null);
             // '%'+'text'+'%': literals joined by + (string concatenation in T-SQL) become CONCAT(...).
@@ -62,14 +62,14 @@ namespace SqlServer
             // time column joined into one date and time (DatabaseConnection.getDateTimeConcatenado).
             s = Regex.Replace(s, @"CAST\s*\(\s*CAST\s*\(\s*(?<d>[\w.`]+)\s+AS\s+DATE\s*\)\s*AS\s+DATETIME\s*\)\s*\+\s*CAST\s*\(\s*CAST\s*\(\s*(?<t>[\w.`]+)\s+AS\s+TIME\s*\)\s*AS\s+DATETIME\s*\)",
                 "TIMESTAMP(DATE(${d}), TIME(${t}))", IC);
-            // Report 020: CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME), the same join of a
+            // Report Estoque_Movimentacao_Cronologica: CAST(DTMOVIMENTO AS DATETIME) + CAST(HRMOVIMENTO AS DATETIME), the same join of a
             // date and a time column.
             s = Regex.Replace(s, @"CAST\s*\(\s*(?<d>[\w.`]+)\s+AS\s+DATETIME\s*\)\s*\+\s*CAST\s*\(\s*(?<t>[\w.`]+)\s+AS\s+DATETIME\s*\)",
                 "TIMESTAMP(DATE(${d}), TIME(${t}))", IC);
-            // 049 clsAlteracaoPrecos: "MARGPARAM = 0WHERE CODBARRA = ..."; SQL Server ends a number at the
+            // clsAlteracaoPrecos: "MARGPARAM = 0WHERE CODBARRA = ..."; SQL Server ends a number at the
             // keyword that follows it, MariaDB reads "0WHERE" as one name: a space goes between them.
             s = Regex.Replace(s, @"(?<![\w.])(\d+(?:\.\d+)?)(WHERE)\b", "$1 $2", IC);
-            // 049 purchase entry: "delete MOV_ESTOQUE where ..."; FROM is optional in T-SQL's DELETE, not in MariaDB's.
+            // Purchase entry: "delete MOV_ESTOQUE where ..."; FROM is optional in T-SQL's DELETE, not in MariaDB's.
             s = Regex.Replace(s, @"\bDELETE\s+(?!FROM\b)(?=[\w.`]+\s+WHERE\b)", "DELETE FROM ", IC);
             s = SplitSelects(s);
             s = RewriteTop(s);
@@ -160,7 +160,7 @@ namespace SqlServer
             return list;
         }
 
-        // 046: two SELECTs sent as one batch with no ';' between them ("... p.CODFORN = 5 SELECT ...") get
+        // NF-e import: two SELECTs sent as one batch with no ';' between them ("... p.CODFORN = 5 SELECT ...") get
         // one: a SELECT at depth 0 inside a statement that began with SELECT, not after UNION [ALL].
         private static string SplitSelects(string s)
         {

@@ -1,4 +1,4 @@
-/* Stand-in for TSCLIB.dll, the TSC label printer library called by 032_ETIQ: each call appends the
+/* Stand-in for TSCLIB.dll, the TSC label printer library called by ETIQ: each call appends the
    TSPL command it sends to spool/<printer name given to openport>. windowsfont, which the real library
    renders through Windows fonts as a bitmap, is written as a WINDOWSFONT line with its arguments. */
 #include <stdarg.h>

@@ -4,7 +4,7 @@ using System.Linq;
 using ETIQ;
 using Xunit;
 
-/// <summary>032_ETIQ as frmEtiquetas calls it, with the shipped Etiquetas/Padrao.* scripts.</summary>
+/// <summary>ETIQ as frmEtiquetas calls it, with the shipped Etiquetas/Padrao.* scripts.</summary>
 public class LabelTests
 {
     static string Imprimir(Etiquetas._TipoEtiqueta tipo, string codBarra)

@@ -2,7 +2,7 @@ using System.Threading;
 using Xunit;
 using ZENNETOR;
 
-/// <summary>038/040/043: drivers loaded by name through IT_OBJNF print on the DraberixW32 stand-in.</summary>
+/// <summary>ZENNETOR, IT_ELI9NF, IT_OBJNF: drivers loaded by name through IT_OBJNF print on the DraberixW32 stand-in.</summary>
 public class ReceiptTests
 {
     static string Enviar(DLL_NF nf, string arq)

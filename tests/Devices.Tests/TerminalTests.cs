@@ -4,7 +4,7 @@ using System.Threading;
 using Draberix.Cmt;
 using Xunit;
 
-/// <summary>009: a terminal on port 9100 through the DllColleterEth stand-in (spool/9100-0 and 9100-0.in).</summary>
+/// <summary>Draberix.Cmt: a terminal on port 9100 through the DllColleterEth stand-in (spool/9100-0 and 9100-0.in).</summary>
 public class TerminalTests
 {
     [Fact]

@@ -30,7 +30,7 @@ public class StartTests
         });
     }
 
-    /// <summary>The version the program's AssemblyInfo class gives (046 has a global AssemblyInfo too).</summary>
+    /// <summary>The version the program's AssemblyInfo class gives (Draberix.NFe.ImportXml has a global AssemblyInfo too).</summary>
     private static string Versao
     {
         get

@@ -9,7 +9,7 @@ using Draberix.Solus.dbControls;
 using ELVABEX.Grade;
 using Xunit;
 
-/// <summary>050's three forms as the Produtos > Grade menu opens them (Run(db, dbu)), on rows the tests write.</summary>
+/// <summary>ELVABEX.Grade's three forms as the Produtos > Grade menu opens them (Run(db, dbu)), on rows the tests write.</summary>
 public class GradeTests : IDisposable
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;

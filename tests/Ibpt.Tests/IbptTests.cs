@@ -12,7 +12,7 @@ using Draberix.Database;
 using Draberix.ImpostoIBPT;
 using Xunit;
 
-/// <summary>045's syncs as the menus open them (FrmSincronizar, FrmSincronizarCest), with 052 served on 127.0.0.1.</summary>
+/// <summary>Draberix.ImpostoIBPT's syncs as the menus open them (FrmSincronizar, FrmSincronizarCest), with wsImpostoIBPT served on 127.0.0.1.</summary>
 public class IbptTests
 {
     const string Url = "http://127.0.0.1:18080/ServiceIBPT.asmx";
@@ -32,7 +32,7 @@ public class IbptTests
 
     static void StartService()
     {
-        var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../052_wsImpostoIBPT/start.sh")) { UseShellExecute = false });
+        var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../wsImpostoIBPT/start.sh")) { UseShellExecute = false });
         p.WaitForExit();
         Assert.Equal(0, p.ExitCode);
     }

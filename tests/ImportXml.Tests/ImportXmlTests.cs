@@ -10,7 +10,7 @@ using Draberix.NFe.ImportXml.Formularios;
 using Stimulsoft.Report;
 using Xunit;
 
-/// <summary>046: the NF-e XML import, run through FrmImportXmlNfe as the purchase entry's "Importar XML" opens it.</summary>
+/// <summary>The NF-e XML import, run through FrmImportXmlNfe as the purchase entry's "Importar XML" opens it.</summary>
 public class ImportXmlTests
 {
     private static readonly string Pasta = Path.Combine(Path.GetTempPath(), "importxml_tests");

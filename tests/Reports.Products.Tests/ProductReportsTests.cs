@@ -5,7 +5,7 @@ using Stimulsoft.Report.Dialogs;
 using Xunit;
 
 /// <summary>
-/// Reports 027, 028, 029, 031, 035, 041, 047, 048 and 051, each run through Reports.Exibir with its
+/// The product and stock listing reports, each run through Reports.Exibir with its
 /// dialog filled as a user would, on genre 701 and products 7001 (stock -3), 7002 (stock 8) and
 /// 7003 (stock 0, price changed in March).
 /// </summary>

@@ -4,7 +4,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Xunit;
 
-/// <summary>The stock reports 017-026, each run as the program runs it (Reports.Exibir) with its dialog filled.</summary>
+/// <summary>The stock reports, each run as the program runs it (Reports.Exibir) with its dialog filled.</summary>
 public class StockReportsTests
 {
     // Products of genre 61 (group 1, subgroup 1) belong to these tests.
@@ -217,7 +217,7 @@ public class StockReportsTests
         Assert.DoesNotContain("EDU", text);
     }
 
-    // The seeded screens keep their accents where 017, 020 and 021 print a movement's origin.
+    // The seeded screens keep their accents where the daily analysis and the movement reports print a movement's origin.
     [Fact]
     public void OrigemSemeadaSaiComAcentos()
     {

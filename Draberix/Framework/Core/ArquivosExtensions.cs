@@ -11,7 +11,7 @@ namespace Draberix.Framework.Core
         Truncate
     }
 
-    /// <summary>Conversions of values read from spreadsheet cells and rows (044's Excel import).</summary>
+    /// <summary>Conversions of values read from spreadsheet cells and rows (Draberix.Arquivos' Excel import).</summary>
     public static class ConvertType
     {
         /// <summary>The value's text (a cell gives its content); null or DBNull give "".</summary>
@@ -28,7 +28,7 @@ namespace Draberix.Framework.Core
         }
     }
 
-    /// <summary>String and value helpers the data-exchange part (044) calls as extension methods.</summary>
+    /// <summary>String and value helpers the data-exchange part (Draberix.Arquivos) calls as extension methods.</summary>
     public static class ArquivosExtensions
     {
         /// <summary>The text between single quotes for SQL, quotes inside doubled.</summary>
