@@ -107,9 +107,8 @@ namespace SqlServer
 
         private void Prepare_()
         {
-            string sql = TSql.Rewrite(CommandText);
             // T-SQL parameters are written @name; MySqlConnector reads them the same way.
-            inner.CommandText = sql;
+            inner.CommandText = TSql.Rewrite(CommandText);
         }
 
         public override int ExecuteNonQuery() { Prepare_(); return inner.ExecuteNonQuery(); }
