@@ -105,15 +105,15 @@ namespace SqlServer
         public override void Cancel() => inner.Cancel();
         protected override DbParameter CreateDbParameter() => inner.CreateParameter();
 
-        private void Prepare_()
+        private void RewriteCommandText()
         {
             // T-SQL parameters are written @name; MySqlConnector reads them the same way.
             inner.CommandText = TSql.Rewrite(CommandText);
         }
 
-        public override int ExecuteNonQuery() { Prepare_(); return inner.ExecuteNonQuery(); }
-        public override object ExecuteScalar() { Prepare_(); return inner.ExecuteScalar(); }
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { Prepare_(); return inner.ExecuteReader(behavior); }
+        public override int ExecuteNonQuery() { RewriteCommandText(); return inner.ExecuteNonQuery(); }
+        public override object ExecuteScalar() { RewriteCommandText(); return inner.ExecuteScalar(); }
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { RewriteCommandText(); return inner.ExecuteReader(behavior); }
         public override void Prepare() { }
     }
 
