@@ -9,7 +9,7 @@ using Stimulsoft.Report.Dialogs;
 /// <summary>Writes a report's rows and runs it through Reports.Exibir with its dialogs filled as a user would.</summary>
 public static class Rpt
 {
-    static Rpt() { Reports.Conectar(new DatabaseConnection("127.0.0.1", TestDb.Catalog, TestDb.User, TestDb.Password)); }
+    static Rpt() { Reports.Conectar(new DatabaseConnection(TestDb.Server, TestDb.Catalog, TestDb.User, TestDb.Password)); }
 
     /// <summary>Genre g (group 1, subgroup 1) with the given products: (CODBARRA, DESCRICAO, UNIDADE, PRECOCUSTO, PRECOVEND, ESTOATU, INATIVO).</summary>
     public static void Produtos(int g, string rows, string more = "")
