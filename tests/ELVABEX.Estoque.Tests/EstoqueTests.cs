@@ -25,12 +25,12 @@ public class EstoqueTests
     private static object Scalar(string sql) { return TestDb.Scalar(sql); }
 
     /// <summary>Shows the form as the menu does; fill runs once it is up, then Confirmar is pressed.</summary>
-    private static void Run(mdlBaseDialog form, Action fill, bool sim = false)
+    private static void Run(mdlBaseDialog form, Action fill)
     {
         bool done = false;
         Func<Form, bool> step = f => { if (f != form || done) return false; done = true; fill(); form.btnConfirmar.PerformClick(); if (!form.IsDisposed && form.Visible) form.Close(); return true; };
         using (form)
-        using (sim ? (IDisposable)new Ui(step) : new Ui(step))
+        using (new Ui(step))
             form.ShowDialog();
     }
 
@@ -207,7 +207,7 @@ public class EstoqueTests
                     "UPDATE CDPRODUCAO SET DHALTER = '2026-01-01' WHERE CODPRODUCAO = 9701; DELETE FROM HISTORICO_PRODUCAO WHERE CODHISTPRODUCAO = 97001;" +
                     "INSERT INTO HISTORICO_PRODUCAO (CODHISTPRODUCAO, CODPRODUCAO, QTDE, DHEMISSAO, PRECOCUSTO, STATUS) VALUES (97001, 9701, 3, '2026-02-01', 4, 'AB')");
         var f = new frmEstornoProducao();
-        Run(f, () => { Set(f, "txtCodHistorico", c => c.Text = "97001"); Invoke(f, "Pesquisar"); }, true);
+        Run(f, () => { Set(f, "txtCodHistorico", c => c.Text = "97001"); Invoke(f, "Pesquisar"); });
         Assert.Equal(10m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE011'")));
         Assert.Equal(1m, Convert.ToDecimal(Scalar("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'TE010'")));
         Assert.Equal("CA", Scalar("SELECT STATUS FROM HISTORICO_PRODUCAO WHERE CODHISTPRODUCAO = 97001"));
@@ -225,7 +225,7 @@ public class EstoqueTests
             Set(f, "rbAcrescimo", c => ((RadioButton)c).Checked = true);
             Set(f, "txtCodGenero", c => c.Text = "9701");
             Set(f, "txtPercAlteracao", c => c.Text = "10");
-        }, true);
+        });
         Assert.Equal(11m, Convert.ToDecimal(Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = 'TE008'")));
         Assert.Equal(10m, Convert.ToDecimal(Scalar("SELECT PRECOVENDA_ANTERIOR FROM REAJUSTES_PRECOS WHERE CODBARRA = 'TE008'")));
     }
