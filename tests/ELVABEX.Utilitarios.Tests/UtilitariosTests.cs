@@ -9,7 +9,7 @@ using ELVABEX.Produtos;
 using ELVABEX.Utilitarios;
 using Xunit;
 
-/// <summary>Area E of the main window: labels, barcode change, price list and lookup, batch change, packs, terms.</summary>
+/// <summary>Forms of the main window: labels, barcode change, price list and lookup, batch change, packs, terms.</summary>
 public class UtilitariosTests
 {
     private static T Ctl<T>(Form f, string nome) where T : Control => (T)f.Controls.Find(nome, true)[0];
