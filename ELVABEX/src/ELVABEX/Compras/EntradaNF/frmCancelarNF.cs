@@ -150,7 +150,7 @@ namespace ELVABEX.Compras.EntradaNF
 		private void txtFornecedor_Leave(object sender, System.EventArgs e)
 		{
 			if (txtFornecedor.AsInt != 0)
-				PesquisaFornecedor((int)txtFornecedor.AsInt);
+				PesquisaFornecedor(txtFornecedor.AsInt);
 
 			// PesquisaFornecedor fills the label only for an active supplier, so an empty label
 			// with a nonzero code means the code was rejected.
@@ -165,7 +165,7 @@ namespace ELVABEX.Compras.EntradaNF
 		private void txtCodNota_Leave(object sender, System.EventArgs e)
 		{
 			if (txtCodNota.AsInt != 0)
-				this.PesquisaNota((int)txtCodNota.AsInt);
+				this.PesquisaNota(txtCodNota.AsInt);
 
 			// An empty label after the lookup means no open invoice matched, so the typed code is
 			// cleared and focus kept here.
@@ -182,7 +182,7 @@ namespace ELVABEX.Compras.EntradaNF
 			if (e.KeyCode == Keys.Enter)
 			{
 				e.Handled = true;
-				PesquisaFornecedor((int)txtFornecedor.AsInt);
+				PesquisaFornecedor(txtFornecedor.AsInt);
 				// Focus moves on only when a supplier code is present; an empty box keeps focus
 				// here.
 				if (txtFornecedor.Text != "")
@@ -197,7 +197,7 @@ namespace ELVABEX.Compras.EntradaNF
 			if (e.KeyCode == Keys.Enter)
 			{
 				e.Handled = true;
-				PesquisaNota((int)txtCodNota.AsInt);
+				PesquisaNota(txtCodNota.AsInt);
 				if (txtCodNota.Text != "")
 				{
 					btnConfirmar.Select();
