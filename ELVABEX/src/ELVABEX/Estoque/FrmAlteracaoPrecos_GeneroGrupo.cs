@@ -598,7 +598,7 @@ namespace ELVABEX.Estoque
         /// <param name="e">Padrão</param>
         private void btnPesqGenero_Click(object sender, EventArgs e)
         {
-            bool bTraz = ((ConvertValue)Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TrazerTudo", false)).ToBool();
+            bool bTraz = Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TrazerTudo", false).ToBool();
             int intGenero = 0;
             AdvancedQuery PesqGenero = new AdvancedQuery(Global.db, this.Name, "PesquisaGenero");
 
@@ -687,7 +687,7 @@ namespace ELVABEX.Estoque
             }
             else
             {
-                bool bTraz = ((ConvertValue)Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TrazerTudo", false)).ToBool();
+                bool bTraz = Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TrazerTudo", false).ToBool();
                 int intGenero = txtCodGenero.AsInt;
                 int intGrupo = txtCodGrupo.AsInt;
                 int intSubGrupo = 0;
@@ -931,7 +931,7 @@ namespace ELVABEX.Estoque
 
             // The last change type is read from the settings, with raise as the default. Any value
             // other than "A" selects discount.
-            string strAcDe = ((ConvertValue)Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TipoAlteracao", "A")).ToString();
+            string strAcDe = Global.Config.Key("AlteracaoPrecos.GeneroGrupo.TipoAlteracao", "A").ToString();
 
             if (!string.IsNullOrEmpty(strAcDe))
             {

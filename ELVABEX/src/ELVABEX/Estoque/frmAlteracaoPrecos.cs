@@ -533,7 +533,7 @@ namespace ELVABEX.Estoque
     private void btnPesqProduto_Click(object sender, EventArgs e)
     {
       // TrazerTudo comes from the local configuration and defaults to false.
-      bool TrazerTudo = ((ConvertValue)Global.Config.Key("TrazerTudo", false)).ToBool();
+      bool TrazerTudo = Global.Config.Key("TrazerTudo", false).ToBool();
       String sel = frmAdvancedQueryProd.Run(Global.db, this.Name, TrazerTudo, Global.par.Compras.IdCdTipoEstoque);
         
       if (sel != "")

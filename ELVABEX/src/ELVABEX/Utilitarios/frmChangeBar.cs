@@ -249,7 +249,7 @@ namespace ELVABEX.Utilitarios
         #region " Form "
         private void btnPesqProduto_Click(object sender, EventArgs e)
         {
-            bool blnTrazerTudo = ((ConvertValue)Global.Config.Key("TrazerTudo", false)).ToBool();
+            bool blnTrazerTudo = Global.Config.Key("TrazerTudo", false).ToBool();
             string strCodBarra = frmAdvancedQueryProd.Run(Global.db, false, this.Name, false, 0, blnTrazerTudo,
                 Global.par.Vendas.Mostra_Custo, new stcTabPreco(), Global.par.Compras.IdCdTipoEstoque);
             // An empty result leaves the origin unchanged.

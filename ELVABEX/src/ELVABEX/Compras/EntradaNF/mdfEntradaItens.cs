@@ -217,7 +217,7 @@ namespace ELVABEX.Compras.EntradaNF
                 blnApuraCredPisCofins = Empresa.ApuraCredPisCofins(EMPRESA.CODLOJA.ToInt());
             try
             {
-                cbTrazerProdutosFornecedor.Checked = ((ConvertValue)Global.Config.Key("trzProdForn", false)).ToBool();
+                cbTrazerProdutosFornecedor.Checked = Global.Config.Key("trzProdForn", false).ToBool();
             }
             catch
             {
@@ -433,7 +433,7 @@ namespace ELVABEX.Compras.EntradaNF
 
         private void btnPesqProduto_Click(object sender, EventArgs e)
         {
-            bool trazerTudo = ((ConvertValue)Global.Config.Key("TrazerTudo", false)).ToBool();
+            bool trazerTudo = Global.Config.Key("TrazerTudo", false).ToBool();
             var codigoBarra = frmAdvancedQueryProd.Run(Global.db, false, Name, aCodForn != 0 && cbTrazerProdutosFornecedor.Checked, aCodForn, trazerTudo, true, new stcTabPreco(), Global.par.Compras.IdCdTipoEstoque);
             if (codigoBarra != "")
             {
