@@ -48,7 +48,7 @@ namespace ELVABEX.Compras.EntradaNF
                 bool Baixado = QtdeEnviada >= Qtde;
                 SqlAssistant Sql = new SqlAssistant(Global.db, "CDPEDCOMPRAITEM");
                 Sql.AddField("QTDERECEBIDA", QtdeEnviada);
-                Sql.AddField("BAIXADO", (bool)Baixado);
+                Sql.AddField("BAIXADO", Baixado);
                 Sql.Update("WHERE CODITEM = " + CodItem);
             }
         }

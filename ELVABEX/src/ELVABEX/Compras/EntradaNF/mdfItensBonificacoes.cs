@@ -500,7 +500,7 @@ namespace ELVABEX.Compras.EntradaNF
         private void btnPesqProduto_Click(object sender, EventArgs e)
         {
             lblProduto.Text = "";
-            Boolean TrazerTudo = ((Draberix.Class.ConvertValue)Global.Config.Key("TrazerTudo", false)).ToBool();
+            Boolean TrazerTudo = Global.Config.Key("TrazerTudo", false).ToBool();
             // The supplier filter applies only when a supplier code is set and the box is checked.
             // An empty result means no product was chosen, and the form is left as it was.
             var codigoBarra = Draberix.Solus.frmAdvancedQueryProd.Run(Global.db, false, Name, iCodForn != 0 && cbTrazerProdutosFornecedor.Checked, iCodForn, TrazerTudo, true, new Draberix.Solus.Structs.stcTabPreco(), Global.par.Compras.IdCdTipoEstoque);
@@ -717,7 +717,7 @@ namespace ELVABEX.Compras.EntradaNF
             try
             {
                 // A missing or unreadable setting leaves the supplier filter off.
-                cbTrazerProdutosFornecedor.Checked = ((Draberix.Class.ConvertValue)Global.Config.Key("trzProdForn", false)).ToBool();
+                cbTrazerProdutosFornecedor.Checked = Global.Config.Key("trzProdForn", false).ToBool();
             }
             catch {
                 cbTrazerProdutosFornecedor.Checked = false;
