@@ -471,7 +471,7 @@ namespace Reports
 
         public void Text80__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text80.TextFormat.Format(CheckExcelValue(sender,Produtos.DTINCLUSAO));
+            e.Value = Text80.TextFormat.Format(CheckExcelValue(sender,Produtos.HRINCLUSAO));
         }
 
         public void Text81__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

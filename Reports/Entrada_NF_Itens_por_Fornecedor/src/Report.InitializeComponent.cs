@@ -298,7 +298,7 @@ namespace Reports
 			this.Text80 = new Stimulsoft.Report.Components.StiText();
 			this.Text80.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.1, 0, 0.38, 0.4);
 			this.Text80.Name = "Text80";
-			this.Text80.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
+			this.Text80.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("HH:mm");
 			this.Text80.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text80__GetValue);
 			this.Text81 = new Stimulsoft.Report.Components.StiText();
 			this.Text81.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.48, 0, 0.38, 0.4);
