@@ -542,7 +542,7 @@ namespace Reports
 
         public void Text43__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text43.TextFormat.Format(CheckExcelValue(sender,Produtos.QTDE));
+            e.Value = ToString(sender,Produtos.UNDCOMPRA,true);
         }
 
         public void Text1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

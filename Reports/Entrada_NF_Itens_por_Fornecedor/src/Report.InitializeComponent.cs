@@ -368,7 +368,6 @@ namespace Reports
 			this.Text43 = new Stimulsoft.Report.Components.StiText();
 			this.Text43.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.1, 0, 1.9, 0.4);
 			this.Text43.Name = "Text43";
-			this.Text43.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, false, " ");
 			this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
 			this.GroupFooterBand1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
 			this.GroupFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 7.4, 19, 0.8);
