@@ -96,6 +96,17 @@ public class ReportsTests
     }
 
     [Fact]
+    public void EstoqueMinimoAtualIdeal_ComparaComOEstoqueEscolhido()
+    {
+        Rpt.Produtos(931, "'931001','FEIJAO 931','KG',1,2,4,'N',10,20;'931002','ARROZ 931','KG',1,2,15,'N',10,20", ", ESTOMIN, ESTOIDEAL");
+        string text = Rpt.Run("Estoque_Produtos_Minimo_Atual_e_Ideal.dll", 931, f =>
+        {
+            if (f.Name == "Form1") ((StiComboBoxControl)f.Report.GetComponentByName("CBEstoque2")).SelectedIndex = 2;
+        });
+        Assert.Contains("ARROZ 931", text); // ESTOATU < ESTOIDEAL
+    }
+
+    [Fact]
     public void EntradaItensPorSubgrupo_SomaOCustoDasNotasAbertas()
     {
         Rpt.Produtos(933, "'933001','OLEO 933','UN',1,2,1,'N';'933002','SAL 933','UN',1,2,1,'N'");

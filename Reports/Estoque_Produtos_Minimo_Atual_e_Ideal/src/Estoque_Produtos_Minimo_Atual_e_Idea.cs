@@ -411,7 +411,11 @@ namespace Reports
 
         public void CBEstoque2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            CBEstoque2.SelectedIndex = 0;
+            // Only the blank last item, which names no column, falls back to ESTOMIN.
+            if (CBEstoque2.SelectedIndex == 3)
+            {
+                CBEstoque2.SelectedIndex = 0;
+            }
         }
 
         public void Form1_LoadForm(object sender, System.EventArgs e)
