@@ -107,6 +107,24 @@ public class ReportsTests
     }
 
     [Fact]
+    public void EstoqueMinimoAtualIdeal_ColunasDesmarcadasNaoSeSobrepoem()
+    {
+        Rpt.Produtos(932, "'932001','FEIJAO 932','KG',1,2,4,'N',10,20", ", ESTOMIN, ESTOIDEAL");
+        Stimulsoft.Report.StiReport report = null;
+        Rpt.Run("Estoque_Produtos_Minimo_Atual_e_Ideal.dll", 932, f =>
+        {
+            report = f.Report;
+            if (f.Name == "Form2") ((StiCheckBoxControl)report.GetComponentByName("cbCodBarra")).Checked = false;
+        });
+        var band = report.GetComponentByName("DataBand1");
+        var cols = ((Stimulsoft.Report.Components.StiContainer)band).Components.Cast<Stimulsoft.Report.Components.StiComponent>().Where(c => c.Enabled).OrderBy(c => c.Left).ToList();
+        Assert.Equal(0, cols[0].Left, 6);
+        for (int i = 1; i < cols.Count; i++) Assert.Equal(cols[i - 1].Left + cols[i - 1].Width, cols[i].Left, 6);
+        Assert.Equal(band.Width, cols.Last().Left + cols.Last().Width, 6);
+        Assert.Equal(report.GetComponentByName("textEstoAtu").Left, report.GetComponentByName("headerEstoAtu").Left, 6);
+    }
+
+    [Fact]
     public void EntradaItensPorSubgrupo_SomaOCustoDasNotasAbertas()
     {
         Rpt.Produtos(933, "'933001','OLEO 933','UN',1,2,1,'N';'933002','SAL 933','UN',1,2,1,'N'");

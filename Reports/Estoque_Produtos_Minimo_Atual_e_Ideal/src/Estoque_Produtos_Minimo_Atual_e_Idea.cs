@@ -475,9 +475,33 @@ namespace Reports
                     ((StiComponent)Comp).Width = ((StiComponent)Comp).Width / ZoomK;
                 }
             }
+            // Each cell then starts where the enabled cells to its left end, keeping the design
+            // order, so the kept columns sit side by side from the band's left edge.
+            double[] Lefts = new double[DataBand1.Components.Count];
+            for (int i = 0; i < DataBand1.Components.Count; i++)
+            {
+                foreach (Object Comp in DataBand1.Components)
+                {
+                    if (((StiComponent)Comp).Enabled && ((StiComponent)Comp).Left < DataBand1.Components[i].Left)
+                    {
+                        Lefts[i] += ((StiComponent)Comp).Width;
+                    }
+                }
+            }
+            for (int i = 0; i < Lefts.Length; i++)
+            {
+                DataBand1.Components[i].Left = Lefts[i];
+            }
+            headerCodBarra.Left = textCodBarra.Left;
+            headerDescricao.Left = textDescricao.Left;
+            headerUnidade.Left = textUnidade.Left;
+            headerEstoMin.Left = textEstoMin.Left;
+            headerEstoIdeal.Left = textEstoIdeal.Left;
+            headerEstoAtu.Left = textEstoAtu.Left;
             // The header band is scaled by the same ratio so each column title keeps the width of
-            // its data column. Header and data widths were designed in pairs, for example 3 and 3,
-            // 8.6 and 8.6. The always-enabled subgroup labels in this band are scaled as well.
+            // its data column, and takes its data column's left edge above. Header and data widths
+            // were designed in pairs, for example 3 and 3, 8.6 and 8.6. The always-enabled
+            // subgroup labels in this band are scaled as well.
             foreach (Object Comp in GroupHeaderBand3.Components)
             {
                 if (((StiComponent)Comp).Enabled)
