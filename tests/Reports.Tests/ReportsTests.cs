@@ -107,6 +107,17 @@ public class ReportsTests
     }
 
     [Fact]
+    public void EstoqueMinimoAtualIdeal_SemColunaAEsquerdaNaoFiltra()
+    {
+        Rpt.Produtos(936, "'936001','FEIJAO 936','KG',1,2,40,'N',10,20", ", ESTOMIN, ESTOIDEAL");
+        string text = Rpt.Run("Estoque_Produtos_Minimo_Atual_e_Ideal.dll", 936, f =>
+        {
+            if (f.Name == "Form1") ((StiComboBoxControl)f.Report.GetComponentByName("CBEstoque1")).SelectedIndex = 3;
+        });
+        Assert.Contains("FEIJAO 936", text); // the blank entry drops the comparison
+    }
+
+    [Fact]
     public void EstoqueMinimoAtualIdeal_ColunasDesmarcadasNaoSeSobrepoem()
     {
         Rpt.Produtos(932, "'932001','FEIJAO 932','KG',1,2,4,'N',10,20", ", ESTOMIN, ESTOIDEAL");

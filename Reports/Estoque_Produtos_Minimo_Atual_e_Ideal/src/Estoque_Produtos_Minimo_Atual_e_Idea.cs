@@ -393,9 +393,10 @@ namespace Reports
             // Trimming lets " <= " match. Null text is treated as no operator.
             string operador = Operando.Text == null ? "" : Operando.Text.Trim();
             // Only these seven operators are accepted. Anything else, such as blank text, "==" or
-            // letters, drops the stock comparison entirely. Operando holds at most two characters,
-            // which fits the longest of them.
-            if (Array.IndexOf(new string[] { "<", ">", "<=", ">=", "=", "<>", "!=" }, operador) >= 0)
+            // letters, drops the stock comparison entirely, as does the blank last item of the
+            // left combo, which names no column. Operando holds at most two characters, which
+            // fits the longest of them.
+            if (Array.IndexOf(new string[] { "<", ">", "<=", ">=", "=", "<>", "!=" }, operador) >= 0 && CBEstoque1.SelectedIndex != 3)
             {
                 // The operands come only from the fixed combo lists. For example, ESTOATU, "<" and
                 // ESTOMIN give " and ESTOATU < ESTOMIN". The leading " and " is needed because the
