@@ -112,7 +112,7 @@ namespace Reports
             // Page1
             // 
             this.Page1 = new Stimulsoft.Report.Components.StiPage();
-            this.Page1.ColumnGaps = 0.5;
+            this.Page1.ColumnGaps = 0.3;
             this.Page1.Columns = 3;
             this.Page1.ColumnWidth = 6.66;
             this.Page1.Guid = "c7b9cd7204fb4f9fbc2aa5f921e83cd1";
