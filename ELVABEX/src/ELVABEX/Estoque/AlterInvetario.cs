@@ -32,9 +32,9 @@ namespace ELVABEX.Estoque
             Draberix.Forms.Register A = new Draberix.Forms.Register(Global.db);
             A.AddColumn("ID", "ID", 40);
             A.AddColumn("Data Referência", "DATA", 90, System.Windows.Forms.HorizontalAlignment.Center);
-            // The IDs are numbered by insertion order into @temp; carregaGrid repeats this same
-            // query to turn an ID back into a date.
-            A.SQL = "Declare @temp table ( ID int identity(1,1), DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO SELECT ID, DATA FROM @temp ";
+            // The IDs are numbered in date order as the dates go into @temp; carregaGrid repeats
+            // this same query to turn an ID back into a date.
+            A.SQL = "Declare @temp table ( ID int identity(1,1), DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO ORDER BY DATA SELECT ID, DATA FROM @temp ";
             A.PrimaryKey = "ID";
             A.Text = "Edição de Inventário";
             A.OnUpdate += new Draberix.Forms.UpdateConsultEventHandler(Alterar);

@@ -116,7 +116,7 @@ namespace ELVABEX.Estoque
         /// </summary>
         void carregaGrid(int Code)
         {
-            string gerado = Global.db.SQL("Declare @temp table ( ID int identity(1,1),DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO SELECT CONVERT(varchar(23), DATA, 126) FROM @temp WHERE ID = " + Code).ToString();
+            string gerado = Global.db.SQL("Declare @temp table ( ID int identity(1,1),DATA datetime) insert into @temp SELECT DISTINCT DATA FROM INVENTARIO ORDER BY DATA SELECT CONVERT(varchar(23), DATA, 126) FROM @temp WHERE ID = " + Code).ToString();
 
             // The date text is in ISO format with its time part, so the filter matches the exact
             // stored value regardless of culture.
