@@ -504,7 +504,7 @@ namespace ELVABEX.Estoque
                 DataSet dsp = Global.db.AsDataset("SELECT P.CODBARRA, P.DESCRICAO, P.PRECOENTR, P.PRECOCUSTO, P.MARGBRUT, P.PRECOVEND, P.MARGPARAM, P.PRECOMED "
                         + "FROM  CDPRODUTOS P INNER JOIN NFENTRADAITEM NI ON (P.CODBARRA = NI.CODBARRA) "
                         + "INNER JOIN NFENTRADA N ON(NI.IDENF = N.IDENF) INNER JOIN CDFORNECEDOR F ON(N.CODFORN = F.CODFORN) "
-                        + "WHERE N.CODNOTA = " + CodNota.ToString() + " AND F.CODFORN = " + CodForn.ToString() + "");
+                        + "WHERE N.CODNOTA = " + CodNota.ToString() + " AND F.CODFORN = " + CodForn.ToString() + " ORDER BY NI.IDENFITENS");
                 PreencheListaProd(dsp);
             }
         }

@@ -90,10 +90,11 @@ namespace ELVABEX.Estoque
         /// </summary>
         private void PreencheDataSetProd()
         {
-            // The products of the chosen invoice of this supplier; the row is chosen later by idxProd.
+            // The products of the chosen invoice of this supplier, in the item order the caller lists
+            // them in; the row is chosen later by idxProd.
             DataSet ds = Global.db.AsDataset("SELECT P.CODBARRA, P.DESCRICAO, P.PRECOENTR, P.PRECOCUSTO, P.MARGBRUT, P.PRECOVEND, P.MARGPARAM, P.PRECOMED FROM NFENTRADA N INNER JOIN NFENTRADAITEM NI "+            
                                                                  " ON (N.IDENF = NI.IDENF) INNER JOIN CDPRODUTOS P ON(NI.CODBARRA = P.CODBARRA) INNER JOIN CDFORNECEDOR F "+ 
-                                                                 " ON(N.CODFORN = F.CODFORN) WHERE F.CODFORN = " + codFornecedor.ToString() + " AND N.CODNOTA = " + CodNota.ToString());
+                                                                 " ON(N.CODFORN = F.CODFORN) WHERE F.CODFORN = " + codFornecedor.ToString() + " AND N.CODNOTA = " + CodNota.ToString() + " ORDER BY NI.IDENFITENS");
             PreencheListaValor(ds);
            
 
