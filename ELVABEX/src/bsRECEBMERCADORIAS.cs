@@ -129,17 +129,19 @@ public class bsRECEBMERCADORIAS : mdlCrud
         else
         { 
             // Items are deleted and inserted again from Itens, so the table ends up matching the
-            // list. Returns false if the header update fails, before items are touched.
+            // list. Returns false if the header update fails, before items are touched, or if any
+            // item is not saved again.
             if (!sa.Update(" where IDRECEB = " + _Tab.IDRECEB.ToString()))
                 return false;
             db.ToModify("DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = "+Tab.IDRECEB.ToString()); 
+            bool itensOk = true;
             for (int i = 0; i < Itens.Count; i++)
             {
                 Itens[i].Tab.IDRECEB = Tab.IDRECEB;
-                Itens[i].Save(enmCrud.Insert);
+                if (!Itens[i].Save(enmCrud.Insert)) itensOk = false;
             }
             
-            return true;
+            return itensOk;
         }
     }
 

@@ -339,6 +339,20 @@ public class ComprasTests
     }
 
     [Fact]
+    public void Recebimento_update_is_not_reported_saved_when_an_item_is_refused()
+    {
+        Fornecedor(9608);
+        TestDb.Exec("DELETE FROM RECEBMERCADORIASITEM WHERE IDRECEB = 9608; DELETE FROM RECEBMERCADORIAS WHERE IDRECEB = 9608;" +
+                    "INSERT INTO RECEBMERCADORIAS (IDRECEB, NRNF, CODFORN, STATUS) VALUES (9608, 887, 9608, 'AB');" +
+                    "INSERT INTO RECEBMERCADORIASITEM (IDRECEBITEM, IDRECEB, CODBARRA, DESCRICAO, QTDECAIXA, QTDEEMBAL, VLRCAIXA) VALUES (9608, 9608, 'TR008', 'ITEM RECEBIDO', 5, 12, 30);" +
+                    "DROP TRIGGER IF EXISTS RECEB9608; CREATE TRIGGER RECEB9608 BEFORE INSERT ON RECEBMERCADORIASITEM FOR EACH ROW IF NEW.IDRECEB = 9608 THEN SIGNAL SQLSTATE '45000'; END IF");
+        var r = new bsRECEBMERCADORIAS(Global.db, Global.sa);
+        r.Open(9608);
+        try { Assert.False(r.Save(Draberix.Sql_Assistant.enmCrud.Update)); }
+        finally { TestDb.Exec("DROP TRIGGER RECEB9608"); }
+    }
+
+    [Fact]
     public void Cancelamento_is_refused_when_an_instalment_is_paid()
     {
         Fornecedor(9604);
