@@ -393,9 +393,10 @@ namespace Reports
             // Trimming lets " <= " match. Null text is treated as no operator.
             string operador = Operando.Text == null ? "" : Operando.Text.Trim();
             // Only these seven operators are accepted. Anything else, such as blank text, "==" or
-            // letters, drops the stock comparison entirely. Operando holds at most two characters,
-            // which fits the longest of them.
-            if (Array.IndexOf(new string[] { "<", ">", "<=", ">=", "=", "<>", "!=" }, operador) >= 0)
+            // letters, drops the stock comparison entirely, as does the blank last item of the
+            // left combo, which names no column. Operando holds at most two characters, which
+            // fits the longest of them.
+            if (Array.IndexOf(new string[] { "<", ">", "<=", ">=", "=", "<>", "!=" }, operador) >= 0 && CBEstoque1.SelectedIndex != 3)
             {
                 // The operands come only from the fixed combo lists. For example, ESTOATU, "<" and
                 // ESTOMIN give " and ESTOATU < ESTOMIN". The leading " and " is needed because the
@@ -411,7 +412,11 @@ namespace Reports
 
         public void CBEstoque2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            CBEstoque2.SelectedIndex = 0;
+            // Only the blank last item, which names no column, falls back to ESTOMIN.
+            if (CBEstoque2.SelectedIndex == 3)
+            {
+                CBEstoque2.SelectedIndex = 0;
+            }
         }
 
         public void Form1_LoadForm(object sender, System.EventArgs e)
@@ -471,9 +476,33 @@ namespace Reports
                     ((StiComponent)Comp).Width = ((StiComponent)Comp).Width / ZoomK;
                 }
             }
+            // Each cell then starts where the enabled cells to its left end, keeping the design
+            // order, so the kept columns sit side by side from the band's left edge.
+            double[] Lefts = new double[DataBand1.Components.Count];
+            for (int i = 0; i < DataBand1.Components.Count; i++)
+            {
+                foreach (Object Comp in DataBand1.Components)
+                {
+                    if (((StiComponent)Comp).Enabled && ((StiComponent)Comp).Left < DataBand1.Components[i].Left)
+                    {
+                        Lefts[i] += ((StiComponent)Comp).Width;
+                    }
+                }
+            }
+            for (int i = 0; i < Lefts.Length; i++)
+            {
+                DataBand1.Components[i].Left = Lefts[i];
+            }
+            headerCodBarra.Left = textCodBarra.Left;
+            headerDescricao.Left = textDescricao.Left;
+            headerUnidade.Left = textUnidade.Left;
+            headerEstoMin.Left = textEstoMin.Left;
+            headerEstoIdeal.Left = textEstoIdeal.Left;
+            headerEstoAtu.Left = textEstoAtu.Left;
             // The header band is scaled by the same ratio so each column title keeps the width of
-            // its data column. Header and data widths were designed in pairs, for example 3 and 3,
-            // 8.6 and 8.6. The always-enabled subgroup labels in this band are scaled as well.
+            // its data column, and takes its data column's left edge above. Header and data widths
+            // were designed in pairs, for example 3 and 3, 8.6 and 8.6. The always-enabled
+            // subgroup labels in this band are scaled as well.
             foreach (Object Comp in GroupHeaderBand3.Components)
             {
                 if (((StiComponent)Comp).Enabled)
