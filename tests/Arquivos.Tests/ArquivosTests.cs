@@ -109,6 +109,13 @@ public class ArquivosTests
         Assert.Equal(8.49m, Convert.ToDecimal(TestDb.Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = '7894400000101'")));
     }
 
+    [Fact]
+    public void RmsDataDeOfertaDosAnos90VoltaIgual()
+    {
+        var rms = NovoRMS(new List<string>());
+        Assert.Equal(new DateTime(1995, 1, 1), rms.converteDataAAAMMDD(rms.converteDataAAAMMDD(new DateTime(1995, 1, 1))));
+    }
+
     /// <summary>One sale of the day (two items, one cancelled) and a cancelled sale.</summary>
     private static void VendasDoDia()
     {

@@ -536,10 +536,10 @@ namespace Draberix.Arquivos.RMS
                 {
                     char anoCalc = data[0];
                     int ano = ConvertValue.ToInt(data.Substring(1, 2)); //Pega o valor ANO 
-                    // With a flag other than '1' the two digits are subtracted from 2000, so
-                    // "0950101" yields year 1905, not 1995. Any change here must stay consistent
-                    // with the reverse conversion below, which writes '0' for years up to 1999.
-                    int anoComplet = (anoCalc == '1' ? 2000 + ano : 2000 - ano); // soma ou subtrai com o Ano Base
+                    // With a flag other than '1' the two digits are added to 1900, so "0950101"
+                    // yields year 1995. Any change here must stay consistent with the reverse
+                    // conversion below, which writes '0' for years up to 1999.
+                    int anoComplet = (anoCalc == '1' ? 2000 + ano : 1900 + ano); // soma com o Ano Base
                     int mes = ConvertValue.ToInt(data.Substring(3, 2)); //Pega o valor MES
                     int dia = ConvertValue.ToInt(data.Substring(5, 2)); //Pega o valor DIA
 
