@@ -144,9 +144,12 @@ public class ArquivosTests
         Assert.Equal("44;1260314;2.000;13.00", string.Join(";", TestDb.Scalar("SELECT CONCAT_WS(';', VDI_FILIAL, VDI_DATA, VDI_QTDE, VDI_VALOR) FROM RMS.AG1VDITE WHERE VDI_EAN13 = '7894400000200'")));
     }
 
-    [Fact]
-    public void PwsPublicaAsVendasDoDiaEPublicarDeNovoSubstituiODia()
+    [Theory]
+    [InlineData("pt-BR")]
+    [InlineData("en-US")]
+    public void PwsPublicaAsVendasDoDiaEPublicarDeNovoSubstituiODia(string cultura)
     {
+        Thread.CurrentThread.CurrentCulture = new CultureInfo(cultura);
         VendasDoDia();
         // The seeded company, found by the CNPJ that the README's example gives.
         TestDb.Exec("DELETE FROM EMPRESA WHERE CODLOJA = '1'; " + File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "db", "seed.sql")).First(l => l.StartsWith("INSERT INTO EMPRESA")));

@@ -112,9 +112,12 @@ public class IbptTests
         Assert.Equal("Aguas 6.5000", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(DESCRICAO, ' ', PERCIMPOSTONACIONAL_IBPT)) FROM CDNCM"));
     }
 
-    [Fact]
-    public void CestAndCestNcmAreSyncedThroughGetCest()
+    [Theory]
+    [InlineData("pt-BR")]
+    [InlineData("en-US")]
+    public void CestAndCestNcmAreSyncedThroughGetCest(string cultura)
     {
+        CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo(cultura);
         StartService();
         TestDb.Exec("DELETE FROM CDCEST; DELETE FROM CESTNCM; DELETE FROM LanveNexMaster.CDCEST; DELETE FROM LanveNexMaster.CESTNCM");
         TestDb.Exec("INSERT INTO LanveNexMaster.CDCEST (CODCEST, DESCRICAO, DTALTER, INATIVO) VALUES ('0300100', 'Agua mineral', '2024-03-01', 'N')");

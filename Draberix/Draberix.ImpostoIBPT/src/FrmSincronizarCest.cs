@@ -69,7 +69,7 @@ namespace Draberix.ImpostoIBPT
                             // steps succeed; any failure leaves DTULTSYNCCEST as it was.
                             if (AtualizarCestNcm(lista, out dtAtualizacao))
                             {
-                                Global.dbLocal.ToModify(String.Format("UPDATE PARAM_GERAL SET DTULTSYNCCEST = '{0}'", dtAtualizacao.ToString()));
+                                Global.dbLocal.ToModify(String.Format("UPDATE PARAM_GERAL SET DTULTSYNCCEST = '{0}'", dtAtualizacao.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)));
                                 Draberix.Dialog.Msg.Information(@"Sincronização realizada com sucesso!");
                             }
                         }

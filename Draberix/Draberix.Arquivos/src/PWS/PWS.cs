@@ -179,7 +179,7 @@ namespace Draberix.Arquivos.PWS
             if (string.IsNullOrEmpty(_ListaIdVdaPdv))
             {
                 _ListaIdVdaPdv = "";
-                var dsIdVdaPdv = Global.db.AsDataset("SELECT IDVDAPDV FROM VDAPDV WHERE DTMOVTO = '" + @dtMovto.ToShortDateString() + @"' AND CANCELADO = 'N' AND CODMOVIMENTO = 100");
+                var dsIdVdaPdv = Global.db.AsDataset("SELECT IDVDAPDV FROM VDAPDV WHERE DTMOVTO = '" + @dtMovto.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + @"' AND CANCELADO = 'N' AND CODMOVIMENTO = 100");
                 if (dsIdVdaPdv.Tables.Count > 0 && dsIdVdaPdv.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < dsIdVdaPdv.Tables[0].Rows.Count; i++)
