@@ -109,6 +109,13 @@ public class ArquivosTests
         Assert.Equal(8.49m, Convert.ToDecimal(TestDb.Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = '7894400000101'")));
     }
 
+    [Fact]
+    public void RmsDataDeOfertaDosAnos90VoltaIgual()
+    {
+        var rms = NovoRMS(new List<string>());
+        Assert.Equal(new DateTime(1995, 1, 1), rms.converteDataAAAMMDD(rms.converteDataAAAMMDD(new DateTime(1995, 1, 1))));
+    }
+
     /// <summary>One sale of the day (two items, one cancelled) and a cancelled sale.</summary>
     private static void VendasDoDia()
     {
@@ -137,9 +144,12 @@ public class ArquivosTests
         Assert.Equal("44;1260314;2.000;13.00", string.Join(";", TestDb.Scalar("SELECT CONCAT_WS(';', VDI_FILIAL, VDI_DATA, VDI_QTDE, VDI_VALOR) FROM RMS.AG1VDITE WHERE VDI_EAN13 = '7894400000200'")));
     }
 
-    [Fact]
-    public void PwsPublicaAsVendasDoDiaEPublicarDeNovoSubstituiODia()
+    [Theory]
+    [InlineData("pt-BR")]
+    [InlineData("en-US")]
+    public void PwsPublicaAsVendasDoDiaEPublicarDeNovoSubstituiODia(string cultura)
     {
+        Thread.CurrentThread.CurrentCulture = new CultureInfo(cultura);
         VendasDoDia();
         // The seeded company, found by the CNPJ that the README's example gives.
         TestDb.Exec("DELETE FROM EMPRESA WHERE CODLOJA = '1'; " + File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "db", "seed.sql")).First(l => l.StartsWith("INSERT INTO EMPRESA")));
