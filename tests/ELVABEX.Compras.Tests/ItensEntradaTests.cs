@@ -60,6 +60,17 @@ public class ItensEntradaTests
     }
 
     [Fact]
+    public void Pis_and_cofins_debit_dialogs_leave_the_line_credit_base_alone()
+    {
+        var pis = new InfoItemPIS { VlrBaseCredPIS = 100, PercValorCredPIS = 1.65m, VlrBaseDebPIS = 200, PercValorDebPIS = 1.65m };
+        var cofins = new InfoItemCOFINS { VlrBaseCredCOFINS = 100, PercValorCredCOFINS = 7.6m, VlrBaseDebCOFINS = 200, PercValorDebCOFINS = 7.6m };
+        using (var f = new frmNotaFiscalItemPIS(Global._EMPRESA, pis, enmCredDeb.Débito)) { f.Show(); f.Close(); }
+        using (var f = new frmNotaFiscalItemCOFINS(Global._EMPRESA, cofins, enmCredDeb.Débito)) { f.Show(); f.Close(); }
+        Assert.Equal(100m, pis.VlrBaseCredPIS);
+        Assert.Equal(100m, cofins.VlrBaseCredCOFINS);
+    }
+
+    [Fact]
     public void Bonus_item_takes_what_the_purchase_invoices_took_of_it()
     {
         TestDb.Exec("DELETE FROM BONIFICACOES_PROD WHERE IDBONIFICACOES_ITENS IN (9601, 9602, 9603);" +

@@ -308,12 +308,13 @@ namespace ELVABEX.Compras.EntradaNF
         // calcula valores de crédito e débito, baseado na alíquota e valor base.
         private void CalcularCampos()
         {
+            decimal valorBase;
             // se a alteração foi em uma nota de entrada JÁ GERADA, assume o valor base informado
             if(StatusForm == enmStatusForm.Update)
-                InfoCOFINS.VlrBaseCredCOFINS = this.txtValorBaseTotal.AsDecimal;
+                valorBase = this.txtValorBaseTotal.AsDecimal;
             else
                 // assume o valor base informado somente se a empresa apura crédito
-                InfoCOFINS.VlrBaseCredCOFINS = apuraCredDebEmpresa ? this.txtValorBaseTotal.AsDecimal : 0;
+                valorBase = apuraCredDebEmpresa ? this.txtValorBaseTotal.AsDecimal : 0;
                 
 
             // This method writes the base and rate into InfoCOFINS and then reads back
@@ -321,6 +322,7 @@ namespace ELVABEX.Compras.EntradaNF
             // inside InfoItemCOFINS, so the two assignments must come before the read.
             if ( enmCredDeb == enmCredDeb.Crédito )
             {
+                InfoCOFINS.VlrBaseCredCOFINS = valorBase;
                 InfoCOFINS.PercValorCredCOFINS = this.txtPorcentagemValorCOFINS.AsDecimal;
                 // The credit fields on InfoCOFINS are written here and the debit fields stay
                 // unchanged. In credit mode the base goes only to VlrBaseCredCOFINS, never to the
@@ -330,9 +332,10 @@ namespace ELVABEX.Compras.EntradaNF
             else
             {
                 // Caso seja apenas débitos
+                InfoCOFINS.VlrBaseDebCOFINS = valorBase;
                 InfoCOFINS.PercValorDebCOFINS = this.txtPorcentagemValorCOFINS.AsDecimal;
-                // In debit mode only the rate is stored. VlrBaseCredCOFINS still receives the base
-                // above, while VlrBaseDebCOFINS is not set here and is only assigned in ToConfirm.
+                // In debit mode only the debit fields are written, so the credit base stays as
+                // the caller gave it.
                 this.txtValorCOFINS.AsDecimal = InfoCOFINS.VlrDebCOFINS;
             }
         }

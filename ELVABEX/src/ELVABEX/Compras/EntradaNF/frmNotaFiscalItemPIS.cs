@@ -244,18 +244,21 @@ namespace ELVABEX.Compras.EntradaNF
         private void CalcularCampos()
         {
             // In view mode the stored base is shown unchanged. When editing, the base is forced to
-            // 0 unless the company calculates PIS/COFINS credit.
+            // 0 unless the company calculates PIS/COFINS credit. It goes to this dialog's mode
+            // only, so a debit dialog leaves the credit base alone.
+            decimal vlrBase;
             if (StatusForm == enmStatusForm.sfVisualizando)
             {
-                InfoPis.VlrBaseCredPIS = txtValorBaseTotal.AsDecimal;
+                vlrBase = txtValorBaseTotal.AsDecimal;
             }
             else
             {
-                InfoPis.VlrBaseCredPIS = apuraCredDebEmpresa ? txtValorBaseTotal.AsDecimal : 0;
+                vlrBase = apuraCredDebEmpresa ? txtValorBaseTotal.AsDecimal : 0;
             }
 
             if (this.enmCredDeb == enmCredDeb.Crédito)
             {
+                InfoPis.VlrBaseCredPIS = vlrBase;
                 InfoPis.PercValorCredPIS = txtPorcentagemValorPIS.AsDecimal;
                 // The displayed value is read back from InfoPis after the base and rate are stored
                 // on it, so those two assignments must stay above this line.
@@ -263,6 +266,7 @@ namespace ELVABEX.Compras.EntradaNF
             }
             else
             {
+                InfoPis.VlrBaseDebPIS = vlrBase;
                 InfoPis.PercValorDebPIS = txtPorcentagemValorPIS.AsDecimal;
                 txtValorPIS.AsDecimal = InfoPis.VlrDebPIS;
             }
