@@ -190,12 +190,17 @@ namespace ELVABEX.Compras.EntradaNF
                                             }
                                             else ValidacaoAtualizacao();
                                         }
-                                        catch
+                                        catch (Exception ex)
                                         {
-                                            // Any exception thrown in the block above ends in a
-                                            // call to GravarItens, and the confirm still reaches
-                                            // base.ToConfirm.
+                                            // Any exception thrown in the block above is logged
+                                            // and ends in a call to GravarItens; the user is told,
+                                            // and the form stays open without base.ToConfirm.
+                                            Global.le.Save("Erro ao gravar a nota fiscal!", ex);
                                             GravarItens(ID.ToInt());    
+                                            Msg.Warning("Ocorreu um erro enquanto o sistema tentava gravar a nota fiscal");
+                                            btnConfirmar.Enabled = true;
+                                            btnCancelar.Enabled = true;
+                                            return;
                                         }
 
                                     }
