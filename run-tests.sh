@@ -11,9 +11,12 @@ fi
 export MONO_IOMAP=all LANG=pt_BR.UTF-8
 dotnet build ELVABEX.sln -nologo -v q
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
+# The tests run under a home of their own: Mono's file dialog reopens in the folder kept in
+# ~/.mono/mwf_config, and a folder kept from another run may be gone or be the virtual Desktop.
+testhome=$(mktemp -d); trap 'rm -rf "$testhome"' EXIT
 passed=0; failed=0; status=0
 for t in bin/*.Tests.dll; do
-  out=$(cd bin && timeout 900 mono "$runner" "$(basename "$t")" -noshadow 2>&1) || status=1
+  out=$(cd bin && HOME=$testhome timeout 900 mono "$runner" "$(basename "$t")" -noshadow 2>&1) || status=1
   echo "$out" | grep -vE "^\s+at |^\s*$" | tail -40
   line=$(echo "$out" | grep -E "Total: [0-9]+" | tail -1)
   total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); fail=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
