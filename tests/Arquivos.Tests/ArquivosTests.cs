@@ -107,6 +107,14 @@ public class ArquivosTests
         Assert.Equal("MERCEARIA", TestDb.Scalar("SELECT DESCRICAO FROM CDGENEROS WHERE CODGENERO = 944"));
         Assert.Equal("FEIJAO 1KG", TestDb.Scalar("SELECT DESCRICAO FROM CDPRODUTOS WHERE CODBARRA = '7894400000101' AND CODGENERO = 944"));
         Assert.Equal(8.49m, Convert.ToDecimal(TestDb.Scalar("SELECT PRECOVEND FROM CDPRODUTOS WHERE CODBARRA = '7894400000101'")));
+
+        // a recipe through the four-argument overload: the product becomes a kit's part
+        TestDb.Exec("DELETE FROM RMS.AG1PDVRE WHERE PDV_FILIAL = '44'; DELETE FROM CDCOMPOSICAO WHERE CODBARRA_COMP = '7894400000101';" +
+                    "INSERT INTO RMS.AG1PDVRE (PDV_FILIAL, PDV_CODIGO_EAN13, PDV_EAN_COMPONENTE, PDV_QTDE) VALUES ('44', '7894400000101', '7894400000102', 2)");
+        rms.GravarDadosObjetoImportado(rms.ImportarDataSetDados(Db("RMS"), enmTipoDadosRMS.RECEITA, "44"), enmTipoDadosRMS.RECEITA, 0, ref erros);
+        Assert.Equal(0, erros);
+        Assert.Equal("7894400000102", TestDb.Scalar("SELECT CODBARRA_PROD FROM CDCOMPOSICAO WHERE CODBARRA_COMP = '7894400000101'"));
+        Assert.Equal("S", TestDb.Scalar("SELECT COMPOSICAO FROM CDPRODUTOS WHERE CODBARRA = '7894400000101'"));
     }
 
     [Fact]

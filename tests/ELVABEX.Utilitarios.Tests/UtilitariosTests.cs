@@ -114,6 +114,30 @@ public class UtilitariosTests
         Assert.Contains(";TB0002;", cargas[1]);
     }
 
+    [Fact]
+    public void Troca_de_codigo_de_barras_com_tabela_que_falha_nao_se_diz_concluida()
+    {
+        Db.Connect();
+        Db.Produto("TB0003", "PRODUTO FALHA", 5m);
+        TestDb.Exec("DELETE FROM CDPRODUTOS WHERE CODBARRA = 'TB0004'; DELETE FROM PRODFORN WHERE CODBARRA IN ('TB0003', 'TB0004');" +
+                    "INSERT INTO PRODFORN (CODBARRA, CODFORN, CODPRODFORN) VALUES ('TB0003', 1, 'F3')");
+        TestDb.Exec("CREATE OR REPLACE TRIGGER PRODFORN_BLOQUEADA BEFORE UPDATE ON PRODFORN FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'bloqueada'");
+        Ui ui;
+        try
+        {
+            ui = Abrir(new frmChangeBar(), f =>
+            {
+                Ctl<TextBox>(f, "txtCodBarraOrigem").Text = "TB0003";
+                Ctl<TextBox>(f, "txtCodBarraDestino").Text = "TB0004";
+                ((frmChangeBar)f).ToConfirm();
+            });
+        }
+        finally { TestDb.Exec("DROP TRIGGER PRODFORN_BLOQUEADA"); }
+        Assert.Equal("TB0003", TestDb.Scalar("SELECT CODBARRA FROM PRODFORN WHERE CODPRODFORN = 'F3'"));
+        Assert.DoesNotContain("Operação concluída!", ui.Mensagens);
+        Assert.Contains("Houve falhas na troca do código de barras. Verifique o log de erros!", ui.Mensagens);
+    }
+
     /// <summary>An empty folder made the PDV server's (CFG_STV.PASTA_SERVER), where the product loads go.</summary>
     private static string PastaDasCargas(string nome)
     {

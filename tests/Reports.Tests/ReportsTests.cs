@@ -96,6 +96,15 @@ public class ReportsTests
     }
 
     [Fact]
+    public void EstoqueMinimoAtualIdeal_CadaGrupoApareceUmaVez()
+    {
+        Rpt.Produtos(937, "'937001','ARROZ 937','KG',1,2,4,'N',10,20;'937002','FEIJAO 937','KG',1,2,4,'N',10,20;'937003','MILHO 937','KG',1,2,4,'N',10,20", ", ESTOMIN, ESTOIDEAL");
+        TestDb.Exec("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (937, 2, 'GRP2 937'); UPDATE CDPRODUTOS SET CODGRUPO = 2 WHERE CODBARRA = '937002'");
+        string text = Rpt.Run("Estoque_Produtos_Minimo_Atual_e_Ideal.dll", 937);
+        Assert.Contains("Nr. de Registros do Grupo: | 2", text); // ARROZ and MILHO under one header
+    }
+
+    [Fact]
     public void EstoqueMinimoAtualIdeal_ComparaComOEstoqueEscolhido()
     {
         Rpt.Produtos(931, "'931001','FEIJAO 931','KG',1,2,4,'N',10,20;'931002','ARROZ 931','KG',1,2,15,'N',10,20", ", ESTOMIN, ESTOIDEAL");

@@ -66,6 +66,7 @@ namespace ELVABEX
         private string codBarraOriginal = string.Empty;
         private string codBarraDestino = string.Empty;
         private string whatdoyoudo = string.Empty;
+        private bool hasFailures = false;
 
         public event ChangeBarEventHandler OnStart;
         public event ChangeBarEventHandler OnChangeTable;
@@ -603,7 +604,9 @@ namespace ELVABEX
             // Every statement raises OnChangeTable before it runs. Listeners are therefore
             // notified per SQL statement, and a two-column table can report up to two steps.
             ChangeTable();
-            return Global.db.ToModify(sql);
+            bool ok = Global.db.ToModify(sql);
+            hasFailures |= !ok;
+            return ok;
         }
 
         // Usado para liberar alguns recursos da máquina enquanto o processo é executado
@@ -651,8 +654,8 @@ namespace ELVABEX
                         ProcessMessage();
                         // The order of the enum members is the order the tables are processed.
                         // CDPRODUTOS is handled after the link tables that come before it
-                        // alphabetically. No transaction is shown, so a failure only logs the SQL
-                        // and the loop moves on to the next table.
+                        // alphabetically. No transaction is shown, so a failure logs the SQL, the
+                        // loop moves on to the next table and the change ends as failed.
                         for (int i = 0; i <= tables.Length - 1; i++)
                         {
                             ProcessMessage();
@@ -719,8 +722,13 @@ namespace ELVABEX
                         AcrescentaAlternativo();
                         fnc.IncluirHistorico("Troca de códigos de barra. Código antigo: " + codBarraOriginal + " - Código Novo: " + codBarraDestino);
                         Finish();
-                        // This message is shown even when some statements failed; those failures
-                        // are only recorded in the error log.
+                        // A statement that failed is recorded in the error log, and the change
+                        // is not reported as done.
+                        if (hasFailures)
+                        {
+                            Msg.Error("Houve falhas na troca do código de barras. Verifique o log de erros!");
+                            return false;
+                        }
                         Msg.Warning("Operação concluída!");
                         return true;
                     }

@@ -897,7 +897,7 @@ namespace Draberix.Arquivos.RMS
         /// <returns>Se gravo' com sucesso retorna true caso contrário false</returns>
         public bool GravarDadosObjetoImportado(object objGeneric, enmTipoDadosRMS tabela, decimal vlrMaxVarRedBcIcms, ref int countErros)
         {
-            return GravarDadosObjetoImportado(objGeneric, tabela, vlrMaxVarRedBcIcms, ref countErros, "");
+            return GravarDadosObjetoImportado(objGeneric, tabela, vlrMaxVarRedBcIcms, ref countErros, new List<object>());
         }
 
         public bool GravarDadosObjetoImportado(object objGeneric, enmTipoDadosRMS tabela, decimal vlrMaxVarRedBcIcms, ref int countErros, object lstReceitas)
@@ -948,8 +948,7 @@ namespace Draberix.Arquivos.RMS
 
                         case enmTipoDadosRMS.RECEITA:
                             // Recipes are saved before promotions and packaging. lstReceitas must
-                            // be a List<object>; the four-argument overload passes "", and that
-                            // cast fails in this case. The catch only logs it.
+                            // be a List<object>; the four-argument overload passes an empty one.
                             DADOS_RECEITA dados_receita = new DADOS_RECEITA();
                             DADOS_PRODUTOS dados_promocoesEmbalagens = new DADOS_PRODUTOS();
                             dados_receita.GravarDadosReceitas(((DataSet)objGeneric).Tables[0], ref countErros, (List<object>)lstReceitas);
